@@ -1,0 +1,16 @@
+using Example;
+using Xunit;
+
+namespace Tests
+{
+    public class HostTests
+    {
+        [Theory]
+        [InlineData("NO_SUCH_TEMPLATE", "answers/026_FLC170_APP_EMP.txt")]
+        [InlineData("FLC170_005FAPP_005FEMP_002Edocx", "answers/no-such-file.txt")]
+        public void AWrongTemplateOrAMissingAnswersFileExitsWithOne(string template, string answers)
+        {
+            Assert.Equal(1, Host.Main(new[] { template, answers }));
+        }
+    }
+}
