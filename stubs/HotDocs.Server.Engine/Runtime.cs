@@ -303,7 +303,8 @@ namespace HotDocs.Server.Engine
         public void ProcessTemplate(string fileName, string assemblyName)
         {
             Type type = null;
-            try { type = Assembly.Load(new AssemblyName(assemblyName)).GetType("HotDocs.Server.Tmpl_" + assemblyName + ".Tmpl_" + assemblyName); }
+            string name = new AssemblyName(assemblyName).Name;
+            try { type = Assembly.Load(new AssemblyName(assemblyName)).GetType("HotDocs.Server.Tmpl_" + name + ".Tmpl_" + name); }
             catch (System.IO.FileNotFoundException) { }
             if (type == null)
             {
