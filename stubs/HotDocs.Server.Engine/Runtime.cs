@@ -123,11 +123,15 @@ namespace HotDocs.Server.Engine
             return _repeats.Select(f => f.Index).ToArray();
         }
 
-        /// <summary>The stored answer at the position, or at the nearest outer position for a variable that does not repeat so deep.</summary>
+        /// <summary>The stored answer at the position; then, for a variable that repeats deeper, its first row there;
+        /// then, for one that does not repeat so deep, the answer at the nearest outer position.</summary>
         private IValue Stored(string name, int[] pos)
         {
-            for (int n = pos.Length; n >= 0; n--)
-                if (_answers.TryGetValue(Key(name, pos.Take(n)), out IValue v)) return v;
+            IValue v;
+            for (int deeper = 0; deeper <= 2; deeper++)
+                if (_answers.TryGetValue(Key(name, pos.Concat(Enumerable.Repeat(1, deeper))), out v)) return v;
+            for (int n = pos.Length - 1; n >= 0; n--)
+                if (_answers.TryGetValue(Key(name, pos.Take(n)), out v)) return v;
             return null;
         }
 
@@ -249,6 +253,9 @@ namespace HotDocs.Server.Engine
         public void MergeVar(string name, params NumberValue[] indices)
         {
             IValue v = Read(name, indices);
+            Components.TryGetValue(name, out Component c);
+            if (c is DateVariable) v = Convert<DateValue>(v);
+            else if (c is NumberVariable) v = Convert<NumberValue>(v);
             Document.Add(new DocumentEntry { Depth = _depth, Kind = "merge", Name = name, Text = v != null && v.IsAnswered ? v.ToString() : null });
         }
 
