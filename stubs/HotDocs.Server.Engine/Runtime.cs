@@ -123,6 +123,17 @@ namespace HotDocs.Server.Engine
             return _repeats.Select(f => f.Index).ToArray();
         }
 
+        /// <summary>A variable's position: the given indices, else the current repeat position when the variable
+        /// repeats (it has answers by row, or it is an item of a dialog being repeated), else none.</summary>
+        private int[] Position(string name, NumberValue[] indices)
+        {
+            int[] pos = Position(indices);
+            if ((indices != null && indices.Length > 0) || pos.Length == 0) return pos;
+            bool repeats = _answers.Keys.Any(k => k.StartsWith(name + "["))
+                || _repeats.Any(f => Components.TryGetValue(f.Dialog, out Component c) && c is Dialog d && d.Items.Any(i => i.Name == name));
+            return repeats ? pos : new int[0];
+        }
+
         /// <summary>The stored answer at the position; then, for a variable that repeats deeper, its first row there;
         /// then, for one that does not repeat so deep, the answer at the nearest outer position.</summary>
         private IValue Stored(string name, int[] pos)
@@ -156,7 +167,7 @@ namespace HotDocs.Server.Engine
         {
             if (Components.TryGetValue(name, out Component c) && c is ComputedVariable cv && cv.Computation != null)
                 return cv.Computation.Evaluate();
-            return Stored(name, Position(indices));
+            return Stored(name, Position(name, indices));
         }
 
         public T GetVarValue<T>(string name, params NumberValue[] indices) where T : IValue
@@ -173,7 +184,7 @@ namespace HotDocs.Server.Engine
 
         public void SetVarValue<T>(string name, T value, params NumberValue[] indices) where T : IValue
         {
-            string key = Key(name, Position(indices));
+            string key = Key(name, Position(name, indices));
             if (value.IsAnswered) _answers[key] = value; else _answers.Remove(key);
         }
 
