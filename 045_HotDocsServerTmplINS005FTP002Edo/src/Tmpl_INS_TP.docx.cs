@@ -458,32 +458,7 @@ namespace HotDocs.Server.Tmpl_INS_005FTP_002Edocx
                 // Each row produces one line shaped as "Name[ ACN number], Title\r\n", for example
                 // "Acme Pty Ltd ACN 123 456 789, First Plaintiff\r\n". The " ACN " part appears
                 // only when PlaintiffACN is answered for that row.
-                TextEvaluatorDelegate d = delegate
-                {
-                    var s = new StringBuilder();
-                    TrueFalseValue g = TrueFalseValue.Unanswered;
-            this._rt.PushUnans();
-            s.Append(this._rt.FormatValue<TextValue>(this._rt.GetVarValue<TextValue>("PlaintiffName", new NumberValue[0]), "PlaintiffName", "", (MergeFormat)null));
-            this._rt.PopUnans();
-            this._rt.PushUnans();
-            g = this._rt.Answered("PlaintiffACN");
-            this._rt.PopUnans();
-            if (g.IsAnswered && g.Value)
-            {
-                s.Append(" ACN ");
-                this._rt.PushUnans();
-                s.Append(this._rt.FormatValue<TextValue>(this._rt.GetVarValue<TextValue>("PlaintiffACN", new NumberValue[0]), "PlaintiffACN", "", (MergeFormat)null));
-                this._rt.PopUnans();
-            }
-            s.Append(", ");
-            this._rt.PushUnans();
-            s.Append(this._rt.FormatValue<TextValue>(this._rt.GetVarValue<TextValue>("PlaintiffTitle", new NumberValue[0]), "PlaintiffTitle", "", (MergeFormat)null));
-            this._rt.PopUnans();
-            // Each entry ends with CRLF, so the stored list ends with a line break after the last
-            // plaintiff.
-            s.Append("\r\n");
-                    return s.ToString();
-                };
+                TextEvaluatorDelegate d = f30_0;
                 // The new row's text is appended after the earlier rows, so the list keeps repeat
                 // order. No sort is given to PushRpt.
                 result = o + new TextValue(new DynamicTextEvaluator(d));
@@ -526,30 +501,7 @@ namespace HotDocs.Server.Tmpl_INS_005FTP_002Edocx
                 // This builds the same per-row line as the plaintiff version, "Name[ ACN number],
                 // Title\r\n", from the defendant variables. Keep the two builders in step if the
                 // layout changes.
-                TextEvaluatorDelegate d = delegate
-                {
-                    var s = new StringBuilder();
-                    TrueFalseValue g = TrueFalseValue.Unanswered;
-            this._rt.PushUnans();
-            s.Append(this._rt.FormatValue<TextValue>(this._rt.GetVarValue<TextValue>("DefendantName", new NumberValue[0]), "DefendantName", "", (MergeFormat)null));
-            this._rt.PopUnans();
-            this._rt.PushUnans();
-            g = this._rt.Answered("DefendantACN");
-            this._rt.PopUnans();
-            if (g.IsAnswered && g.Value)
-            {
-                s.Append(" ACN ");
-                this._rt.PushUnans();
-                s.Append(this._rt.FormatValue<TextValue>(this._rt.GetVarValue<TextValue>("DefendantACN", new NumberValue[0]), "DefendantACN", "", (MergeFormat)null));
-                this._rt.PopUnans();
-            }
-            s.Append(", ");
-            this._rt.PushUnans();
-            s.Append(this._rt.FormatValue<TextValue>(this._rt.GetVarValue<TextValue>("DefendantTitle", new NumberValue[0]), "DefendantTitle", "", (MergeFormat)null));
-            this._rt.PopUnans();
-            s.Append("\r\n");
-                    return s.ToString();
-                };
+                TextEvaluatorDelegate d = f31_0;
                 result = o + new TextValue(new DynamicTextEvaluator(d));
                 this._rt.PopUnans();
                 this._rt.IncRpt();
