@@ -109,41 +109,6 @@ namespace HotDocs.Server.Tmpl_FLC170PL_005FRESP_002Edocx
                             {
                             }
                         }
-                        _rt.PushUnans();
-                        temp = _rt.LogicalAND(_rt.Answered("H66ValStatusR"), delegate {  return _rt.GetVarValue<MultipleChoiceValue>("H66ValStatusR") == "1" ;});
-                        _rt.PopUnans();
-                        if (temp.IsAnswered)
-                        {
-                            if (temp.Value)
-                            {
-                                _rt.MergeVar("H66ValR");
-                            }
-                            else
-                            {
-                                _rt.PushUnans();
-                                temp = _rt.LogicalAND(_rt.Answered("H66ValStatusR"), delegate {  return _rt.GetVarValue<MultipleChoiceValue>("H66ValStatusR") == "2" ;});
-                                _rt.PopUnans();
-                                if (temp.IsAnswered)
-                                {
-                                    if (temp.Value)
-                                    {
-                                        _rt.MergeVar("H66ValR");
-                                    }
-                                    else
-                                    {
-                                        _rt.PushUnans();
-                                        temp = _rt.LogicalAND(_rt.Answered("H66ValStatusR"), delegate {  return _rt.GetVarValue<MultipleChoiceValue>("H66ValStatusR") == "3" ;});
-                                        _rt.PopUnans();
-                                        if (temp.IsAnswered)
-                                        {
-                                            if (temp.Value)
-                                            {
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
                     }
                 }
                 // The "O" check runs separately from the "E" check above. Each instance therefore

@@ -61,7 +61,7 @@ if(__tf.IsAnswered) {
   // The index starts at 1 and the bound is inclusive, so three repeated entries give three passes.
   // If there are no entries, the body never runs.
   while( _rt.TopRptNdx <= _rt.TopRptCnt ) {
-         _rt.MergeVar("H59DisPropHowA");
+         _rt.MergeVar("H59DisPropItemA");
          _rt.MergeVar("H59DisPropHowA");
  _rt.PushUnans();
 // Answered is tested before the value. For an unanswered status, the AND then yields a settled
@@ -132,7 +132,7 @@ if(__tf.IsAnswered) {
   // This loop follows the same rules as the applicant loop: an inclusive bound, no passes for zero
   // entries, and IncRpt last.
   while( _rt.TopRptNdx <= _rt.TopRptCnt ) {
-         _rt.MergeVar("H59DisPropHowR");
+         _rt.MergeVar("H59DisPropItemR");
          _rt.MergeVar("H59DisPropHowR");
  _rt.PushUnans();
 // Answered comes first here for the same reason as in the applicant loop. An unanswered status
