@@ -49,7 +49,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 							TRUEFALSE_TEMP = _rt.GetVarValue<MultipleChoiceValue>("GIncStatusA") == new TextValue("3");
 							_rt.PopUnans();
 							if (TRUEFALSE_TEMP.IsAnswered) {
-								Noop(TRUEFALSE_TEMP.Value);
+								Noop(TRUEFALSE_TEMP);
 							}
 						}
 					}
@@ -69,7 +69,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 				TRUEFALSE_TEMP = _rt.TopRptNdx == (NumberValue)1;
 				_rt.PopUnans();
 				if (TRUEFALSE_TEMP.IsAnswered) {
-					Noop(TRUEFALSE_TEMP.Value);
+					Noop(TRUEFALSE_TEMP);
 				}
 				_rt.MergeVar("H46InvestmentsNameTypeA");
 				_rt.PushUnans();
@@ -94,7 +94,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 								TRUEFALSE_TEMP = _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusA") == new TextValue("3");
 								_rt.PopUnans();
 								if (TRUEFALSE_TEMP.IsAnswered) {
-									Noop(TRUEFALSE_TEMP.Value);
+									Noop(TRUEFALSE_TEMP);
 								}
 							}
 						}
@@ -112,7 +112,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 			TRUEFALSE_TEMP = !_rt.Answered("Investments Details Applicant");
 			_rt.PopUnans();
 			if (TRUEFALSE_TEMP.IsAnswered) {
-				Noop(TRUEFALSE_TEMP.Value);
+				Noop(TRUEFALSE_TEMP);
 			}
 			_rt.AskVar("Business Interest Details Applicant", true);
 			
@@ -122,7 +122,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 				TRUEFALSE_TEMP = _rt.TopRptNdx == (NumberValue)1;
 				_rt.PopUnans();
 				if (TRUEFALSE_TEMP.IsAnswered) {
-					Noop(TRUEFALSE_TEMP.Value);
+					Noop(TRUEFALSE_TEMP);
 				}
 				_rt.MergeVar("H45BusNameA");
 				_rt.PushUnans();
@@ -145,7 +145,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 								TRUEFALSE_TEMP = _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusA") == new TextValue("3");
 								_rt.PopUnans();
 								if (TRUEFALSE_TEMP.IsAnswered) {
-									Noop(TRUEFALSE_TEMP.Value);
+									Noop(TRUEFALSE_TEMP);
 								}
 							}
 						}
@@ -160,7 +160,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 			TRUEFALSE_TEMP = !_rt.Answered("Business Interest Details Applicant");
 			_rt.PopUnans();
 			if (TRUEFALSE_TEMP.IsAnswered) {
-				Noop(TRUEFALSE_TEMP.Value);
+				Noop(TRUEFALSE_TEMP);
 			}
 			_rt.AskVar("Government Benefits Details Applicant", true);
 			
@@ -170,7 +170,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 				TRUEFALSE_TEMP = _rt.TopRptNdx == (NumberValue)1;
 				_rt.PopUnans();
 				if (TRUEFALSE_TEMP.IsAnswered) {
-					Noop(TRUEFALSE_TEMP.Value);
+					Noop(TRUEFALSE_TEMP);
 				}
 				_rt.MergeVar("GovtBensTypeA");
 				_rt.PushUnans();
@@ -193,7 +193,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 								TRUEFALSE_TEMP = _rt.GetVarValue<MultipleChoiceValue>("GovBensStatusA") == new TextValue("3");
 								_rt.PopUnans();
 								if (TRUEFALSE_TEMP.IsAnswered) {
-									Noop(TRUEFALSE_TEMP.Value);
+									Noop(TRUEFALSE_TEMP);
 								}
 							}
 						}
@@ -206,7 +206,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 			TRUEFALSE_TEMP = !_rt.Answered("Government Benefits Details Applicant");
 			_rt.PopUnans();
 			if (TRUEFALSE_TEMP.IsAnswered) {
-				Noop(TRUEFALSE_TEMP.Value);
+				Noop(TRUEFALSE_TEMP);
 			}
 			_rt.AskVar("Child Support Applicant", true);
 			
@@ -216,7 +216,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 				TRUEFALSE_TEMP = _rt.TopRptNdx == (NumberValue)1;
 				_rt.PopUnans();
 				if (TRUEFALSE_TEMP.IsAnswered) {
-					Noop(TRUEFALSE_TEMP.Value);
+					Noop(TRUEFALSE_TEMP);
 				}
 				_rt.MergeVar("GCSPaidByNameA");
 				// All three child support fields merge in every row, but GCSReqAmtA appears only
@@ -243,7 +243,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 								TRUEFALSE_TEMP = _rt.GetVarValue<MultipleChoiceValue>("GCSRecA") == new TextValue("3");
 								_rt.PopUnans();
 								if (TRUEFALSE_TEMP.IsAnswered) {
-									Noop(TRUEFALSE_TEMP.Value);
+									Noop(TRUEFALSE_TEMP);
 								}
 							}
 						}
@@ -256,7 +256,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 			TRUEFALSE_TEMP = !_rt.Answered("Child Support Applicant");
 			_rt.PopUnans();
 			if (TRUEFALSE_TEMP.IsAnswered) {
-				Noop(TRUEFALSE_TEMP.Value);
+				Noop(TRUEFALSE_TEMP);
 			}
 			_rt.AskVar("Benefits Business Employment Applicant", true);
 			
@@ -266,7 +266,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 				TRUEFALSE_TEMP = _rt.TopRptNdx == (NumberValue)1;
 				_rt.PopUnans();
 				if (TRUEFALSE_TEMP.IsAnswered) {
-					Noop(TRUEFALSE_TEMP.Value);
+					Noop(TRUEFALSE_TEMP);
 				}
 				_rt.MergeVar("BenefitsBusTypeA");
 				_rt.PushUnans();
@@ -289,7 +289,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 								TRUEFALSE_TEMP = _rt.GetVarValue<MultipleChoiceValue>("BenefitsBusStatusA") == new TextValue("3");
 								_rt.PopUnans();
 								if (TRUEFALSE_TEMP.IsAnswered) {
-									Noop(TRUEFALSE_TEMP.Value);
+									Noop(TRUEFALSE_TEMP);
 								}
 							}
 						}
@@ -302,7 +302,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 			TRUEFALSE_TEMP = !_rt.Answered("Benefits Business Employment Applicant");
 			_rt.PopUnans();
 			if (TRUEFALSE_TEMP.IsAnswered) {
-				Noop(TRUEFALSE_TEMP.Value);
+				Noop(TRUEFALSE_TEMP);
 			}
 			_rt.AskVar("Other Income Applicant", true);
 			
@@ -312,7 +312,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 				TRUEFALSE_TEMP = _rt.TopRptNdx == (NumberValue)1;
 				_rt.PopUnans();
 				if (TRUEFALSE_TEMP.IsAnswered) {
-					Noop(TRUEFALSE_TEMP.Value);
+					Noop(TRUEFALSE_TEMP);
 				}
 				_rt.MergeVar("OIncPaidByA");
 				_rt.PushUnans();
@@ -335,7 +335,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 								TRUEFALSE_TEMP = _rt.GetVarValue<MultipleChoiceValue>("OIncValStatusA") == new TextValue("3");
 								_rt.PopUnans();
 								if (TRUEFALSE_TEMP.IsAnswered) {
-									Noop(TRUEFALSE_TEMP.Value);
+									Noop(TRUEFALSE_TEMP);
 								}
 							}
 						}
@@ -349,7 +349,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 			TRUEFALSE_TEMP = !_rt.Answered("Other Income Applicant");
 			_rt.PopUnans();
 			if (TRUEFALSE_TEMP.IsAnswered) {
-				Noop(TRUEFALSE_TEMP.Value);
+				Noop(TRUEFALSE_TEMP);
 			}
 			// The total is computed under PushUnans, so the merge step registers the variables it
 			// reads without asking for them. Because that scope is active, the early return in the
