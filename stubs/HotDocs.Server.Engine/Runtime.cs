@@ -167,9 +167,20 @@ namespace HotDocs.Server.Engine
             return Convert<T>(Read(name, indices));
         }
 
+        /// <summary>Where a variable is set without indices: the current repeat position, cut after the
+        /// innermost repeat whose dialog lists it when a registered dialog lists it (a variable of a
+        /// dialog that does not repeat there is set once, not per row).</summary>
+        private int[] SetPosition(string name, NumberValue[] indices)
+        {
+            int[] pos = Position(indices);
+            if (indices != null && indices.Length > 0) return pos;
+            var holders = new HashSet<string>(Components.Values.OfType<Dialog>().Where(d => d.Items.Any(i => i.Name == name)).Select(d => d.Name));
+            return holders.Count == 0 ? pos : pos.Take(_repeats.FindLastIndex(f => holders.Contains(f.Dialog)) + 1).ToArray();
+        }
+
         public void SetVarValue<T>(string name, T value, params NumberValue[] indices) where T : IValue
         {
-            string key = Key(name, Position(indices));
+            string key = Key(name, SetPosition(name, indices));
             if (value.IsAnswered) _answers[key] = value; else _answers.Remove(key);
         }
 
