@@ -6,8 +6,9 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 	public partial class Tmpl_FC280_002Edocx {
 		/// <summary>
 		/// The template's dialogs with their scripts, its computations and its dialog text, keyed by
-		/// name. Each dialog lists the variables its script names and those the loops over it read;
-		/// prompts and options are those the same variables have in the other templates.
+		/// name. Each dialog lists the variables its script names and those the loops over it read.
+		/// Prompts and options are those of the same variables in FC360 and FC130_MULTI_PARTY; the
+		/// variables no other template defines have none.
 		/// </summary>
 		public Dictionary<string, Component> GetComponents() {
 			Dictionary<string, Component> components = new Dictionary<string, Component>();
@@ -27,13 +28,13 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 			OptionList roles = new OptionList(new List<Option> {new Option("H", new StaticTextEvaluator("Husband"), null), new Option("F", new StaticTextEvaluator("Father"), null), new Option("W", new StaticTextEvaluator("Wife"), null), new Option("M", new StaticTextEvaluator("Mother"), null), new Option("DF", new StaticTextEvaluator("De-facto"), null), new Option("O", new StaticTextEvaluator("Other"), null)});
 			OptionList aboriginality = new OptionList(new List<Option> {new Option("N", new StaticTextEvaluator("No"), null), new Option("YA", new StaticTextEvaluator("Yes - Aboriginal"), null), new Option("YTSI", new StaticTextEvaluator("Yes - Torres Strait Islander"), null), new Option("YATSI", new StaticTextEvaluator("Yes - Aboriginal and Torres Strait Islander"), null), new Option("NA", new StaticTextEvaluator("Not answering this question"), null)});
 			OptionList status = new OptionList(new List<Option> {new Option("1", new StaticTextEvaluator("Present in Australia"), null), new Option("2", new StaticTextEvaluator("Ordinarily Resident in Australia"), null), new Option("3", new StaticTextEvaluator("Australian Citizen"), null), new Option("4", new StaticTextEvaluator("Domiciled in Australia"), null)});
-			// Court Details: the court the affidavit is filed in.
+			// Court Details: the court filed in.
 			itemLists.Push(new List<IDialogItem>(2));
 			Add(new MultipleChoiceVariable("CourtFiled", null, null, new StaticTextEvaluator("Filed In"), null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, new OptionList(new List<Option> {new Option("FCA", new StaticTextEvaluator("Family Court of Australia"), null), new Option("FCWA", new StaticTextEvaluator("Family Court of Western Australia"), null), new Option("SYTATO", new StaticTextEvaluator("Federal Circuit Court"), null), new Option("O", new StaticTextEvaluator("Other"), null)}), MultipleChoiceStyle.FullList, false, "", null));
 			Add(new TextVariable("CourtOther", null, null, new StaticTextEvaluator("Details"), null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, 1, 0, "", false));
 			item = new Dialog("Court Details", null, null, null, null, FieldWidth.Unspecified, 0, ColumnWidth.Unspecified, 0, false, true, true, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, new DialogItemList(itemLists.Pop()), new DialogScriptEvaluator(Court_0020Details_Script), RepeatType.NotRepeated, false, true, false, null, null, 10, TrueFalseGroupType.Vertical, false, PromptPosition.Left, true, 12, true, false, false, true, new VariablePlacement[2], null, null);
 			components.Add(item.Name, item as Component);
-			// Primary Party Details: repeated, one row a party; the selection computations and PartyDetailsSet scripts read these rows.
+			// Primary Party Details: one row a party, read by the selection lists and the party defaults.
 			itemLists.Push(new List<IDialogItem>(21));
 			Add(new TextVariable("PartyGName", null, null, null, null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, 1, 0, "", false));
 			Add(new TextVariable("PartyFName", null, null, null, null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, 1, 0, "", false));
