@@ -13,6 +13,7 @@ namespace Tests
         public void InterviewDefaultsTheSelectedPartiesAndTheDeponentActingCareOfTheFirm()
         {
             Run.Template(Template, Run.Answers("020_FC280.txt"), out string output);
+            Assert.Contains("  Text _You should only complete fax or email d \"«.b»\r\nYou should only complete fax or email details", output);
             Assert.Contains("  ApplicantGName \"Given Name/s\" = Ann\n", output);
             Assert.Contains("  ApplicantPostcode \"Postcode\" = 2750\n", output);
             Assert.Contains("  ApplicantLang \"Language and Dialect\" = Italian [required]\n", output);
