@@ -109,8 +109,7 @@ namespace HotDocs.Server.Tmpl_FC130PHIC_002Edocx
 		private TrueFalseValue v()
 		{
 		    // Each asset line has an A and an R status variable, and each code from "1" to "4" is
-		    // tested by its own member. On the PR line the A variable is tested twice for "1" and
-		    // for "2": v() and z(), then w() and aa().
+		    // tested by its own member.
 		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusA") == new TextValue("1");
 		}
 		private TrueFalseValue w()
@@ -127,11 +126,11 @@ namespace HotDocs.Server.Tmpl_FC130PHIC_002Edocx
 		}
 		private TrueFalseValue z()
 		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusA") == new TextValue("1");
+		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusR") == new TextValue("1");
 		}
 		private TrueFalseValue aa()
 		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusA") == new TextValue("2");
+		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusR") == new TextValue("2");
 		}
 		private TrueFalseValue ab()
 		{
@@ -170,11 +169,11 @@ namespace HotDocs.Server.Tmpl_FC130PHIC_002Edocx
 		}
 		private TrueFalseValue aj()
 		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusA") == new TextValue("1");
+		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusR") == new TextValue("1");
 		}
 		private TrueFalseValue ak()
 		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusA") == new TextValue("2");
+		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusR") == new TextValue("2");
 		}
 		private TrueFalseValue al()
 		{
@@ -190,8 +189,8 @@ namespace HotDocs.Server.Tmpl_FC130PHIC_002Edocx
 		}
 		private TrueFalseValue ao()
 		{
-		    // From G42 on, each line tests both of its variables: A in the first four members,
-		    // then R in the next four.
+		    // Each line tests both of its variables: A in the first four members, then R in the
+		    // next four.
 		    return _rt.GetVarValue<MultipleChoiceValue>("G42ValStatusA") == new TextValue("1");
 		}
 		private TrueFalseValue ap()
