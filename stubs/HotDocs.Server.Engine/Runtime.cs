@@ -274,7 +274,7 @@ namespace HotDocs.Server.Engine
         public void Add(TextEvaluator option, string name)
         {
             string text = option.Evaluate();
-            if (text == null) return;
+            if (string.IsNullOrEmpty(text)) return;
             if (!Options.ContainsKey(name)) Options[name] = new List<string>();
             Options[name].Add(text);
         }
