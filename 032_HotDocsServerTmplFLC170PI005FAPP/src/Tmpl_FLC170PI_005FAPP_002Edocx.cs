@@ -86,29 +86,29 @@ namespace HotDocs.Server.Tmpl_FLC170PI_005FAPP_002Edocx {
                     if (tempTF.Value) {
                     }
                 }
-                // G41AddA is merged before the H50 valuation branch, so the address of each row
+                // G41AddA is merged before the valuation branch, so the address of each row
                 // precedes its amount in the output.
                 _rt.MergeVar("G41AddA");
                 _rt.PushUnans();
-                // The status tested here is the per-row H50ValStatusA, read for the current row of
+                // The status tested here is the per-row G41ValStatusA, read for the current row of
                 // the repeat.
-                tempTF = _rt.LogicalAND(_rt.Answered("H50ValStatusA"), () => _rt.GetVarValue<MultipleChoiceValue>("H50ValStatusA") == new TextValue("1"));
+                tempTF = _rt.LogicalAND(_rt.Answered("G41ValStatusA"), () => _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusA") == new TextValue("1"));
                 _rt.PopUnans();
                 if (tempTF.IsAnswered) {
                     if (tempTF.Value) {
-                        _rt.MergeVar("H50ValA");
+                        _rt.MergeVar("G41ValA");
                     }
                     else {
                         _rt.PushUnans();
-                        tempTF = _rt.LogicalAND(_rt.Answered("H50ValStatusA"), () => _rt.GetVarValue<MultipleChoiceValue>("H50ValStatusA") == new TextValue("2"));
+                        tempTF = _rt.LogicalAND(_rt.Answered("G41ValStatusA"), () => _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusA") == new TextValue("2"));
                         _rt.PopUnans();
                         if (tempTF.IsAnswered) {
                             if (tempTF.Value) {
-                                _rt.MergeVar("H50ValA");
+                                _rt.MergeVar("G41ValA");
                             }
                             else {
                                 _rt.PushUnans();
-                                tempTF = _rt.LogicalAND(_rt.Answered("H50ValStatusA"), () => _rt.GetVarValue<MultipleChoiceValue>("H50ValStatusA") == new TextValue("3"));
+                                tempTF = _rt.LogicalAND(_rt.Answered("G41ValStatusA"), () => _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusA") == new TextValue("3"));
                                 _rt.PopUnans();
                                 if (tempTF.IsAnswered) {
                                     if (tempTF.Value) {
