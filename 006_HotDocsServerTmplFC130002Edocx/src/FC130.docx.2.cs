@@ -5,8 +5,6 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
 {
     public partial class Tmpl_FC130_002Edocx
     {
-        private HotDocs.Server.Engine.IRuntime _rt;
-
         /// <summary>
         /// The five Respondent checks compare against distinct option codes, so at most one of them
         /// is true for a given answer, and all are false when the question is unanswered or holds

@@ -2,8 +2,6 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
 {
     public partial class Tmpl_FC130_002Edocx
     {
-        private HotDocs.Server.Engine.IRuntime _rt;
-
         /// <summary>
         /// Asks the interview dialogs in a fixed order and returns empty text. Returns unanswered
         /// at once when the runtime is already evaluating in unanswered mode, so no dialogs are

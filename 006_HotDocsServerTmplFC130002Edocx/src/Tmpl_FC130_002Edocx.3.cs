@@ -4,8 +4,6 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx{
     public partial class Tmpl_FC130_002Edocx {
         
 
-        private IRuntime _rt;
-
         /// <summary>
         /// Sets what the respondent dialog shows and requires. Every dependent field is hidden
         /// first and then unhidden by its trigger answer, so clearing a trigger hides its fields

@@ -5,7 +5,6 @@ using System.Security.Cryptography.X509Certificates;
 using HotDocs.Server.Tmpl_FC130_002Edocx;
 namespace HotDocs.Server.Tmpl_FC130_002Edocx {
 	public partial class Tmpl_FC130_002Edocx {
-		private IRuntime _rt;
 		public TextValue PartyDetailsSetApplicant_Script(params IValue[] vals) {
 			TrueFalseValue mArg = TrueFalseValue.Unanswered;
 			TextValue mRet = TextValue.Unanswered;

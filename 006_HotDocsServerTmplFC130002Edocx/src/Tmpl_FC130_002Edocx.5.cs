@@ -4,14 +4,6 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx {
     
     public partial class Tmpl_FC130_002Edocx {
         
-        private HotDocs.Server.Engine.IRuntime _rt;
-        
-        /// <summary>
-        /// The running total is kept between calls so that repeated evaluation in a repeat can add
-        /// up the per-entry counts.
-        /// </summary>
-        private HotDocs.Server.Engine.NumberValue _CountChildrenCMP_Sum;
-        
         
         public HotDocs.Server.Engine.NumberValue CountChildrenCMP_Sum() {
             return this._CountChildrenCMP_Sum;

@@ -6,8 +6,6 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
 {
 	public partial class Tmpl_FC130_002Edocx
 	{
-		IRuntime _rt;
-		
 		/// <summary>
 		/// Resets the stored applicant and respondent details whenever the matching selection has
 		/// changed, then refills both parties. The applicant and respondent tests are independent,
