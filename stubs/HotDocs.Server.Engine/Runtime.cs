@@ -167,9 +167,22 @@ namespace HotDocs.Server.Engine
             return Convert<T>(Read(name, indices));
         }
 
+        /// <summary>The current repeat position down to the first repeat whose dialog does not hold the
+        /// variable: a variable set inside another dialog's repeat is not repeated by it.</summary>
+        private int[] PositionOf(string name)
+        {
+            return _repeats.TakeWhile(f => Holds(f.Dialog, name)).Select(f => f.Index).ToArray();
+        }
+
+        private bool Holds(string dialog, string name)
+        {
+            return Components.TryGetValue(dialog, out Component c) && c is Dialog d
+                && d.Items.Any(i => i.Name == name || (i is Dialog && i.Name != dialog && Holds(i.Name, name)));
+        }
+
         public void SetVarValue<T>(string name, T value, params NumberValue[] indices) where T : IValue
         {
-            string key = Key(name, Position(indices));
+            string key = Key(name, indices != null && indices.Length > 0 ? Position(indices) : PositionOf(name));
             if (value.IsAnswered) _answers[key] = value; else _answers.Remove(key);
         }
 
