@@ -66,6 +66,7 @@ namespace Example
                 }
                 rt.PopRpt();
             }
+            rt.Asked.Clear();
             type.GetMethod("TemplateInterview").Invoke(template, null);
             output.Append("== Asked\n");
             foreach (string asked in rt.Asked) output.Append(asked + "\n");
