@@ -273,7 +273,13 @@ namespace HotDocs.Server.Engine
         public void PopUnans() { _unans.Pop(); }
         public void PushScript(string name, ScriptType type = ScriptType.Unspecified) { _scripts.Push(name); }
         public void PopScript() { _scripts.Pop(); }
-        public void HideVar(string name, bool hide = true) { _hidden[name] = hide; }
+        /// <summary>Records the item's state; a dialog script that hides its own dialog hides every item of it.</summary>
+        public void HideVar(string name, bool hide = true)
+        {
+            if (_scripts.Count > 0 && _scripts.Peek() == name && Components.TryGetValue(name, out Component c) && c is Dialog d)
+                foreach (IDialogItem item in d.Items) _hidden[item.Name] = hide;
+            _hidden[name] = hide;
+        }
         public void GrayVar(string name, bool gray = true) { _grayed[name] = gray; }
         public void RequireVar(string name) { _required.Add(name); }
 
