@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    // 001 FC130PF, 002 FC130PG, 003 FC130PHI, 004 FC130PC: preferences only, an interview that asks nothing.
+    // 001 FC130PF, 002 FC130PG, 003 FC130PHI, 004 FC130PC, 016 FC130PLB: preferences only, an interview that asks nothing.
     public class PreferenceTemplatesTests
     {
         [Theory]
@@ -12,6 +12,7 @@ namespace Tests
         [InlineData("FC130PG_002Edocx")]
         [InlineData("FC130PHI_002Edocx")]
         [InlineData("FC130PC_002Edocx")]
+        [InlineData("FC130PLB_002Edocx")]
         public void HoldsItsPreferencesAndAssemblesNothing(string template)
         {
             Runtime rt = Run.Template(template, "ApplicantFName = Smith", out string output);
