@@ -1519,11 +1519,11 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx {
 
 			// These computed counts are added to the dictionary but to no dialog list, so they
 			// never appear as questions. Each one pairs a number script with a sum delegate.
-			element = new ComputedVariable("COUNT_AddAppsCMP", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.AutoWidth, 0, true, true, true, AutoInterviewAction.None, "", "", ' ', 0, MergeAlignment.NoAlignment, new ComputationScriptEvaluator<NumberValue>(COUNT_005FAddAppsCMP_Script), COUNT_005FAddAppsCMP_Sum);
+			element = new ComputedVariable("COUNT_AddAppsCMP", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.AutoWidth, 0, true, true, true, AutoInterviewAction.None, "", "", ' ', 0, MergeAlignment.NoAlignment, new ComputationScriptEvaluator<NumberValue>(COUNT_005FAddAppsCMP_Script), new ComputationSumDelegate(COUNT_005FAddAppsCMP_Sum));
 			components.Add(element.Name, element as Component);
 
 			// The count of additional respondents, built the same way as the applicant count.
-			element = new ComputedVariable("COUNT_AddRespCMP", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.AutoWidth, 0, true, true, true, AutoInterviewAction.None, "", "", ' ', 0, MergeAlignment.NoAlignment, new ComputationScriptEvaluator<NumberValue>(COUNT_005FAddRespCMP_Script), COUNT_005FAddRespCMP_Sum);
+			element = new ComputedVariable("COUNT_AddRespCMP", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.AutoWidth, 0, true, true, true, AutoInterviewAction.None, "", "", ' ', 0, MergeAlignment.NoAlignment, new ComputationScriptEvaluator<NumberValue>(COUNT_005FAddRespCMP_Script), new ComputationSumDelegate(COUNT_005FAddRespCMP_Sum));
 			components.Add(element.Name, element as Component);
 
 			// Every name the dialogs look up has been registered by now. A caller gets

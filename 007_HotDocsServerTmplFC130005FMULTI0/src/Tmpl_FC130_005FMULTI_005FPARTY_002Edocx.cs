@@ -24,7 +24,7 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx { //$NON-NLS-1$
 	/// Dialog and computation scripts for this component. Each script pushes its name on the
 	/// runtime and pops it before returning.
 	/// </summary>
-	public class Tmpl_FC130_005FMULTI_005FPARTY_002Edocx {
+	public partial class Tmpl_FC130_005FMULTI_005FPARTY_002Edocx {
 		private IRuntime _rt;
 
 		/// <summary>
@@ -44,6 +44,117 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx { //$NON-NLS-1$
 		} // Template
 
 		private void Noop(IValue val) {}
+
+		/// <summary>
+		/// Asks the dialogs in the order GetComponents lists them, then merges the additional
+		/// parties one row at a time, additional applicant N beside additional respondent N, while
+		/// either repeated dialog has an entry at N. The conditions read each row by its index (the
+		/// helpers below name rows 1 to 9), so the rows are walked by index and not by a repeat.
+		/// </summary>
+		public void TemplateInterview()
+		{
+			TrueFalseValue  answered = TrueFalseValue.Unanswered;
+
+			_rt.AskVar("Additional Applicant Details", true); //$NON-NLS-1$
+			_rt.AskVar("Additional Respondent Details", true); //$NON-NLS-1$
+			_rt.AskVar("Firm Details", true); //$NON-NLS-1$
+			_rt.AskVar("Court Details", true); //$NON-NLS-1$
+			_rt.AskVar("Matter Details", true); //$NON-NLS-1$
+
+			TrueFalseDelegate[][] rows = PartyRowConditions();
+			for (int row = 1; row <= rows.Length; row++)
+			{
+				_rt.PushUnans();
+				answered = _rt.LogicalOR(_rt.GetVarValue<NumberValue>("COUNT_AddAppsCMP") >= new NumberValue(row), //$NON-NLS-1$
+					() => _rt.GetVarValue<NumberValue>("COUNT_AddRespCMP") >= new NumberValue(row)); //$NON-NLS-1$
+				_rt.PopUnans();
+
+				if (!(answered.IsAnswered && answered.Value))
+					break;
+				MergePartyRow(new NumberValue(row), rows[row - 1]);
+			}
+		} // TemplateInterview
+
+		/// <summary>
+		/// The fields each of the seven AddAppRep / AddRespRep tests of a row picks between, laid
+		/// out as FC130 lays out its primary parties: the legal representative's when the party is
+		/// represented, else the party's own (DX and lawyer's code only when represented).
+		/// </summary>
+		private static readonly string[][] _RepresentedFields = {
+			new[] { "LegalRepFirm", "LegalRepAdd1" }, new[] { "LegalRepSuburb" }, new[] { "LegalRepState", "LegalRepPostcode" },
+			new[] { "LegalRepPhone", "LegalRepFax" }, new[] { "LegalRepDX" }, new[] { "LegalRepLawyersCode" }, new[] { "LegalRepEmail" } };
+		private static readonly string[][] _OwnFields = {
+			new[] { "Add1" }, new[] { "Suburb" }, new[] { "State", "Postcode" }, new[] { "HPh", "Fax" }, new string[0], new string[0], new[] { "Email" } };
+
+		/// <summary>
+		/// Merges one row. Its conditions come in document order: COUNT(AddRespCMP) equal to the
+		/// row (none for row 1), AddAppGender M and F, AddRespGender M and F, seven pairs of
+		/// AddAppRep and AddRespRep, then AddAppAboriginality and AddRespAboriginality against NA,
+		/// N, YA, YTSI and YATSI. The count, gender and aboriginality tests only pick text, so their
+		/// results are read and nothing is merged for them.
+		/// </summary>
+		private void MergePartyRow(NumberValue row, TrueFalseDelegate[] conditions)
+		{
+			TrueFalseValue  answered = TrueFalseValue.Unanswered;
+			string[] parties = { "AddApp", "AddResp" }; //$NON-NLS-1$ //$NON-NLS-2$
+
+			if (conditions[0] != null)
+				Condition(conditions[0]);
+			foreach (string party in parties)
+				_rt.MergeVar(party + "FName", row); //$NON-NLS-1$
+			foreach (string party in parties)
+				_rt.MergeVar(party + "GName", row); //$NON-NLS-1$
+			for (int i = 1; i <= 4; i++)
+				Condition(conditions[i]);
+			foreach (string party in parties)
+				_rt.MergeVar(party + "Occupation", row); //$NON-NLS-1$
+
+			for (int i = 0; i < 14; i++)
+			{
+				answered = Condition(conditions[5 + i]);
+				if (!answered.IsAnswered)
+					continue;
+				foreach (string field in (answered.Value ? _RepresentedFields : _OwnFields)[i / 2])
+					_rt.MergeVar(parties[i % 2] + field, row);
+			}
+
+			foreach (string party in parties)
+			{
+				_rt.MergeVar(party + "DOB", row); //$NON-NLS-1$
+				_rt.MergeVar(party + "CountryBirth", row); //$NON-NLS-1$
+			}
+			for (int i = 19; i < conditions.Length; i++)
+				Condition(conditions[i]);
+		} // MergePartyRow
+
+		private TrueFalseValue Condition(TrueFalseDelegate condition)
+		{
+			_rt.PushUnans();
+			TrueFalseValue  answered = condition();
+			_rt.PopUnans();
+			return answered;
+		}
+
+		/// <summary>
+		/// The helpers of rows 1 to 9, one row an array, in the order MergePartyRow reads them.
+		/// </summary>
+		private TrueFalseDelegate[][] PartyRowConditions()
+		{
+			return new TrueFalseDelegate[][] {
+				new TrueFalseDelegate[] { null, FN_1_1_12, FN_1_2_12, FN_1_2_2, FN_1_3_2,
+					FN_1_4_12, FN_1_5_12, FN_1_5_2, FN_1_6_2, FN_1_7_12, FN_1_8_12, FN_1_8_2, FN_1_9_2, FN_1_10_12, FN_1_11_12, FN_1_11_2, FN_1_12_2, FN_1_13_12, FN_1_14_12,
+					FN_1_37_12, FN_1_38_12, FN_1_39_12, FN_1_40_12, FN_1_41_12, FN_1_42_12, FN_1_43_12, FN_1_44_12, FN_1_45_12, FN_1_46_12 },
+				new TrueFalseDelegate[] { FN_1_47_12, FN_1_48_12, FN_1_49_12, FN_1_49_2, FN_1_50_2,
+					FN_1_51_12, FN_1_52_12, FN_1_52_2, FN_1_53_2, FN_1_54_12, FN_1_55_12, FN_1_55_2, FN_1_56_2, FN_1_57_12, FN_1_58_12, FN_1_58_2, FN_1_59_2, FN_1_60_12, FN_1_61_12,
+					FN_1_99_12, FN_1_100_12, FN_1_101_12, FN_1_102_12, FN_1_103_12, FN_1_104_12, FN_1_105_12, bd, be, bf },
+				new TrueFalseDelegate[] { bg, bh, bi, bj, bk, bl, bm, bn, bo, bp, bq, br, bs, bt, bu, bv, bw, bx, bz, ca, cb, cc, cd, ce, cf, cg, ch, ci, cj },
+				new TrueFalseDelegate[] { ck, cl, cm, cn, co, cp, cq, cr, cs, ct, cu, cv, cw, cx, cy, cz, da, db, dc, dd, de, df, dg, dh, di, dj, dk, dl, dm },
+				new TrueFalseDelegate[] { dn, dp, dq, dr, ds, dt, du, dv, dw, dx, dy, dz, ea, eb, ec, ed, ee, ef, eg, eh, ei, ej, ek, el, em, en, eo, ep, eq },
+				new TrueFalseDelegate[] { er, es, et, eu, ev, ew, ex, ey, ez, fa, fb, fc, fd, fe, ff, fg, fh, fi, fj, fk, fl, fm, fn, fo, fp, fq, fr, fs, ft },
+				new TrueFalseDelegate[] { fu, fv, fw, fx, fy, fz, ga, gb, gc, gd, ge, gf, gg, gh, gi, gj, gk, gl, gm, gn, go, gp, gq, gr, gs, gt, gu, gv, gw },
+				new TrueFalseDelegate[] { gx, gy, gz, ha, hb, hc, hd, he, hf, hg, hh, hi, hj, hk, hl, hm, hn, ho, hp, hq, hr, hs, ht, hu, hv, hw, hx, hy, hz },
+				new TrueFalseDelegate[] { ia, ib, ic, id, ie, ig, ih, ii, ij, ik, il, im, io, ip, iq, ir, it, iu, iv, iw, ix, iy, iz, ja, jb, jc, jd, je, jf } };
+		}
 
 		/// <summary>
 		/// Returns fixed bold note text for the dialog. No answer affects it.
