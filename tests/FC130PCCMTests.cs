@@ -15,7 +15,7 @@ namespace Tests
             Runtime rt = Run.Template(Template, Run.Answers("009_FC130PCCM.txt"), out string output);
             Assert.Contains("  [row 3]\n  OCCourtNamePlace \"Court Name and Place\" = Children's Court, Parramatta\n", output);
             Assert.Equal(new[] { "Part C Ongoing Cases", "Part C Ongoing Cases Orders Sought[2]", "Part C Ongoing Cases Orders Sought[3]" }, rt.Asked);
-            Assert.Equal(new[] { "OCCourtNamePlace = Local Court, Penrith", "OCNextCourtDate = 2024-06-03", "OCNamesParties = Police v Brown", "OCOrdersSought = Apprehended violence order",
+            Assert.Equal(new[] { "OCCourtNamePlace = Local Court, Penrith", "OCNextCourtDate = 3 June 2024", "OCNamesParties = Police v Brown", "OCOrdersSought = Apprehended violence order",
                 "OCCourtNamePlace = Children's Court, Parramatta", "OCNextCourtDate = ***OCNextCourtDate***", "OCNamesParties = Secretary v Brown", "OCOrdersSought = ***OCOrdersSought***" },
                 rt.Document.Select(e => e.ToString()));
         }

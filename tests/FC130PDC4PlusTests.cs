@@ -25,7 +25,7 @@ namespace Tests
         {
             Runtime rt = Run.Template(Template, Run.Answers("010_FC130PDC_4PLUS.txt"), out _);
             Assert.Equal(new[] { "Part D Children Details", "Part D Children Details" }, rt.Asked);
-            Assert.Equal(new[] { "ChildFName = ***ChildFName***", "ChildGName = ***ChildGName***", "ChildDOB = ***ChildDOB***", "ChildGender = ***ChildGender***",
+            Assert.Equal(new[] { "ChildFName = Nguyen", "ChildGName = Anh", "ChildDOB = 9 January 2012", "ChildGender = F",
                 "ChildOtherPersonApp_Age = 74", "ChildOtherPersonApp_Details = Lan Nguyen, grandmother", "ChildOtherPersonResp_Details = ***ChildOtherPersonResp_Details***",
                 "ChildOtherPersonResp_Age = 41", "ChildOtherPersonApp_Details = ***ChildOtherPersonApp_Details***", "ChildOtherPersonResp_Details = Kim Lee, partner" },
                 rt.Document.Select(e => e.ToString()));
