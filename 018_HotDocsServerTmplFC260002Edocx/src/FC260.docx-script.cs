@@ -1,6 +1,5 @@
 namespace HotDocs.Server.Tmpl_FC260_002Edocx {
     public partial class Tmpl_FC260_002Edocx {
-        private HotDocs.Server.Engine.IRuntime _rt;
         /// <summary>
         /// Copies the details of each "Primary Party Details" row whose PartyGName matches
         /// ApplicantSelect into the Applicant variables. The copies are set only as defaults. The

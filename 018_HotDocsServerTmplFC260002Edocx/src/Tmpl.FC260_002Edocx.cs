@@ -5,12 +5,6 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
 	public partial class Tmpl_FC260_002Edocx
 	{
 		/// <summary>
-		/// _rt is the runtime that all asks, merges and repeat steps go through. It must be set
-		/// before TemplateInterview runs.
-		/// </summary>
-		private IRuntime _rt;
-		
-		/// <summary>
 		/// Runs the interview in a fixed order: court, parties, lawyer and firm, orders sought,
 		/// respondent details, then the optional parts. Changing the order changes when each
 		/// question is asked.

@@ -2,8 +2,6 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
 {
 	public partial class Tmpl_FC260_002Edocx
 	{
-		private HotDocs.Server.Engine.IRuntime _rt;
-
 
 		public HotDocs.Server.Engine.TextValue ASK_005FDialogs_Script(params HotDocs.Server.Engine.IValue[] vals)
 		{

@@ -4,12 +4,6 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
 {
     public partial class Tmpl_FC260_002Edocx
     {
-        #region Private Variables
-
-        IRuntime _rt;
-
-        #endregion
-
         #region Main
 		
 		/// <summary>

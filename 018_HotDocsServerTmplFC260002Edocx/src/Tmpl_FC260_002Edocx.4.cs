@@ -1,6 +1,5 @@
 namespace HotDocs.Server.Tmpl_FC260_002Edocx {
-	public class Tmpl_FC260_002Edocx {
-		private HotDocs.Server.Engine.IRuntime _rt;
+	public partial class Tmpl_FC260_002Edocx {
 		/// <summary>
 		/// Dialog script. It hides every lawyer and service field, then shows one group depending
 		/// on OPRep. If OPRep is unanswered, both groups stay hidden.

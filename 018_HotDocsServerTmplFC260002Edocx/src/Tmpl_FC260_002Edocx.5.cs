@@ -5,12 +5,6 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
 {
 	public partial class Tmpl_FC260_002Edocx
 	{
-		/// <summary>
-		/// Every variable read and write goes through this runtime. It is dereferenced at the start
-		/// of the script without a null check, so it must be set first.
-		/// </summary>
-		private IRuntime _rt;
-
 		#region Script Members
 		///<summary>
 		///<para>ActingForDetailsCMP:</para>

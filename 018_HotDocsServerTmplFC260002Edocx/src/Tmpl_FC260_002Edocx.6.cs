@@ -3,8 +3,6 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx {
     
     public partial class Tmpl_FC260_002Edocx {
         
-        private HotDocs.Server.Engine.IRuntime _rt;
-        
         public string MC1_Prompt() {
             System.Text.StringBuilder _prompt = new System.Text.StringBuilder();
             // Prompt scripts are bracketed by PushScript and PopScript so the runtime knows which

@@ -5,8 +5,6 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
 
     public partial class Tmpl_FC260_002Edocx
     {
-        private HotDocs.Server.Engine.IRuntime _rt;
-
         /// <summary>
         /// Each of these tests compares the MC1 choice with one option code and returns a
         /// TrueFalseValue for the template engine; the codes must match the option values defined
