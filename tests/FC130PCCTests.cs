@@ -26,7 +26,7 @@ namespace Tests
             Runtime rt = Run.Template(Template, Run.Answers("008_FC130PCC.txt"), out _);
             Assert.Equal(new[] { "Part C Ongoing Cases", "Part C Ongoing Cases Orders Sought[1]", "Part C Existing Orders" }, rt.Asked);
             Assert.Equal(new[] { "OCCourtNamePlace = Federal Circuit Court, Parramatta", "OCNextCourtDate = 20 May 2024", "OCNamesParties = Nguyen v Brown", "OCOrdersSought = Interim parenting orders",
-                "C11_CrtNamePlace = Family Court, Sydney", "C11_OrdDate = 14 February 2020", "C11_Parties = Nguyen and Brown", "C11_OrderDetails = ***C11_OrderDetails***",
+                "C11_CrtNamePlace = Family Court, Sydney", "C11_OrdDate = 14 February 2020", "C11_Parties = Nguyen and Brown", "C11_OrderDetails = Orders for shared care",
                 "C12_OrdersSoughtDet = The order bars contact at school events", "C13_S61Yes = Family violence", "C13A_Yes = Week about is practicable" },
                 rt.Document.Select(e => e.ToString()));
         }
