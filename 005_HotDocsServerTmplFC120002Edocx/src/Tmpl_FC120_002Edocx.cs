@@ -304,5 +304,38 @@ namespace HotDocs.Server.Tmpl_FC120_002Edocx {
 			return retVal;
 		}
 
+		/*--- Translated from: <user script: ActingForDetailsCMP> ---*/
+		// Written as the other templates' ActingForDetailsCMP is, keeping only the defaults this
+		// template reads: the role of the party acted for and the role's description.
+		public TextValue ActingForDetailsCMP_Script(params IValue[] vals) { 
+			// Local variables
+			MultipleChoiceValue party = MultipleChoiceValue.Unanswered;
+			TextValue retVal = TextValue.Unanswered;
+			if (_rt.Unans) return retVal;
+			// Push script
+			_rt.PushScript("ActingForDetailsCMP");
+			_rt.PushUnans(); retVal = new TextValue(@""); _rt.PopUnans();
+			// An unanswered PartyActing defaults nothing.
+			_rt.PushUnans(); party = _rt.GetVarValue<MultipleChoiceValue>("PartyActing"); _rt.PopUnans();
+			if ((bool)(party == "A")) ActingForRole("ApplicantRole");
+			else if ((bool)(party == "R")) ActingForRole("RespondentRole");
+			else if (party.IsAnswered) {
+				// Another person ("O") or else the independent children's lawyer: role "O".
+				_rt.PushUnans(); _rt.DefaultVarValue("tmpActingForRole", new TextValue("O")); _rt.PopUnans();
+				_rt.PushUnans(); _rt.DefaultVarValue("tmpActingForRoleDesc", (bool)(party == "O") ? _rt.GetVarValue<TextValue>("AFOtherTitle") : new TextValue("Independent Children's Lawyer")); _rt.PopUnans();
+			}
+			_rt.PopScript();
+			return retVal;
+		}
+
+		// Role H, F or DF gives "HFDF", W or M gives "WMDF", any other answered role "O".
+		private void ActingForRole(string roleVar) {
+			MultipleChoiceValue role = MultipleChoiceValue.Unanswered;
+			_rt.PushUnans(); role = _rt.GetVarValue<MultipleChoiceValue>(roleVar); _rt.PopUnans();
+			if (role.IsAnswered) {
+				_rt.PushUnans(); _rt.DefaultVarValue("tmpActingForRole", new TextValue((bool)(role == "H" | role == "F" | role == "DF") ? "HFDF" : (bool)(role == "W" | role == "M") ? "WMDF" : "O")); _rt.PopUnans();
+			}
+		}
+
 	}
 }

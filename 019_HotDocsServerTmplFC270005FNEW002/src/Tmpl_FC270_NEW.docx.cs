@@ -336,5 +336,66 @@ namespace HotDocs.Server.Tmpl_FC270_005FNEW_002Edocx {
 			_rt.PopScript();
 			return r2;
 		}
+		
+		// Written as the other templates' ActingForDetailsCMP is, keeping only the defaults this
+		// template reads: the name and role of the party acted for and the role's description.
+		public HotDocs.Server.Engine.TextValue ActingForDetailsCMP_Script( params HotDocs.Server.Engine.IValue[] vals )
+		{
+			HotDocs.Server.Engine.MultipleChoiceValue party=MultipleChoiceValue.Unanswered;
+			HotDocs.Server.Engine.TextValue r2=TextValue.Unanswered;
+			if (_rt.Unans)
+				return r2;
+			_rt.PushScript("ActingForDetailsCMP",HotDocs.Server.Engine.ScriptType.Normal);
+			_rt.PushUnans();
+				r2= new TextValue("" );
+			_rt.PopUnans();
+			// An unanswered PartyActing defaults nothing.
+			_rt.PushUnans();
+				party= _rt.GetVarValue<MultipleChoiceValue>( "PartyActing" );
+			_rt.PopUnans();
+			if ( (Boolean) ( party== "A" ) ) {
+				ActingForName("ApplicantGName", "ApplicantFName" );
+				ActingForRole("ApplicantRole" );
+			}
+			else if ( (Boolean) ( party== "R" ) ) {
+				ActingForName("RespondentGName", "RespondentFName" );
+				ActingForRole("RespondentRole" );
+			}
+			else if ( party.IsAnswered ) {
+				// Another person ("O") or else the independent children's lawyer: role "O".
+				Boolean other= (Boolean) ( party== "O" );
+				ActingForName(other ? "AFOtherGName" : "ICLSolGName", other ? "AFOtherFName" : "ICLSolFName" );
+				_rt.PushUnans();
+					_rt.DefaultVarValue("tmpActingForRole", new TextValue("O" ) );
+				_rt.PopUnans();
+				_rt.PushUnans();
+					_rt.DefaultVarValue("tmpActingForRoleDesc", other ? _rt.GetVarValue<TextValue>( "AFOtherTitle" ) : new TextValue("Independent Children's Lawyer" ) );
+				_rt.PopUnans();
+			}
+			_rt.PopScript();
+			return r2;
+		}
+		
+		// The name is the given names, a space, then the family name.
+		private void ActingForName( string gName, string fName )
+		{
+			_rt.PushUnans();
+				_rt.DefaultVarValue("tmpActingForName", new TextValue(_rt.FormatValue<TextValue>( _rt.GetVarValue<TextValue>(gName ),gName,"" ) + " " + _rt.FormatValue<TextValue>( _rt.GetVarValue<TextValue>(fName ),fName,"" ) ) );
+			_rt.PopUnans();
+		}
+		
+		// Role H, F or DF gives "HFDF", W or M gives "WMDF", any other answered role "O".
+		private void ActingForRole( string roleVar )
+		{
+			HotDocs.Server.Engine.MultipleChoiceValue role=MultipleChoiceValue.Unanswered;
+			_rt.PushUnans();
+				role= _rt.GetVarValue<MultipleChoiceValue>( roleVar );
+			_rt.PopUnans();
+			if ( role.IsAnswered ) {
+				_rt.PushUnans();
+					_rt.DefaultVarValue("tmpActingForRole", new TextValue( (Boolean) ( role== "H" | role== "F" | role== "DF" ) ? "HFDF" : (Boolean) ( role== "W" | role== "M" ) ? "WMDF" : "O" ) );
+				_rt.PopUnans();
+			}
+		}
 	}
 }

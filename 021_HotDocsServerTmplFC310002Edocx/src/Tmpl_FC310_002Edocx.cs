@@ -3,8 +3,6 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
     
     public partial class Tmpl_FC310_002Edocx {
         
-        private HotDocs.Server.Engine.IRuntime _rt;
-        
         public void TemplateInterview() {
  // The value has three states: true, false and unanswered. Throughout the method, a step runs only
  // when its test is answered. An unanswered test skips both the true and false branches, so
