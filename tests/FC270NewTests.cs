@@ -25,7 +25,7 @@ namespace Tests
             Runtime rt = Run.Template(Template, Run.Answers("019_FC270_NEW.txt"), out _);
             string[] names = rt.Document.Select(e => e.Name).ToArray();
             Assert.Equal(new[] { "D1_Eonly", "T6_Eonly", "T5_Eonly", "T7", "T7" }, names.Skip(names.Length - 5));
-            Assert.Equal("D1_Ponly = 2024-05-20", rt.Document.First(e => e.Name == "D1_Ponly").ToString());
+            Assert.Equal("D1_Ponly = 20 May 2024", rt.Document.First(e => e.Name == "D1_Ponly").ToString());
             Assert.DoesNotContain("T8", names);
             Assert.Equal("Schedule to Subpoena Details", rt.Asked.Last());
         }
