@@ -659,28 +659,28 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx {
             N7TotalCMP_Script();
             _rt.PopUnans();
             _rt.PushUnans();
-            tf = _rt.LogicalAND(_rt.Answered("N4PartyValStatusA"), delegate () {
-                return _rt.GetVarValue<MultipleChoiceValue>("N4PartyValStatusA") == new TextValue("1");
+            tf = _rt.LogicalAND(_rt.Answered("N7PartyValStatusA"), delegate () {
+                return _rt.GetVarValue<MultipleChoiceValue>("N7PartyValStatusA") == new TextValue("1");
             });
             _rt.PopUnans();
             if (tf.IsAnswered) {
                 if (tf.Value) {
-                    _rt.MergeVar("N4PartyValA");
+                    _rt.MergeVar("N7PartyValA");
                 }
                 else {
                     _rt.PushUnans();
-                    tf = _rt.LogicalAND(_rt.Answered("N4PartyValStatusA"), delegate () {
-                        return _rt.GetVarValue<MultipleChoiceValue>("N4PartyValStatusA") == new TextValue("2");
+                    tf = _rt.LogicalAND(_rt.Answered("N7PartyValStatusA"), delegate () {
+                        return _rt.GetVarValue<MultipleChoiceValue>("N7PartyValStatusA") == new TextValue("2");
                     });
                     _rt.PopUnans();
                     if (tf.IsAnswered) {
                         if (tf.Value) {
-                            _rt.MergeVar("N4PartyValA");
+                            _rt.MergeVar("N7PartyValA");
                         }
                         else {
                             _rt.PushUnans();
-                            tf = _rt.LogicalAND(_rt.Answered("N4PartyValStatusA"), delegate () {
-                                return _rt.GetVarValue<MultipleChoiceValue>("N4PartyValStatusA") == new TextValue("3");
+                            tf = _rt.LogicalAND(_rt.Answered("N7PartyValStatusA"), delegate () {
+                                return _rt.GetVarValue<MultipleChoiceValue>("N7PartyValStatusA") == new TextValue("3");
                             });
                             _rt.PopUnans();
                             if (tf.IsAnswered) {
@@ -691,28 +691,28 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx {
                 }
             }
             _rt.PushUnans();
-            tf = _rt.LogicalAND(_rt.Answered("N4ChildValStatusA"), delegate () {
-                return _rt.GetVarValue<MultipleChoiceValue>("N4ChildValStatusA") == new TextValue("1");
+            tf = _rt.LogicalAND(_rt.Answered("N7ChildValStatusA"), delegate () {
+                return _rt.GetVarValue<MultipleChoiceValue>("N7ChildValStatusA") == new TextValue("1");
             });
             _rt.PopUnans();
             if (tf.IsAnswered) {
                 if (tf.Value) {
-                    _rt.MergeVar("N4ChildValA");
+                    _rt.MergeVar("N7ChildValA");
                 }
                 else {
                     _rt.PushUnans();
-                    tf = _rt.LogicalAND(_rt.Answered("N4ChildValStatusA"), delegate () {
-                        return _rt.GetVarValue<MultipleChoiceValue>("N4ChildValStatusA") == new TextValue("2");
+                    tf = _rt.LogicalAND(_rt.Answered("N7ChildValStatusA"), delegate () {
+                        return _rt.GetVarValue<MultipleChoiceValue>("N7ChildValStatusA") == new TextValue("2");
                     });
                     _rt.PopUnans();
                     if (tf.IsAnswered) {
                         if (tf.Value) {
-                            _rt.MergeVar("N4ChildValA");
+                            _rt.MergeVar("N7ChildValA");
                         }
                         else {
                             _rt.PushUnans();
-                            tf = _rt.LogicalAND(_rt.Answered("N4ChildValStatusA"), delegate () {
-                                return _rt.GetVarValue<MultipleChoiceValue>("N4ChildValStatusA") == new TextValue("3");
+                            tf = _rt.LogicalAND(_rt.Answered("N7ChildValStatusA"), delegate () {
+                                return _rt.GetVarValue<MultipleChoiceValue>("N7ChildValStatusA") == new TextValue("3");
                             });
                             _rt.PopUnans();
                             if (tf.IsAnswered) {
@@ -723,28 +723,28 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx {
                 }
             }
             _rt.PushUnans();
-            tf = _rt.LogicalAND(_rt.Answered("N4OAValStatusA"), delegate () {
-                return _rt.GetVarValue<MultipleChoiceValue>("N4OAValStatusA") == new TextValue("1");
+            tf = _rt.LogicalAND(_rt.Answered("N7OAValStatusA"), delegate () {
+                return _rt.GetVarValue<MultipleChoiceValue>("N7OAValStatusA") == new TextValue("1");
             });
             _rt.PopUnans();
             if (tf.IsAnswered) {
                 if (tf.Value) {
-                    _rt.MergeVar("N4OAValA");
+                    _rt.MergeVar("N7OAValA");
                 }
                 else {
                     _rt.PushUnans();
-                    tf = _rt.LogicalAND(_rt.Answered("N4OAValStatusA"), delegate () {
-                        return _rt.GetVarValue<MultipleChoiceValue>("N4OAValStatusA") == new TextValue("2");
+                    tf = _rt.LogicalAND(_rt.Answered("N7OAValStatusA"), delegate () {
+                        return _rt.GetVarValue<MultipleChoiceValue>("N7OAValStatusA") == new TextValue("2");
                     });
                     _rt.PopUnans();
                     if (tf.IsAnswered) {
                         if (tf.Value) {
-                            _rt.MergeVar("N4OAValA");
+                            _rt.MergeVar("N7OAValA");
                         }
                         else {
                             _rt.PushUnans();
-                            tf = _rt.LogicalAND(_rt.Answered("N4OAValStatusA"), delegate () {
-                                return _rt.GetVarValue<MultipleChoiceValue>("N4OAValStatusA") == new TextValue("3");
+                            tf = _rt.LogicalAND(_rt.Answered("N7OAValStatusA"), delegate () {
+                                return _rt.GetVarValue<MultipleChoiceValue>("N7OAValStatusA") == new TextValue("3");
                             });
                             _rt.PopUnans();
                             if (tf.IsAnswered) {
