@@ -1,7 +1,5 @@
 namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
     public partial class Tmpl_FLC170PG_005FAPP_002Edocx {
-        private HotDocs.Server.Engine.IRuntime _rt;
-        private HotDocs.Server.Engine.NumberValue _RentMortTotalCMP_Sum;
         public HotDocs.Server.Engine.NumberValue RentMortTotalCMP_Script(params HotDocs.Server.Engine.IValue[] vals) {
             HotDocs.Server.Engine.TrueFalseValue test = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
             HotDocs.Server.Engine.NumberValue result = HotDocs.Server.Engine.NumberValue.Unanswered;
@@ -27,7 +25,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
                     _rt.PushUnans();
                     // Choice "1" totals every listed weekly amount; Zero turns an unanswered total
                     // into 0.
-                    result = _rt.Zero(_rt.SumNum("PRWeeklyValA", new HotDocs.Server.Engine.NumberValue[0]));
+                    result = _rt.Zero(_rt.SumNum("H50WeeklyValA", new HotDocs.Server.Engine.NumberValue[0]));
                     _rt.PopUnans();
                 } else {
                     _rt.PushUnans();

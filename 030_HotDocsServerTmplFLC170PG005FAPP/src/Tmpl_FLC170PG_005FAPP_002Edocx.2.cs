@@ -320,18 +320,15 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
             }
             _rt.PopRpt();
             _rt.PushUnans();
-            // Unlike the other status chains, "1" merges RatesLeviesAmtA, the same field used by
-            // the earlier rates block, while "2" merges OtherRatesLeviesAmtA. So the two choices
-            // here write different fields.
+            // Other rates and levies use the same guarded test: "1" and "2" both merge
+            // OtherRatesLeviesAmtA.
             tfv = _rt.LogicalAND(_rt.Answered("OtherRatesLeviesA"), tfdg7 = delegate() {
                 return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OtherRatesLeviesA") == new HotDocs.Server.Engine.TextValue("1"));
             });
             _rt.PopUnans();
             if (tfv.IsAnswered) {
                 if (tfv.Value) {
-                    // The merge choice differs between "1" and "2" in this chain, so editing one
-                    // branch to match the other changes which amount appears.
-                    _rt.MergeVar("RatesLeviesAmtA");
+                    _rt.MergeVar("OtherRatesLeviesAmtA");
                 }
                 else {
                     _rt.PushUnans();

@@ -8,19 +8,6 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx
   /// </summary>
   public partial class Tmpl_FLC170PG_005FAPP_002Edocx
   {
-    #region Fields
-    private IRuntime _rt; 
-    /// <summary>
-    /// This is the cached total across repeat iterations for PersExpendAppCMP. It stays Unanswered
-    /// until the calculation runs inside a repeat.
-    /// </summary>
-    private NumberValue _PersExpendAppCMP_Sum = NumberValue.Unanswered;
-    /// <summary>
-    /// This is the cached total for RentMortTotalCMP, returned as-is by RentMortTotalCMP_Sum.
-    /// </summary>
-    private NumberValue _RentMortTotalCMP_Sum = NumberValue.Unanswered;
-    #endregion
-
     #region Scripts
     /// <summary>
     /// This shows and requires the income tax amount fields according to the value status for the

@@ -5,12 +5,6 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx
     public partial class Tmpl_FLC170PG_005FAPP_002Edocx
     {
         /// <summary>
-        /// Runtime that supplies the interview answers. Every _If method reads through it, so it
-        /// must be set before any of them runs.
-        /// </summary>
-        private IRuntime _rt;
-
-        /// <summary>
         /// Each _If method tests one multiple-choice variable against one fixed option code and
         /// returns the result that decides whether a conditional passage is included. The
         /// comparison is against the option's code text, not its displayed label, so renumbering

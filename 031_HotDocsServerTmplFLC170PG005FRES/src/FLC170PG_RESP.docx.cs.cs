@@ -13,11 +13,6 @@ using HotDocs.Server.Engine.ExtensionMethods;
 namespace HotDocs.Server.Tmpl_FLC170PG_005FRESP_002Edocx {
 	public partial class Tmpl_FLC170PG_005FRESP_002Edocx {
 
-		private HotDocs.Server.Engine.IRuntime _rt;
-		#region script function variables
-		//script RentMortTotalRespCMP
-		private NumberValue _RentMortTotalRespCMP_Sum;
-		#endregion
 		//script RentMortTotalRespCMP
 			public NumberValue RentMortTotalRespCMP_Script(params IValue[] vals) {
 				TrueFalseValue b0 = TrueFalseValue.Unanswered;

@@ -4,10 +4,6 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FRESP_002Edocx
 {
 	public partial class Tmpl_FLC170PG_005FRESP_002Edocx
 	{
-		private IRuntime _rt;
-		private NumberValue _PersExpendRespCMP_Sum;
-		private NumberValue _RentMortTotalRespCMP_Sum;
-
 		//f Income_0020Tax_0020Respondent_Script
 		/***** Script Node *****/
 		public void Income_0020Tax_0020Respondent_Script(params HotDocs.Server.Engine.IValue[] vals)

@@ -138,9 +138,6 @@
                 _rt.PopUnans();
                 if (condition.IsAnswered) {
                     if (condition.Value) {
-                        // The same dialog is asked again on the mortgage path, this time right
-                        // before the lender and the weekly amount are merged.
-                        _rt.AskVar("Accommodation Respondent", false);
                         _rt.MergeVar("PRHomeMortLenderR", new NumberValue[]{});
                         _rt.PushUnans();
                         // As in the other sections, "1" or "2" merges the weekly value and "3"

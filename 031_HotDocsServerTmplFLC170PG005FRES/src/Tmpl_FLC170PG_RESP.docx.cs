@@ -3,12 +3,6 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FRESP_002Edocx {
 	public partial class Tmpl_FLC170PG_005FRESP_002Edocx {
 		
 		/// <summary>
-		/// Runtime all the conditions read answers from. Every method dereferences it, so it has to
-		/// be set before any condition is evaluated.
-		/// </summary>
-		private HotDocs.Server.Engine.IRuntime _rt;
-		
-		/// <summary>
 		/// True when the RatesLeviesR answer is option "1". The empty NumberValue array passes no
 		/// repeat index, so this reads the variable's single, non-repeated answer. The comparison
 		/// is against the option text, so renumbering or renaming the options in the interview
