@@ -6,12 +6,6 @@ namespace HotDocs.Server.Tmpl_FC200_002Edocx
     public partial class Tmpl_FC200_002Edocx
     {
         /// <summary>
-        /// Every script reads and writes answers through this runtime. It must be set before any
-        /// script method runs.
-        /// </summary>
-        private Engine.IRuntime _rt;
-
-        /// <summary>
         /// Asks the interview dialogs in a fixed order. The party names come first, the pick lists
         /// are built from them, and only then is the selection dialog asked. The abuse sections
         /// depend on the MC1 answer.

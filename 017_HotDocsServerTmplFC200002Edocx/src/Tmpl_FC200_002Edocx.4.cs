@@ -2,7 +2,6 @@ using HotDocs.Server.Engine;
 
 namespace HotDocs.Server.Tmpl_FC200_002Edocx {
 public partial class Tmpl_FC200_002Edocx {
-private HotDocs.Server.Engine.IRuntime _rt;
 public void Respondent_0020Details_Script(
     params IValue[] vals)
 {

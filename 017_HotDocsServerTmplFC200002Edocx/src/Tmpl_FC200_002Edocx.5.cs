@@ -3,8 +3,6 @@ using HotDocs.Server.Engine;
 namespace HotDocs.Server.Tmpl_FC200_002Edocx {
 	public partial class Tmpl_FC200_002Edocx {
 
-		private IRuntime _rt;
-
 		/// <summary>
 		/// Copies the details of each row of Primary Party Details whose given name equals
 		/// ApplicantSelect into the Applicant fields. Returns an empty answered text so the call

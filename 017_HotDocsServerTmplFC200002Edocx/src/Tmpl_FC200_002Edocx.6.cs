@@ -2,12 +2,7 @@ namespace HotDocs.Server.Tmpl_FC200_002Edocx {
     /// <summary>
     /// Holds the button scripts for this template. Every variable read and write goes through _rt.
     /// </summary>
-    public class Tmpl_FC200_002Edocx {
-        /// <summary>
-        /// Dereferenced without a null check on entry to the script, so it must be set before any
-        /// script runs.
-        /// </summary>
-        private HotDocs.Server.Engine.IRuntime _rt;
+    public partial class Tmpl_FC200_002Edocx {
         /// <summary>
         /// Command-button script that defaults the "acting for" details, the role code and the
         /// opposing party's names, based on PartyActing. It always returns empty text when it runs;

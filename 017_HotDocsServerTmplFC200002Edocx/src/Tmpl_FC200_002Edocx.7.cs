@@ -3,11 +3,8 @@ using HotDocs.Server;
 using HotDocs.Server.Engine;
 namespace HotDocs.Server.Tmpl_FC200_002Edocx
 {
-    public class Tmpl_FC200_002Edocx
+    public partial class Tmpl_FC200_002Edocx
     {
-        // ==================== Non-Question Variables ====================
-        private IRuntime _rt;
-        private NumberValue _COUNT_005FChildrenCMP_Sum;
         // ==================== Non-Question Functions ====================
         public NumberValue COUNT_005FChildrenCMP_Sum()
         {

@@ -1,10 +1,5 @@
 namespace HotDocs.Server.Tmpl_FC200_002Edocx {
   public partial class Tmpl_FC200_002Edocx {
-    /// <summary>
-    /// Every answer read and all formatting go through _rt. Each method reads it when called, so
-    /// results follow whatever answers the runtime holds at that moment.
-    /// </summary>
-    private HotDocs.Server.Engine.IRuntime _rt;
     private HotDocs.Server.Engine.TrueFalseValue IsRespondentsAdditionalNo() {
       // An empty index array reads the single, non-repeated answer. Only the exact option value
       // "N" makes this true; any other value gives false.

@@ -3,7 +3,7 @@ using HotDocs.Server;
 
 namespace HotDocs.Server.Tmpl_FC200_002Edocx
 {
-	public class Tmpl_FC200_002Edocx
+	public partial class Tmpl_FC200_002Edocx
 	{
 		private IRuntime _rt;
 
