@@ -193,8 +193,11 @@ namespace HotDocs.Server.Engine
             if (!Answered(name, indices).Value) SetVarValue(name, value, indices);
         }
 
+        /// <summary>A variable is answered when it has an answer; a dialog, when any of its items has one in any row.</summary>
         public TrueFalseValue Answered(string name, params NumberValue[] indices)
         {
+            if (Components.TryGetValue(name, out Component c) && c is Dialog d)
+                return new TrueFalseValue(CountRows(name, Position(indices)) > 0 || d.Items.Any(i => Answered(i.Name, indices).Value));
             IValue v = Read(name, indices);
             return new TrueFalseValue(v != null && v.IsAnswered);
         }
