@@ -10,11 +10,6 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
     public partial class Tmpl_FLC180_002Edocx
     {
         /// <summary>
-        /// The following is the "callback" object that is used to invoke one or more scripts and carry out other
-        /// basic template processing behaviors.
-        /// </summary>
-        private HotDocs.Server.Engine.IRuntime _rt;
-        /// <summary>
         /// Grays CourtOther on every run and ungrays and requires it only while CourtFiled is "O".
         /// Any other answer, or none, leaves it grayed and optional.
         /// </summary>

@@ -5,11 +5,6 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 	public partial class Tmpl_FLC180_002Edocx
 	{
 		#pragma warning disable 219
-		/// <summary>
-		/// Every method here dereferences this runtime without a null check.
-		/// </summary>
-		private IRuntime _rt;
-
 		///////////////////////////////////////////////////////////////////////
 		// Script: Respondent Details
 		///////////////////////////////////////////////////////////////////////

@@ -3,8 +3,6 @@ using HotDocs.Server.Engine;
 
 namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
     public partial class Tmpl_FLC180_002Edocx {
-        private IRuntime _rt;
-
         // Script:  PartyDetailsSetApplicant
         public TextValue PartyDetailsSetApplicant_Script(params IValue[] vals) {
         

@@ -4,8 +4,6 @@ using HotDocs.Server;
 
 namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 	public partial class Tmpl_FLC180_002Edocx {
-		private IRuntime _rt;
-		
 		/// <summary>
 		/// Fills in default "acting for" details from whichever party PartyActing selects. Once it
 		/// runs, its own value is always empty text, and its work is the defaults it sets.

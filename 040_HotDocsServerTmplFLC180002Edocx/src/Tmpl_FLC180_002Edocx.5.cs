@@ -5,11 +5,6 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 	
 	public partial class Tmpl_FLC180_002Edocx {
 		
-		private IRuntime _rt;
-		
-		// CountChildrenCMP
-		private NumberValue _CountChildrenCMP_Sum;
-		
 		public void Application_0020Details_Script(params IValue[] vals) {
 			TrueFalseValue ta = TrueFalseValue.Unanswered;
 			this._rt.PushScript("Application Details", ScriptType.Frag);

@@ -1,11 +1,6 @@
 namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
     public partial class Tmpl_FLC180_002Edocx {
         /// <summary>
-        /// Runtime that supplies every answer read below. It must be set before any member here
-        /// runs, since each one reads from it straight away.
-        /// </summary>
-        private HotDocs.Server.Engine.IRuntime _rt;
-        /// <summary>
         /// True when the ApplicantRole choice equals "F". The role predicates compare the choice
         /// against fixed option codes, so renaming an option in the form breaks them without
         /// warning.
