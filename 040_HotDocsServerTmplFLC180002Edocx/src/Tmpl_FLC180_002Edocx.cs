@@ -1304,13 +1304,13 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
                 }
                 _rt.IncRpt();
             }
-            // This closes the first-entry pass before the same repeat is opened again below.
+            // This closes the first-entry pass over the ongoing cases.
             _rt.PopRpt();
-            _rt.AskVar("Part F Ongoing Cases", true);
-            _rt.PushRpt("Part F Ongoing Cases", "", "", HotDocs.Server.Engine.SortDirection.Unsorted, "", HotDocs.Server.Engine.SortDirection.Unsorted, "", false);
-            // This loop covers the same repeat as the one above and again takes only index 1, this
-            // time for T50B, D50C and T50D. Each pass needs its own AskVar, PushRpt and PopRpt,
-            // because PopRpt closes the previous repeat context.
+            _rt.AskVar("Part F Existing Orders Agreements or Undertakings", true);
+            _rt.PushRpt("Part F Existing Orders Agreements or Undertakings", "", "", HotDocs.Server.Engine.SortDirection.Unsorted, "", HotDocs.Server.Engine.SortDirection.Unsorted, "", false);
+            // This loop takes only index 1 of the existing orders, for T50B, D50C and T50D. Each
+            // pass needs its own AskVar, PushRpt and PopRpt, because PopRpt closes the previous
+            // repeat context.
             while ((_rt.TopRptNdx <= _rt.TopRptCnt))
             {
                 _rt.PushUnans();
@@ -1555,10 +1555,9 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
             _rt.PopRpt();
             _rt.AskVar("Part F Existing Orders Agreements or Undertakings", true);
             _rt.PushRpt("Part F Existing Orders Agreements or Undertakings", "", "", HotDocs.Server.Engine.SortDirection.Unsorted, "", HotDocs.Server.Engine.SortDirection.Unsorted, "", false);
-            // This also merges only entries 2 and up, because the earlier pass over "Part F
-            // Ongoing Cases" already merged T50B, D50C and T50D for index 1. Those two passes have
-            // to stay split between index 1 and indexes above 1, or the same entry would be
-            // written twice.
+            // This also merges only entries 2 and up, because the earlier pass over the existing
+            // orders already merged T50B, D50C and T50D for index 1. Those two passes have to stay
+            // split between index 1 and indexes above 1, or the same entry would be written twice.
             while ((_rt.TopRptNdx <= _rt.TopRptCnt))
             {
                 _rt.PushUnans();
