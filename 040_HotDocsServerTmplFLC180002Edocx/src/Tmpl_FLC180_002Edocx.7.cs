@@ -16,7 +16,8 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 			IDialogItem item;
 			// Registers an item and adds it to the dialog being built.
 			void Put(IDialogItem i) { components.Add(i.Name, i as Component); itemLists.Peek().Add(i); }
-			// CourtFiled and CourtOther from its script; the other court fields the document reads stand in the same dialog in FC130_MULTI_PARTY.
+			// CourtFiled and CourtOther from its script; the other court fields the document reads
+			// stand in the same dialog in FC130_MULTI_PARTY.
 			itemLists.Push(new List<IDialogItem>());
 			Put(new MultipleChoiceVariable("CourtFiled", null, null, new StaticTextEvaluator("Filed In"), null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, new OptionList(new List<Option> {
 				new Option("FCA", new StaticTextEvaluator("Family Court of Australia"), null),
@@ -34,7 +35,8 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 			Put(new DateVariable("CourtDate", null, null, new StaticTextEvaluator("Court Date (if known)"), null, FieldWidth.AssignedDate, 30, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit));
 			item = new Dialog("Court Details", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, new DialogItemList(itemLists.Pop()), new DialogScriptEvaluator(Court_0020Details_Script), RepeatType.None, false, true, false, null, null, 10, TrueFalseGroupType.Combo, false, PromptPosition.Default, true, 12, true, false, false, true, null, null, null);
 			components.Add(item.Name, item as Component);
-			// Repeated: its script and the loops of ApplicantSelectCMP, RespondentSelectCMP and PartyDetailsSet* read these by row.
+			// Repeated: its script and the loops of ApplicantSelectCMP, RespondentSelectCMP and
+			// PartyDetailsSet* read these by row.
 			itemLists.Push(new List<IDialogItem>());
 			Put(new TextVariable("PartyGName", null, null, null, null, FieldWidth.Normal, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, 1, 0, "", false));
 			Put(new TextVariable("PartyFName", null, null, null, null, FieldWidth.Normal, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, 1, 0, "", false));
@@ -426,7 +428,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 			Put(new TextVariable("OCNatureOrders", null, null, null, null, FieldWidth.Normal, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, 1, 0, "", false));
 			item = new Dialog("Part F Ongoing Cases", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, new DialogItemList(itemLists.Pop()), new DialogScriptEvaluator(Part_0020F_0020Ongoing_0020Cases_Script), RepeatType.Series, false, true, false, null, null, 10, TrueFalseGroupType.Combo, false, PromptPosition.Default, true, 12, true, false, false, true, null, null, null);
 			components.Add(item.Name, item as Component);
-			// Repeated.
+			// Repeated; its script and the interview's loops read these by row.
 			itemLists.Push(new List<IDialogItem>());
 			Put(new MultipleChoiceVariable("F50A", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, null, MultipleChoiceStyle.List, false, "", null));
 			Put(new TextVariable("T50B", null, null, null, null, FieldWidth.Normal, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, 1, 0, "", false));
