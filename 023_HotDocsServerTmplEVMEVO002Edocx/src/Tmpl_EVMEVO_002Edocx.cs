@@ -105,8 +105,8 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
 				_rt.AskVar("Additional Respondent Details", true);
 				_rt.PushRpt("Additional Respondent Details");
 				while (_rt.TopRptNdx <= _rt.TopRptCnt) {
-					_rt.MergeVar("AddAppGName");
-					_rt.MergeVar("AddAppFName");
+					_rt.MergeVar("AddRespGName");
+					_rt.MergeVar("AddRespFName");
 					_rt.PushUnans();
 					this.AddRespIncrementCounterCMP_Script();
 					_rt.PopUnans();
