@@ -66,8 +66,15 @@ namespace Example
                 }
                 rt.PopRpt();
             }
+            // The interview runs first and settles the answers (what its computations set too);
+            // the document is then assembled from them by running it again.
             rt.Asked.Clear();
             type.GetMethod("TemplateInterview").Invoke(template, null);
+            var interviewAsked = rt.Asked.ToList();
+            rt.Document.Clear();
+            type.GetMethod("TemplateInterview").Invoke(template, null);
+            rt.Asked.Clear();
+            rt.Asked.AddRange(interviewAsked);
             output.Append("== Asked\n");
             foreach (string asked in rt.Asked) output.Append(asked + "\n");
             output.Append("== Document\n");

@@ -12,5 +12,13 @@ namespace Tests
         {
             Assert.Equal(1, Host.Main(new[] { template, answers }));
         }
+
+        [Fact]
+        public void TheDocumentIsAssembledFromTheAnswersTheInterviewSettled()
+        {
+            // FC270_NEW merges tmpActingForName before the computation that sets it runs.
+            var rt = Run.Template("FC270_005FNEW_002Edocx", Run.Answers("019_FC270_NEW.txt"), out _);
+            Assert.Equal("tmpActingForName = Ann Lee", rt.Document[0].ToString());
+        }
     }
 }
