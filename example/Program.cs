@@ -1,6 +1,7 @@
 // The host example: it plays the outside engine's host. It loads a template by its assembly name,
-// creates the stand-in runtime with an answers file, registers the template's components, runs each
-// dialog's script, runs the template's interview, and prints the Interview, Asked and Document.
+// creates the stand-in runtime with an answers file, registers the template's components, runs the
+// template's interview, then each dialog's script, assembles the document, and prints the Interview,
+// Asked and Document.
 using System;
 using System.IO;
 using System.Linq;
@@ -49,6 +50,11 @@ namespace Example
         {
             object template = Activator.CreateInstance(type, (IRuntime)rt);
             rt.Register((System.Collections.Generic.Dictionary<string, Component>)type.GetMethod("GetComponents").Invoke(template, null));
+            // The interview runs first; its dialogs are shown as it left them, those of inserted
+            // templates included, and their scripts settle the answers with what the computations
+            // set; the document is then assembled from them by running the interview again.
+            type.GetMethod("TemplateInterview").Invoke(template, null);
+            var interviewAsked = rt.Asked.ToList();
             var output = new StringBuilder("== Interview\n");
             foreach (Dialog dialog in rt.Components.Values.OfType<Dialog>().ToList())
             {
@@ -66,11 +72,6 @@ namespace Example
                 }
                 rt.PopRpt();
             }
-            // The interview runs first and settles the answers (what its computations set too);
-            // the document is then assembled from them by running it again.
-            rt.Asked.Clear();
-            type.GetMethod("TemplateInterview").Invoke(template, null);
-            var interviewAsked = rt.Asked.ToList();
             rt.Document.Clear();
             type.GetMethod("TemplateInterview").Invoke(template, null);
             rt.Asked.Clear();

@@ -85,7 +85,7 @@ namespace Tests
 
         [Theory]
         [InlineData("CourtFiled = O\ntmpCrtType = SYTATO", "  CourtOther \"Details\" = (unanswered) [required: MISSING]\n", "  CourtReg = (unanswered)\n")]
-        [InlineData("CourtFiled = FCA", "  CourtOther \"Details\" = (unanswered) [grayed]\n", "  CourtReg = (unanswered) [hidden]\n")]
+        [InlineData("CourtFiled = FCA", "  CourtOther \"Details\" = (unanswered) [grayed]\n", "  CourtReg = (unanswered)\n")]
         public void CourtOtherIsAskedForOtherCourtsAndTheRegistryForTheFederalCircuitCourt(string answers, string other, string registry)
         {
             Run.Template(Template, answers, out string output);

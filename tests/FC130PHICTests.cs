@@ -64,6 +64,13 @@ namespace Tests
             Assert.Equal("DivProp_AppTotalCMP = 0", rt.Document.Single(e => e.Name == "DivProp_AppTotalCMP").ToString());
         }
 
+        [Fact]
+        public void TotalsOfAmountsWithCentsAreExact()
+        {
+            Runtime rt = Run.Template(Template, "PartHParty = A\nG44ValStatusA[1] = 1\nG44ValA[1] = 0.1\nG44ValStatusA[2] = 1\nG44ValA[2] = 0.2", out _);
+            Assert.Equal("PropertyTotalApplicantCMP = 0.3", rt.Document.Single(e => e.Name == "PropertyTotalApplicantCMP").ToString());
+        }
+
         [Theory]
         [InlineData("PRValStatusA = 1\nPRValStatusR = 3\nPRValR = 500000", "PRValR", false)]
         [InlineData("PRValStatusA = 3\nPRValStatusR = 1\nPRValR = 500000", "PRValR", true)]

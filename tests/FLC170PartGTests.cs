@@ -47,7 +47,7 @@ namespace Tests
         public void ExpenditureTotalAddsTheWeeklyAmountsAndRowsCountingTheUnansweredAsNil(string template, string file, string total, double expected)
         {
             Runtime rt = Run.Template(template, Run.Answers(file), out _);
-            Assert.Equal(expected, rt.GetVarValue<NumberValue>(total).Value);
+            Assert.Equal(expected, (double)rt.GetVarValue<NumberValue>(total).Value);
         }
 
         [Theory]
@@ -59,7 +59,7 @@ namespace Tests
         public void RentOrMortgageSumsThePropertiesWeeklyCostsForAMortgageTheRentForRentingElseNil(string template, string answers, string total, double expected)
         {
             Runtime rt = Run.Template(template, answers, out _);
-            Assert.Equal(expected, rt.GetVarValue<NumberValue>(total).Value);
+            Assert.Equal(expected, (double)rt.GetVarValue<NumberValue>(total).Value);
         }
 
         [Theory]

@@ -17,7 +17,7 @@ namespace Tests
         public void TotalSumsTheKnownValuesOfEveryRow(string template, string answers, string total, double expected)
         {
             Runtime rt = Run.Template(template, Run.Answers(answers), out _);
-            Assert.Equal(expected, rt.GetVarValue<NumberValue>(total).Value);
+            Assert.Equal(expected, (double)rt.GetVarValue<NumberValue>(total).Value);
         }
 
         [Fact]

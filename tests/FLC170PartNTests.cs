@@ -43,7 +43,7 @@ namespace Tests
         public void TotalsAddTheAmountsCountingTheUnansweredAsNil(string total, double expected)
         {
             Runtime rt = Run.Template(Template, Run.Answers("039_FLC170PN.txt"), out _);
-            Assert.Equal(expected, rt.GetVarValue<NumberValue>(total).Value);
+            Assert.Equal(expected, (double)rt.GetVarValue<NumberValue>(total).Value);
         }
 
         [Fact]

@@ -60,7 +60,7 @@ namespace Tests
         public void TotalIncomeAddsGrossIncomeAndTheRowsAmountsCountingTheUnansweredAsNil(string template, string file, string total, double expected)
         {
             Runtime rt = Run.Template(template, Run.Answers(file), out _);
-            Assert.Equal(expected, rt.GetVarValue<NumberValue>(total).Value);
+            Assert.Equal(expected, (double)rt.GetVarValue<NumberValue>(total).Value);
         }
 
         [Theory]

@@ -154,7 +154,7 @@ namespace HotDocs.Server.Engine
             if (typeof(T) == typeof(TextValue)) r = s == null ? TextValue.Unanswered : new TextValue(s);
             else if (typeof(T) == typeof(MultipleChoiceValue)) r = s == null ? MultipleChoiceValue.Unanswered : new MultipleChoiceValue(s);
             else if (typeof(T) == typeof(NumberValue))
-                r = v is DateValue || s == null || !double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out double d) ? NumberValue.Unanswered : new NumberValue(d);
+                r = v is DateValue || s == null || !decimal.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal d) ? NumberValue.Unanswered : new NumberValue(d);
             else if (typeof(T) == typeof(DateValue))
                 r = s != null && DateTime.TryParseExact(s, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dt) ? new DateValue(dt) : DateValue.Unanswered;
             else if (typeof(T) == typeof(TrueFalseValue))
@@ -223,7 +223,7 @@ namespace HotDocs.Server.Engine
         public NumberValue SumNum(string name, params NumberValue[] indices)
         {
             int[] pos = Position(indices);
-            double sum = 0;
+            decimal sum = 0;
             for (int row = 1; row <= Rows(name, pos); row++)
             {
                 NumberValue v = Convert<NumberValue>(Stored(name, pos.Append(row).ToArray()));
@@ -317,7 +317,12 @@ namespace HotDocs.Server.Engine
         public void IncRpt() { _repeats[_repeats.Count - 1].Index++; }
         public void PopRpt() { _repeats.RemoveAt(_repeats.Count - 1); }
 
-        public void SetLimit(string dialog, NumberValue limit) { _limits[dialog] = (int)limit.Value; }
+        /// <summary>Caps the dialog's count, that of a repeat of it under way too.</summary>
+        public void SetLimit(string dialog, NumberValue limit)
+        {
+            _limits[dialog] = (int)limit.Value;
+            foreach (Frame f in _repeats.Where(r => r.Dialog == dialog)) f.Count = Math.Min(f.Count, _limits[dialog]);
+        }
 
         public NumberValue DlgAt(string dialog)
         {

@@ -96,21 +96,21 @@ namespace HotDocs.Server.Engine
 
     public struct NumberValue : IValue
     {
-        private readonly double? _value;
-        public NumberValue(double value) { _value = value; }
+        private readonly decimal? _value;
+        public NumberValue(decimal value) { _value = value; }
         public NumberValue(int value) { _value = value; }
         public NumberValue(int? value) { _value = value; }
         public static NumberValue Unanswered { get { return default(NumberValue); } }
         public bool IsAnswered { get { return _value.HasValue; } }
-        public double Value { get { return _value ?? 0; } }
-        public static implicit operator NumberValue(int i) { return new NumberValue((double)i); }
-        public static implicit operator NumberValue(double d) { return new NumberValue(d); }
+        public decimal Value { get { return _value ?? 0; } }
+        public static implicit operator NumberValue(int i) { return new NumberValue((decimal)i); }
+        public static implicit operator NumberValue(decimal d) { return new NumberValue(d); }
         public static explicit operator int(NumberValue n) { return (int)n.Value; }
-        private static NumberValue Op(NumberValue a, NumberValue b, Func<double, double, double> f)
+        private static NumberValue Op(NumberValue a, NumberValue b, Func<decimal, decimal, decimal> f)
         {
             return a.IsAnswered && b.IsAnswered ? new NumberValue(f(a.Value, b.Value)) : Unanswered;
         }
-        private static TrueFalseValue Cmp(NumberValue a, NumberValue b, Func<double, double, bool> f)
+        private static TrueFalseValue Cmp(NumberValue a, NumberValue b, Func<decimal, decimal, bool> f)
         {
             return a.IsAnswered && b.IsAnswered ? new TrueFalseValue(f(a.Value, b.Value)) : TrueFalseValue.Unanswered;
         }
@@ -126,7 +126,7 @@ namespace HotDocs.Server.Engine
         public static TrueFalseValue operator >=(NumberValue a, NumberValue b) { return Cmp(a, b, (x, y) => x >= y); }
         public override bool Equals(object o) { return o is NumberValue n && n._value == _value; }
         public override int GetHashCode() { return _value.GetHashCode(); }
-        public override string ToString() { return _value.HasValue ? _value.Value.ToString(CultureInfo.InvariantCulture) : ""; }
+        public override string ToString() { return _value.HasValue ? _value.Value.ToString("0.############################", CultureInfo.InvariantCulture) : ""; }
     }
 
     public struct DateValue : IValue
