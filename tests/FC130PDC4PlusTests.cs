@@ -44,9 +44,9 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("ChildOtherPersonApp_YN[1] = Y", false, 1)]
-        [InlineData("ChildFName[1] = A\nChildFName[11] = K", true, 10)]
-        public void YesNoQuestionsAreRequiredOnlyOnceTheRowHasAFamilyNameAndRowsStopAtTen(string answers, bool required, int rows)
+        [InlineData("ChildOtherPersonApp_YN[5] = Y", false, 1)]
+        [InlineData("ChildFName[1] = A\nChildFName[11] = K", true, 6)]
+        public void YesNoQuestionsAreRequiredOnlyOnceTheRowHasAFamilyNameAndRowsFromTheFifthStopAtTen(string answers, bool required, int rows)
         {
             Runtime rt = Run.Template(Template, answers, out string output);
             Assert.Equal(required, output.Contains("ChildOtherPersonResp_YN \"Is there any other party residing with the child when with the Respondent?\" = (unanswered) [required: MISSING]"));

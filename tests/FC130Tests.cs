@@ -61,6 +61,20 @@ namespace Tests
             Assert.Equal(parts, string.Join(" ", Parts(rt)));
         }
 
+        [Fact]
+        public void TheChildrenAfterTheFourthGoToFC130PDC4PlusNumberedFromFive()
+        {
+            string answers = string.Concat(Enumerable.Range(1, 6).Select(i => "ChildFName[" + i + "] = F\nChildOtherPersonApp_Details[" + i + "] = Carer " + i + "\n"));
+            Runtime rt = Run.Template(Template, answers, out _);
+            Assert.Equal(new[] { "Carer 5", "Carer 6" }, rt.Document.SkipWhile(e => e.Name != "FC130PDC_4PLUS.docx").TakeWhile(e => e.Name != "FC130PFC4PLUS.docx")
+                .Where(e => e.Name == "ChildOtherPersonApp_Details").Select(e => e.Text));
+            rt.PushRpt("Part D Children Details", filter: "ChildCounterMoreThan4CMP");
+            Assert.Equal(2, rt.TopRptCnt.Value);
+            Assert.Equal("5 Carer 5", rt.GetVarValue<NumberValue>("CountIncrementPlus4CMP") + " " + rt.GetVarValue<TextValue>("ChildOtherPersonApp_Details"));
+            rt.IncRpt();
+            Assert.Equal("6 Carer 6", rt.GetVarValue<NumberValue>("CountIncrementPlus4CMP") + " " + rt.GetVarValue<TextValue>("ChildOtherPersonApp_Details"));
+        }
+
         [Theory]
         [InlineData("Ann", "Smythe")]
         [InlineData("Bob", "Jones")]

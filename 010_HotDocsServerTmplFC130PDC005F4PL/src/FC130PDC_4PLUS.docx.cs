@@ -257,6 +257,25 @@ namespace HotDocs.Server.Tmpl_FC130PDC_005F4PLUS_002Edocx
 			return compVal;
 		}
 
+		public TrueFalseValue ChildCounterMoreThan4CMP_Script(params IValue[] vals)
+		{
+			TrueFalseValue compVal = TrueFalseValue.Unanswered;
+
+			if (_rt.Unans)
+				return compVal;
+
+			_rt.PushScript("ChildCounterMoreThan4CMP", ScriptType.Other);
+
+			_rt.PushUnans();
+			// A child row is kept when its number is more than 4: the first four children are in
+			// Part D itself.
+			compVal = _rt.TopRptNdx > new NumberValue(4);
+			_rt.PopUnans();
+
+			_rt.PopScript();
+			return compVal;
+		}
+
 		public string ComponentFileName
 		{
 			get { return "FC130PDC_4PLUS.cmp"; }
@@ -410,6 +429,9 @@ namespace HotDocs.Server.Tmpl_FC130PDC_005F4PLUS_002Edocx
 			// The sum delegate returns the running total that the counter script builds up across
 			// repeat rows.
 			hdDlgItem = new ComputedVariable("CountIncrementPlus4CMP", null, null, null, null, FieldWidth.Zero, 0, ColumnWidth.None, 0, true, true, true, AutoInterviewAction.None, "", "", ' ', 0, MergeAlignment.Left, new ComputationScriptEvaluator<NumberValue>(new ComputationScriptEvaluatorDelegate<NumberValue>(CountIncrementPlus4CMP_Script)), new ComputationSumDelegate(CountIncrementPlus4CMP_Sum));
+			ret.Add(hdDlgItem.Name, hdDlgItem as Component);
+			
+			hdDlgItem = new ComputedVariable("ChildCounterMoreThan4CMP", null, null, null, null, FieldWidth.Zero, 0, ColumnWidth.None, 0, true, true, true, AutoInterviewAction.None, "", "", ' ', 0, MergeAlignment.Left, new ComputationScriptEvaluator<TrueFalseValue>(new ComputationScriptEvaluatorDelegate<TrueFalseValue>(ChildCounterMoreThan4CMP_Script)), null);
 			ret.Add(hdDlgItem.Name, hdDlgItem as Component);
 			
 			hdDlgItem = new MultipleChoiceVariable("ApplicantRole", null, null, new StaticTextEvaluator("Role of Party in Proceedings"), null, FieldWidth.Zero, 0, ColumnWidth.None, 0, true, true, true, AutoInterviewAction.None, "", "", ' ', 0, MergeAlignment.Left, new OptionList(new List<Option>(6) {new Option("H", new StaticTextEvaluator("Husband"), null), new Option("F", new StaticTextEvaluator("Father"), null), new Option("W", new StaticTextEvaluator("Wife"), null), new Option("M", new StaticTextEvaluator("Mother"), null), new Option("DF", new StaticTextEvaluator("De-facto"), null), new Option("O", new StaticTextEvaluator("Other"), null)}), MultipleChoiceStyle.RadioStack, false, "", null);

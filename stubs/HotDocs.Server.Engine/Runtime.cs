@@ -69,7 +69,12 @@ namespace HotDocs.Server.Engine
 
     public class Runtime : IRuntime
     {
-        private class Frame { public string Dialog; public int Index; public int Count; }
+        /// <summary>A repeat under way: Index counts the rows walked; Rows, when a filter chose them, holds the dialog's row at each.</summary>
+        private class Frame
+        {
+            public string Dialog; public int Index; public int Count; public List<int> Rows;
+            public int Row { get { return Rows == null || Index > Rows.Count ? Index : Rows[Index - 1]; } }
+        }
 
         private readonly Dictionary<string, IValue> _answers = new Dictionary<string, IValue>();
         private readonly Dictionary<string, int> _limits = new Dictionary<string, int>();
@@ -120,7 +125,7 @@ namespace HotDocs.Server.Engine
         private int[] Position(NumberValue[] indices)
         {
             if (indices != null && indices.Length > 0) return indices.Select(n => (int)n.Value).ToArray();
-            return _repeats.Select(f => f.Index).ToArray();
+            return _repeats.Select(f => f.Row).ToArray();
         }
 
         /// <summary>A variable's position: the given indices, else the current repeat position when the variable
@@ -311,7 +316,20 @@ namespace HotDocs.Server.Engine
         public void PushRpt(string dialog, string sortVar1 = "", string sortVar2 = "", SortDirection dir1 = SortDirection.None, string sortVar3 = "", SortDirection dir2 = SortDirection.None, string filter = "", bool reverse = false)
         {
             int count = CountRows(dialog, Position(null));
-            _repeats.Add(new Frame { Dialog = dialog, Index = 1, Count = count });
+            var frame = new Frame { Dialog = dialog, Index = 1, Count = count };
+            if (!string.IsNullOrEmpty(filter))
+            {
+                // Only the rows at which the filter computation is true are walked.
+                var rows = new List<int>();
+                _repeats.Add(frame);
+                for (; frame.Index <= count; frame.Index++)
+                    if ((bool)Convert<TrueFalseValue>(Read(filter, null))) rows.Add(frame.Index);
+                _repeats.Remove(frame);
+                frame.Index = 1;
+                frame.Count = rows.Count;
+                frame.Rows = rows;
+            }
+            _repeats.Add(frame);
         }
 
         public void IncRpt() { _repeats[_repeats.Count - 1].Index++; }
@@ -327,7 +345,7 @@ namespace HotDocs.Server.Engine
         public NumberValue DlgAt(string dialog)
         {
             Frame f = _repeats.LastOrDefault(r => r.Dialog == dialog);
-            return f == null ? NumberValue.Unanswered : new NumberValue(f.Index);
+            return f == null ? NumberValue.Unanswered : new NumberValue(f.Row);
         }
 
         /// <summary>Loads the template assembly by name and runs its interview on these answers;
