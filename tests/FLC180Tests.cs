@@ -30,6 +30,18 @@ namespace Tests
         }
 
         [Fact]
+        public void TheAdditionalPartiesMergeTheirOwnLanguageAndAddress()
+        {
+            string answers = "ApplicantLang = Croatian\nApplicantAdditionalYN = Y\nAddAppInterpreterYN[1] = Y\nAddAppLang[1] = Bosnian\n"
+                + "RespondentLang = Serbian\nRespondentsAdditionalYN = Y\nAddRespInterpreterYN[1] = Y\nAddRespLang[1] = Slovenian\n"
+                + "AppAddYN = N\nRespAddYN = Y\nAddRespAdd1[1] = 1 Short Street\nAddRespLegalRepAdd1[1] = 9 Law Lane\n";
+            Runtime rt = Run.Template(Template, answers, out _);
+            string[] names = { "ApplicantLang", "AddAppLang", "RespondentLang", "AddRespLang", "AddRespAdd1", "AddRespLegalRepAdd1" };
+            Assert.Equal(new[] { "ApplicantLang = Croatian", "AddAppLang = Bosnian", "AddRespAdd1 = 1 Short Street", "RespondentLang = Serbian", "AddRespLang = Slovenian" },
+                rt.Document.Where(e => names.Contains(e.Name)).Select(e => e.ToString()));
+        }
+
+        [Fact]
         public void TheSelectionListsThePartiesAndDefaultsTheChosenPartysDetails()
         {
             Runtime rt = Run.Template(Template, Run.Answers("040_FLC180.txt"), out string output);

@@ -553,14 +553,14 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
             if (valueAnswered.IsAnswered && valueAnswered.Value)
             {
                 _rt.PushUnans();
-                valueAnswered = (_rt.GetVarValue<MultipleChoiceValue>("ApplicantInterpreterYN", new NumberValue(1)) == new TextValue("N"));
+                valueAnswered = (_rt.GetVarValue<MultipleChoiceValue>("AddAppInterpreterYN", new NumberValue(1)) == new TextValue("N"));
                 _rt.PopUnans();
                 if (valueAnswered.IsAnswered)
                 {
                     _ = valueAnswered.Value;
                 }
                 _rt.PushUnans();
-                _rt.MergeVar("ApplicantLang", new NumberValue(1));
+                _rt.MergeVar("AddAppLang", new NumberValue(1));
                 _rt.PopUnans();
             }
             _rt.PushUnans();
@@ -714,7 +714,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
             if (valueAnswered.IsAnswered && valueAnswered.Value)
             {
                 _rt.PushUnans();
-                valueAnswered = (_rt.GetVarValue<MultipleChoiceValue>("AppAddYN", new NumberValue(1)) == new TextValue("Y"));
+                valueAnswered = (_rt.GetVarValue<MultipleChoiceValue>("RespAddYN", new NumberValue(1)) == new TextValue("Y"));
                 _rt.PopUnans();
                 if (valueAnswered.IsAnswered)
                 {
@@ -929,19 +929,19 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
             }
             _rt.MergeVar("RespondentLang");
             _rt.PushUnans();
-            valueAnswered = (_rt.GetVarValue<MultipleChoiceValue>("ApplicantAdditionalYN") == new TextValue("Y"));
+            valueAnswered = (_rt.GetVarValue<MultipleChoiceValue>("RespondentsAdditionalYN") == new TextValue("Y"));
             _rt.PopUnans();
             if (valueAnswered.IsAnswered && valueAnswered.Value)
             {
                 _rt.PushUnans();
-                valueAnswered = (_rt.GetVarValue<MultipleChoiceValue>("ApplicantInterpreterYN", new NumberValue(1)) == new TextValue("N"));
+                valueAnswered = (_rt.GetVarValue<MultipleChoiceValue>("AddRespInterpreterYN", new NumberValue(1)) == new TextValue("N"));
                 _rt.PopUnans();
                 if (valueAnswered.IsAnswered)
                 {
                     _ = valueAnswered.Value;
                 }
                 _rt.PushUnans();
-                _rt.MergeVar("ApplicantLang", new NumberValue(1));
+                _rt.MergeVar("AddRespLang", new NumberValue(1));
                 _rt.PopUnans();
             }
             _rt.PushUnans();
