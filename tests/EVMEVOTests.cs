@@ -38,6 +38,7 @@ namespace Tests
             Assert.Equal("AddAppGName = Fay", rt.Document[23].ToString());
             Assert.Equal("AddRespGName = Cal", rt.Document[27].ToString());
             Assert.Equal("T5 = Threats made in 2023.", rt.Document[32].ToString());
+            Assert.Equal("CourtDate = 20 August 2024", rt.Document[17].ToString());
         }
 
         [Fact]

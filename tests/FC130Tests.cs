@@ -37,7 +37,7 @@ namespace Tests
                 rt.Document.Take(5).Select(e => e.ToString()));
             Assert.Contains("ApplicantAdd1 = 12 Church Street\nRespondentLegalRepFirm = Harbour Family Lawyers\n", output);
             Assert.Contains("RespondentLegalRepLawyersCode = HFL-77\n", output);
-            Assert.Contains("SepDate = 2022-06-01\n", output);
+            Assert.Contains("SepDate = 1 June 2022\n", output);
             Assert.Contains("[inserted FC130PC.docx]\n[missing FC130PDC.docx: not in the build]\n[inserted FC130PF.docx]\n[inserted FC130PG.docx]\n[inserted FC130PHI.docx]\n", output);
             Assert.Equal(new[] { "FC130PC.docx", "FC130PDC.docx", "FC130PF.docx", "FC130PG.docx", "FC130PHI.docx", "FC130PJ.docx", "FC130PLB.docx" }, Parts(rt));
         }

@@ -41,6 +41,7 @@ namespace Tests
             Assert.Equal("AddRespGName = Cal", rt.Document[11].ToString());
             Assert.Equal("T3 = Property orders", rt.Document[28].ToString());
             Assert.Equal("D1 = 30 June 2024", rt.Document[48].ToString());
+            Assert.Equal("CourtDate = 15 July 2024", rt.Document[4].ToString());
         }
 
         [Fact]

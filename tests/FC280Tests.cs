@@ -37,6 +37,7 @@ namespace Tests
             Assert.Equal("ApplicantFName = Smith", rt.Document[7].ToString());
             Assert.Equal("RespondentGName = Bob", rt.Document[10].ToString());
             Assert.Equal("DepAffSwear = U", rt.Document[23].ToString());
+            Assert.Equal("ProdDate = 2 May 2024", rt.Document[5].ToString());
         }
 
         [Fact]

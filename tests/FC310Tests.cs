@@ -23,6 +23,7 @@ namespace Tests
             Runtime rt = Run.Template(Template, Run.Answers("021_FC310.txt"), out _);
             Assert.Equal(new[] { "1 April 2023", "15 April 2023", "6 May 2023", "20 June 2023" }, rt.Document.Where(e => e.Name == "D1").Select(e => e.Text));
             Assert.Equal("tmpActingForName = Bob Lee", rt.Document[0].ToString());
+            Assert.Contains("CourtDate = 15 July 2024", rt.Document.Select(e => e.ToString()));
             Assert.Equal("LegalRepGName = Carol", rt.Document[rt.Document.FindIndex(e => e.Text == "15 April 2023") + 4].ToString());
             Assert.Equal(4, rt.GetVarValue<NumberValue>("CountContraventionsCMP").Value);
         }

@@ -69,6 +69,7 @@ namespace Tests
             Assert.StartsWith("LegalRepGName = Jane\nLegalRepFName = Doe\n", doc);
             Assert.Contains("FirmEmail = jane@doelegal.example\nFirmDX = ***FirmDX***\nFirmPhone = ***FirmPhone***\nCourtOther = Local Court at Parramatta\n", doc);
             Assert.Contains("CourtDate = 15 July 2024\n", doc);
+            Assert.Contains("CohabDate = 1 January 2010\n", doc);
             Assert.Contains("ApplicantRole = M\nRespondentGName = Bob\nRespondentFName = Lee\nRespondentRoleOther = Grandfather\nOtherOrdersDetails = Orders about schooling\nT1 = The children live with the applicant\nT1 = The children spend time with the respondent\nT2 = Interim residence with the applicant\n", doc);
             Assert.Contains("ChildGName = Cara\nChildGName = Dan\nChildDOB = 1 May 2012\n", doc);
             Assert.Contains("OCNatureOrders = Parenting\nT50B = Parenting orders\nD50C = ***D50C***\nT50D = ***T50D***\nI56 = None\n[inserted FLC180_4PLUSCHILD.docx]\n  ChildFName = Lee\n  ChildFName = ***ChildFName***\n  ChildGName = Gus\n", doc);

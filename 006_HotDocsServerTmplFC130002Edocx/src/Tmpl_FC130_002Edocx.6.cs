@@ -681,6 +681,16 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx {
             components.Add(item.Name, item as Component);
             itemLists.Pop();
 
+            // The relationship dates the interview merges; no dialog of theirs is known.
+            item = new DateVariable("CohabDate", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit);
+            components.Add(item.Name, item as Component);
+            item = new DateVariable("MarriageDate", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit);
+            components.Add(item.Name, item as Component);
+            item = new DateVariable("SepDate", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit);
+            components.Add(item.Name, item as Component);
+            item = new DateVariable("DivorceDate", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit);
+            components.Add(item.Name, item as Component);
+
             // The computations; ASK_Dialogs is run by TemplateInterview, the others by the dialog scripts.
             item = new ComputedVariable("ASK_Dialogs", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, new ComputationScriptEvaluator<TextValue>(ASK_005FDialogs_Script), null);
             components.Add(item.Name, item as Component);

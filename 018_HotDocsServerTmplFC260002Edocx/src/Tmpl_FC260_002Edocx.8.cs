@@ -23,12 +23,15 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx {
 			OptionList roles = new OptionList(new List<Option> {new Option("H", new StaticTextEvaluator("Husband"), null), new Option("F", new StaticTextEvaluator("Father"), null), new Option("W", new StaticTextEvaluator("Wife"), null), new Option("M", new StaticTextEvaluator("Mother"), null), new Option("DF", new StaticTextEvaluator("De-facto"), null), new Option("O", new StaticTextEvaluator("Other"), null)});
 			OptionList aboriginality = new OptionList(new List<Option> {new Option("N", new StaticTextEvaluator("No"), null), new Option("YA", new StaticTextEvaluator("Yes - Aboriginal"), null), new Option("YTSI", new StaticTextEvaluator("Yes - Torres Strait Islander"), null), new Option("YATSI", new StaticTextEvaluator("Yes - Aboriginal and Torres Strait Islander"), null), new Option("NA", new StaticTextEvaluator("Not answering this question"), null)});
 			OptionList status = new OptionList(new List<Option> {new Option("1", new StaticTextEvaluator("Present in Australia"), null), new Option("2", new StaticTextEvaluator("Ordinarily Resident in Australia"), null), new Option("3", new StaticTextEvaluator("Australian Citizen"), null), new Option("4", new StaticTextEvaluator("Domiciled in Australia"), null)});
-			// Court Details: the court filed in.
-			itemLists.Push(new List<IDialogItem>(2));
+			// Court Details: the court filed in and the court date.
+			itemLists.Push(new List<IDialogItem>(3));
 			item = new MultipleChoiceVariable("CourtFiled", null, null, new StaticTextEvaluator("Filed In"), null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, new OptionList(new List<Option> {new Option("FCA", new StaticTextEvaluator("Family Court of Australia"), null), new Option("FCWA", new StaticTextEvaluator("Family Court of Western Australia"), null), new Option("SYTATO", new StaticTextEvaluator("Federal Circuit Court"), null), new Option("O", new StaticTextEvaluator("Other"), null)}), MultipleChoiceStyle.FullList, false, "", null);
 			components.Add(item.Name, item as Component);
 			itemLists.Peek().Add(item);
 			item = new TextVariable("CourtOther", null, null, new StaticTextEvaluator("Details"), null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, 1, 0, "", false);
+			components.Add(item.Name, item as Component);
+			itemLists.Peek().Add(item);
+			item = new DateVariable("CourtDate", null, null, new StaticTextEvaluator("Court Date (if known)"), null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF);
 			components.Add(item.Name, item as Component);
 			itemLists.Peek().Add(item);
 			item = new Dialog("Court Details", null, null, null, null, FieldWidth.Unspecified, 0, ColumnWidth.Unspecified, 0, false, true, true, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, new DialogItemList(itemLists.Peek()), new DialogScriptEvaluator(Court_0020Details_Script), RepeatType.NotRepeated, false, true, false, null, null, 10, TrueFalseGroupType.Vertical, false, PromptPosition.Left, true, 12, true, false, false, true, new VariablePlacement[2], null, null);
@@ -432,7 +435,7 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx {
 			components.Add(item.Name, item as Component);
 			itemLists.Peek().Add(item);
 			// Additional Respondent Details: repeated, held by Acting For.
-			itemLists.Push(new List<IDialogItem>(19));
+			itemLists.Push(new List<IDialogItem>(20));
 			item = new MultipleChoiceVariable("AddRespRole", null, null, new StaticTextEvaluator("Role of Party in Proceedings"), null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, roles, MultipleChoiceStyle.FullList, false, "", null);
 			components.Add(item.Name, item as Component);
 			itemLists.Peek().Add(item);
@@ -443,6 +446,9 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx {
 			components.Add(item.Name, item as Component);
 			itemLists.Peek().Add(item);
 			item = new TextVariable("AddRespGName", null, null, new StaticTextEvaluator("Given Name/s"), null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, 1, 0, "", false);
+			components.Add(item.Name, item as Component);
+			itemLists.Peek().Add(item);
+			item = new DateVariable("AddRespDOB", null, null, new StaticTextEvaluator("Date of Birth"), null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF);
 			components.Add(item.Name, item as Component);
 			itemLists.Peek().Add(item);
 			item = new MultipleChoiceVariable("AddRespInterpreterYN", null, null, new StaticTextEvaluator("Is an Interpreter required?"), null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, yesNo, MultipleChoiceStyle.FullList, false, "", null);

@@ -223,6 +223,11 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 			Add(new MultipleChoiceVariable("MC1", null, null, null, null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, null, MultipleChoiceStyle.FullList, false, "", null));
 			item = new Dialog("Affidavit Details", null, null, null, null, FieldWidth.Unspecified, 0, ColumnWidth.Unspecified, 0, false, true, true, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, new DialogItemList(itemLists.Pop()), new DialogScriptEvaluator(Affidavit_0020Details_Script), RepeatType.NotRepeated, false, true, false, null, null, 10, TrueFalseGroupType.Vertical, false, PromptPosition.Left, true, 12, true, false, false, true, new VariablePlacement[1], null, null);
 			components.Add(item.Name, item as Component);
+			// The dates the document merges; no dialog of theirs is known.
+			item = new DateVariable("ProdDate", null, null, null, null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF);
+			components.Add(item.Name, item as Component);
+			item = new DateVariable("DepAffSwearDate", null, null, null, null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF);
+			components.Add(item.Name, item as Component);
 			// Computations: the dialog asks, the selection lists and defaults, and the change checks.
 			item = new ComputedVariable("ASK_Dialogs", null, null, null, null, FieldWidth.Unspecified, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, new ComputationScriptEvaluator<TextValue>(ASK_005FDialogs_Script), null);
 			components.Add(item.Name, item as Component);

@@ -23,8 +23,8 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
 			OptionList roles = new OptionList(new List<Option> {new Option("H", new StaticTextEvaluator("Husband"), null), new Option("F", new StaticTextEvaluator("Father"), null), new Option("W", new StaticTextEvaluator("Wife"), null), new Option("M", new StaticTextEvaluator("Mother"), null), new Option("DF", new StaticTextEvaluator("De-facto"), null), new Option("O", new StaticTextEvaluator("Other"), null)});
 			OptionList aboriginality = new OptionList(new List<Option> {new Option("N", new StaticTextEvaluator("No"), null), new Option("YA", new StaticTextEvaluator("Yes - Aboriginal"), null), new Option("YTSI", new StaticTextEvaluator("Yes - Torres Strait Islander"), null), new Option("YATSI", new StaticTextEvaluator("Yes - Aboriginal and Torres Strait Islander"), null), new Option("NA", new StaticTextEvaluator("Not answering this question"), null)});
 			OptionList status = new OptionList(new List<Option> {new Option("1", new StaticTextEvaluator("Present in Australia"), null), new Option("2", new StaticTextEvaluator("Ordinarily Resident in Australia"), null), new Option("3", new StaticTextEvaluator("Australian Citizen"), null), new Option("4", new StaticTextEvaluator("Domiciled in Australia"), null)});
-			// Court Details: the court filed in and its registry.
-			itemLists.Push(new List<IDialogItem>(3));
+			// Court Details: the court filed in, its registry and the court date.
+			itemLists.Push(new List<IDialogItem>(4));
 			item = new MultipleChoiceVariable("CourtFiled", null, null, new StaticTextEvaluator("Filed In"), null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, new OptionList(new List<Option> {new Option("FCA", new StaticTextEvaluator("Family Court of Australia"), null), new Option("FCWA", new StaticTextEvaluator("Family Court of Western Australia"), null), new Option("SYTATO", new StaticTextEvaluator("Federal Circuit Court"), null), new Option("O", new StaticTextEvaluator("Other"), null)}), MultipleChoiceStyle.FullList, false, "", null);
 			components.Add(item.Name, item as Component);
 			itemLists.Peek().Add(item);
@@ -32,6 +32,9 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
 			components.Add(item.Name, item as Component);
 			itemLists.Peek().Add(item);
 			item = new TextVariable("CourtReg", null, null, null, null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, 1, 0, "", false);
+			components.Add(item.Name, item as Component);
+			itemLists.Peek().Add(item);
+			item = new DateVariable("CourtDate", null, null, new StaticTextEvaluator("Court Date (if known)"), null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF);
 			components.Add(item.Name, item as Component);
 			itemLists.Peek().Add(item);
 			item = new Dialog("Court Details", null, null, null, null, FieldWidth.Unspecified, 0, ColumnWidth.Unspecified, 0, false, true, true, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, new DialogItemList(itemLists.Peek()), new DialogScriptEvaluator(Court_0020Details_Script), RepeatType.NotRepeated, false, true, false, null, null, 10, TrueFalseGroupType.Vertical, false, PromptPosition.Left, true, 12, true, false, false, true, new VariablePlacement[3], null, null);
@@ -648,6 +651,9 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
 			item = new Dialog("Notice of Risk Details", null, null, null, null, FieldWidth.Unspecified, 0, ColumnWidth.Unspecified, 0, false, true, true, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, new DialogItemList(itemLists.Peek()), new DialogScriptEvaluator(Notice_0020of_0020Risk_0020Details_Script), RepeatType.NotRepeated, false, true, false, null, null, 10, TrueFalseGroupType.Vertical, false, PromptPosition.Left, true, 12, true, false, false, true, new VariablePlacement[24], null, null);
 			components.Add(item.Name, item as Component);
 			itemLists.Pop();
+			// D1, which the document merges after the relevant adults and children; that dialog is not registered here.
+			item = new DateVariable("D1", null, null, null, null, FieldWidth.Wide, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF);
+			components.Add(item.Name, item as Component);
 			// Computations: the dialog asks, the selection lists and defaults, the change checks, the acting-for details and the
 			// counters of the additional parties' repeats.
 			item = new ComputedVariable("ASK_Dialogs", null, null, null, null, FieldWidth.Unspecified, 0, ColumnWidth.Unspecified, 0, false, true, false, AutoInterviewAction.Nothing, "", "", ' ', 0, MergeAlignment.AsRTF, new ComputationScriptEvaluator<TextValue>(ASK_005FDialogs_Script), null);

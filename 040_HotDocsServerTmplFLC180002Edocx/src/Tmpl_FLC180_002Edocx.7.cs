@@ -432,7 +432,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 			itemLists.Push(new List<IDialogItem>());
 			Put(new MultipleChoiceVariable("F50A", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, null, MultipleChoiceStyle.List, false, "", null));
 			Put(new TextVariable("T50B", null, null, null, null, FieldWidth.Normal, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, 1, 0, "", false));
-			Put(new TextVariable("D50C", null, null, null, null, FieldWidth.Normal, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, 1, 0, "", false));
+			Put(new DateVariable("D50C", null, null, null, null, FieldWidth.AssignedDate, 30, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit));
 			Put(new TextVariable("T50D", null, null, null, null, FieldWidth.Normal, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, 1, 0, "", false));
 			item = new Dialog("Part F Existing Orders Agreements or Undertakings", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, new DialogItemList(itemLists.Pop()), new DialogScriptEvaluator(Part_0020F_0020Existing_0020Orders_0020Agreements_0020or_0020Undertakings_Script), RepeatType.Series, false, true, false, null, null, 10, TrueFalseGroupType.Combo, false, PromptPosition.Default, true, 12, true, false, false, true, null, null, null);
 			components.Add(item.Name, item as Component);
@@ -440,6 +440,15 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 			item = new Dialog("Part H De facto relationship jurisdiction", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, new DialogItemList(itemLists.Pop()), new DialogScriptEvaluator(Part_0020H_0020De_0020facto_0020relationship_0020jurisdiction_Script), RepeatType.None, false, true, false, null, null, 10, TrueFalseGroupType.Combo, false, PromptPosition.Default, true, 12, true, false, false, true, null, null, null);
 			components.Add(item.Name, item as Component);
 
+			// The relationship dates the interview merges; no dialog of theirs is known.
+			item = new DateVariable("CohabDate", null, null, null, null, FieldWidth.AssignedDate, 30, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit);
+			components.Add(item.Name, item as Component);
+			item = new DateVariable("MarriageDate", null, null, null, null, FieldWidth.AssignedDate, 30, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit);
+			components.Add(item.Name, item as Component);
+			item = new DateVariable("SepDate", null, null, null, null, FieldWidth.AssignedDate, 30, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit);
+			components.Add(item.Name, item as Component);
+			item = new DateVariable("DivorceDate", null, null, null, null, FieldWidth.AssignedDate, 30, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit);
+			components.Add(item.Name, item as Component);
 			// The computations; CountChildrenCMP with its running sum.
 			item = new ComputedVariable("ASK_Dialogs", null, null, null, null, FieldWidth.Default, 0, ColumnWidth.Automatic, 0, true, true, true, AutoInterviewAction.Default, "", "", ' ', 0, MergeAlignment.Inherit, new ComputationScriptEvaluator<TextValue>(ASK_005FDialogs_Script));
 			components.Add(item.Name, item as Component);
