@@ -5,7 +5,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using HotDocs.Server.Engine;
 
@@ -20,7 +19,7 @@ namespace Example
                 Console.Error.WriteLine("usage: example TEMPLATE ANSWERS-FILE");
                 return 1;
             }
-            Type type = Find(args[0]);
+            Type type = Runtime.TemplateType(args[0]);
             if (type == null)
             {
                 Console.Error.WriteLine("no template named '" + args[0] + "' in the build");
@@ -35,21 +34,10 @@ namespace Example
             return 0;
         }
 
-        /// <summary>The template class of an assembly name, or null when no such template is in the build.</summary>
-        public static Type Find(string assemblyName)
-        {
-            try
-            {
-                return Assembly.Load(new AssemblyName(assemblyName)).GetType("HotDocs.Server.Tmpl_" + assemblyName + ".Tmpl_" + assemblyName);
-            }
-            catch (Exception e) when (e is IOException || e is ArgumentException) { return null; }
-        }
-
         /// <summary>Runs the template on the runtime's answers and returns the three sections.</summary>
         public static string Run(Type type, Runtime rt)
         {
-            object template = Activator.CreateInstance(type, (IRuntime)rt);
-            rt.Register((System.Collections.Generic.Dictionary<string, Component>)type.GetMethod("GetComponents").Invoke(template, null));
+            object template = rt.Load(type);
             // The interview runs first; its dialogs are shown as it left them, those of inserted
             // templates included, and their scripts settle the answers with what the computations
             // set; the document is then assembled from them by running the interview again.

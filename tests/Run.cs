@@ -11,7 +11,7 @@ namespace Tests
         public static Runtime Template(string assemblyName, string answers, out string output)
         {
             var rt = new Runtime(answers);
-            output = Host.Run(Host.Find(assemblyName), rt);
+            output = Host.Run(Runtime.TemplateType(assemblyName), rt);
             return rt;
         }
 

@@ -106,7 +106,7 @@ namespace HotDocs.Server.Engine
             }
         }
 
-        public void Register(Dictionary<string, Component> components)
+        private void Register(Dictionary<string, Component> components)
         {
             foreach (var c in components) Components.TryAdd(c.Key, c.Value);
         }
@@ -352,23 +352,38 @@ namespace HotDocs.Server.Engine
         /// a template that is not in the build is recorded as missing.</summary>
         public void ProcessTemplate(string fileName, string assemblyName)
         {
-            Type type = null;
-            string name = new AssemblyName(assemblyName).Name;
-            try { type = Assembly.Load(new AssemblyName(assemblyName)).GetType("HotDocs.Server.Tmpl_" + name + ".Tmpl_" + name); }
-            catch (System.IO.FileNotFoundException) { }
+            Type type = TemplateType(assemblyName);
             if (type == null)
             {
                 Document.Add(new DocumentEntry { Depth = _depth, Kind = "missing", Name = fileName });
                 return;
             }
             Document.Add(new DocumentEntry { Depth = _depth, Kind = "insert", Name = fileName });
-            object template = Activator.CreateInstance(type, (IRuntime)this);
-            Register((Dictionary<string, Component>)type.GetMethod("GetComponents").Invoke(template, null));
+            object template = Load(type);
             var saved = _repeats.ToList();
             _repeats.Clear();
             _depth++;
             try { type.GetMethod("TemplateInterview").Invoke(template, null); }
             finally { _depth--; _repeats.AddRange(saved); }
+        }
+
+        /// <summary>The template class of an assembly name, or null when no such template is in the build.</summary>
+        public static Type TemplateType(string assemblyName)
+        {
+            try
+            {
+                string name = new AssemblyName(assemblyName).Name;
+                return Assembly.Load(new AssemblyName(assemblyName)).GetType("HotDocs.Server.Tmpl_" + name + ".Tmpl_" + name);
+            }
+            catch (Exception e) when (e is System.IO.IOException || e is ArgumentException) { return null; }
+        }
+
+        /// <summary>Creates the template on this runtime and registers its components.</summary>
+        public object Load(Type type)
+        {
+            object template = Activator.CreateInstance(type, (IRuntime)this);
+            Register((Dictionary<string, Component>)type.GetMethod("GetComponents").Invoke(template, null));
+            return template;
         }
     }
 }
