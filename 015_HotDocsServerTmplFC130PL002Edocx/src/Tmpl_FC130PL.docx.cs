@@ -219,7 +219,6 @@ namespace HotDocs.Server.Tmpl_FC130PL_002Edocx
 			stack.Push(new System.Collections.Generic.List<IDialogItem>(26));
 			di = new VerticalSpacingDialogElement("Vertical Spacing 100", null, 100);
 			result.Add(di.Name, di as Component);
-			stack.Peek().Add(di);
 			di = new TrueFalseVariable("PLTF1", null, null, new StaticTextEvaluator("I am the Respondent."), null);
 			result.Add(di.Name, di as Component);
 			stack.Peek().Add(di);
