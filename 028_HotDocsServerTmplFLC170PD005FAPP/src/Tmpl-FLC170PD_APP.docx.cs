@@ -543,7 +543,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FAPP_002Edocx {
 			// Each term is passed through Zero, so an unanswered or hidden amount counts as 0
 			// instead of making the whole total unanswered. For example, GIncA of 800, two
 			// investment rows of 50 and 25, and an unknown benefit amount give 800 + 75 + 0 = 875.
-			Result = _rt.Zero(_rt.GetVarValueAllowUnans<NumberValue>("GIncA")) + _rt.Zero(_rt.SumNum("H46ValWeeklyA")) + _rt.Zero(_rt.SumNum("H45ValWeeklyA")) + _rt.Zero(_rt.SumNum("GovtBensAmtA")) + _rt.Zero(_rt.SumNum("GCSRA")) + _rt.Zero(_rt.SumNum("OIncValWeeklyA"));
+			Result = _rt.Zero(_rt.GetVarValueAllowUnans<NumberValue>("GIncA")) + _rt.Zero(_rt.SumNum("H46ValWeeklyA")) + _rt.Zero(_rt.SumNum("H45ValWeeklyA")) + _rt.Zero(_rt.SumNum("GovtBensAmtA")) + _rt.Zero(_rt.SumNum("GCSRA")) + _rt.Zero(_rt.SumNum("BenefitsBusAmtA")) + _rt.Zero(_rt.SumNum("OIncValWeeklyA"));
 			_rt.PopUnans();
 			// The result is added to the running sum only inside a repeat.
 			// TotalIncomeApplicantCMP_Sum returns that field, and the engine reads it through the
