@@ -74,6 +74,15 @@ namespace Tests
             Assert.DoesNotContain(rt.Document, e => e.Name == amount);
         }
 
+        [Theory]
+        [InlineData("2", "(unanswered) [required: MISSING]")]
+        [InlineData("3", "(unanswered) [hidden]")]
+        public void RespInvestmentWeeklyValueIsShownAndRequiredOnlyForStatusOneOrTwo(string status, string weeklyValue)
+        {
+            Run.Template(PdResp, "H46InvestmentsNameTypeR[1] = Shares\nH46ValStatusR[1] = " + status, out string output);
+            Assert.Contains("  H46ValWeeklyR \"Current Weekly Value of your Share\" = " + weeklyValue + "\n", output);
+        }
+
         [Fact]
         public void AnInvestmentRowNeedsAStatusOnlyOnceItIsNamed()
         {

@@ -593,7 +593,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FRESP_002Edocx {
         /// <summary>
         /// Dialog script for each investment entry. The valuation questions apply only once the
         /// name and type is answered. Both value fields start hidden, and they are shown (with the
-        /// weekly value required) when H46ValStatusR is 1 or 3.
+        /// weekly value required) when H46ValStatusR is 1 or 2.
         /// </summary>
         public void Investments_0020Details_0020Respondent_Script(params IValue[] vals) {
             TrueFalseValue condition;
@@ -618,7 +618,7 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FRESP_002Edocx {
                     this._rt.RequireVar("H46ValStatusR");
                     try {
                         this._rt.PushUnans();
-                        condition = this._rt.LogicalOR((this._rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("1")), (tff_2 ?? (tff_2 = new TrueFalseDelegate(() => (this._rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("3"))))));
+                        condition = this._rt.LogicalOR((this._rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("1")), (tff_2 ?? (tff_2 = new TrueFalseDelegate(() => (this._rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("2"))))));
                     }
                     finally {
                         this._rt.PopUnans();
