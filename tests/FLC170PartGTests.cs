@@ -22,6 +22,13 @@ namespace Tests
         }
 
         [Fact]
+        public void AppChildSupportAmountIsHiddenWhenNoneIsPaid()
+        {
+            Run.Template(App, "GCSPaidA[1] = 3", out string output);
+            Assert.Contains("  GCSPA \"Actual Weekly Amount\" = (unanswered) [hidden]\n", output);
+        }
+
+        [Fact]
         public void RespInterviewShowsTheRentAndRequiresTheDetailsOfANamedVehicle()
         {
             Run.Template(Resp, Run.Answers("031_FLC170PG_RESP.txt"), out string output);

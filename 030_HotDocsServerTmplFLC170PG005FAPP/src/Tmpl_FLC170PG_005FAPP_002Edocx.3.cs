@@ -567,6 +567,9 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx
     {
       _rt.PushScript("Child Support Applicant", ScriptType.Boolean);
 
+      // HIDE GCSPA
+      _rt.HideVar("GCSPA", true);
+
       // REQUIRE GCSPaidA
       _rt.RequireVar("GCSPaidA");
 
