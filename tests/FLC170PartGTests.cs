@@ -35,7 +35,7 @@ namespace Tests
             Assert.Contains("  G21AmtR \"Weekly Amount\" = 350 [required]\n", output);
             Assert.Contains("  RatesLeviesAmtR \"Weekly Amount\" = (unanswered) [hidden]\n", output);
             Assert.Contains("  G42ModelR \"Model\" = (unanswered) [required: MISSING]\n", output);
-            Assert.Contains("  GCSPR \"Actual Weekly Amount\" = (unanswered)\n", output);
+            Assert.Contains("  GCSPR \"Actual Weekly Amount\" = (unanswered) [hidden]\n", output);
         }
 
         [Theory]

@@ -496,11 +496,12 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FRESP_002Edocx
 			// before the interview is complete.
 			_rt.RequireVar("GCSPaidR");
 
+			_rt.HideVar("GCSPR", true);
+
 			_rt.PushUnans();
 			// Values 1, 2 and 3 all pass this outer test, but only 1 and 2 open and require the
-			// amount fields below. Value 3 therefore enters the block and leaves GCSPR in whatever
-			// hidden state it had. Note that GCSPR is never hidden at the start of this script,
-			// unlike the other expense scripts.
+			// amount fields below. Value 3 therefore enters the block and leaves GCSPR hidden.
+			// GCSPR is hidden at the start of this script, like the other expense scripts.
 			YY_result1 = _rt.LogicalOR(_rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("GCSPaidR") == (TextValue)"1", delegate () { return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidR") == (TextValue)"2"; }), delegate () { return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidR") == (TextValue)"3"; });
 			_rt.PopUnans();
 			if (YY_result1.IsAnswered && YY_result1.Value)
