@@ -257,39 +257,39 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx {
 		}
 
 		private HotDocs.Server.Engine.TrueFalseValue bd() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4PartyValStatusA") == new HotDocs.Server.Engine.TextValue("1");
+			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7PartyValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
 		private HotDocs.Server.Engine.TrueFalseValue be() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4PartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
+			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7PartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
 		private HotDocs.Server.Engine.TrueFalseValue bf() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4PartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
+			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7PartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
 		private HotDocs.Server.Engine.TrueFalseValue bg() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4ChildValStatusA") == new HotDocs.Server.Engine.TextValue("1");
+			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7ChildValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
 		private HotDocs.Server.Engine.TrueFalseValue bh() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4ChildValStatusA") == new HotDocs.Server.Engine.TextValue("2");
+			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7ChildValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
 		private HotDocs.Server.Engine.TrueFalseValue bi() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4ChildValStatusA") == new HotDocs.Server.Engine.TextValue("3");
+			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7ChildValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
 		private HotDocs.Server.Engine.TrueFalseValue bj() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4OAValStatusA") == new HotDocs.Server.Engine.TextValue("1");
+			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7OAValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
 		private HotDocs.Server.Engine.TrueFalseValue bk() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4OAValStatusA") == new HotDocs.Server.Engine.TextValue("2");
+			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7OAValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
 		private HotDocs.Server.Engine.TrueFalseValue bl() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4OAValStatusA") == new HotDocs.Server.Engine.TextValue("3");
+			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7OAValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
 		/// <summary>
