@@ -56,7 +56,7 @@ namespace Tests
 
         [Theory]
         [InlineData(PdApp, "028_FLC170PD_APP.txt", "TotalIncomeApplicantCMP", 1055)]   // 800 + 50 + 25 + 100 + 40 + 30 + 10
-        [InlineData(PdResp, "029_FLC170PD_RESP.txt", "TotalIncomeRespondentCMP", 1095)] // 900 + 20 + 120 + 50 + 5
+        [InlineData(PdResp, "029_FLC170PD_RESP.txt", "TotalIncomeRespondentCMP", 1110)] // 900 + 20 + 120 + 50 + 15 + 5
         public void TotalIncomeAddsGrossIncomeAndTheRowsAmountsCountingTheUnansweredAsNil(string template, string file, string total, double expected)
         {
             Runtime rt = Run.Template(template, Run.Answers(file), out _);

@@ -824,11 +824,11 @@ namespace HotDocs.Server.Tmpl_FLC170PD_005FRESP_002Edocx {
                 try {
                     this._rt.PushUnans();
                     // Zero turns each unanswered part into 0, so one blank field does not make the
-                    // whole total unanswered. GIncR is a single value. The other five are summed
+                    // whole total unanswered. GIncR is a single value. The other six are summed
                     // across all entries of their repeats. Example: GIncR 800, investment weekly
-                    // values 50 and 25, benefit 120, child support blank, other income 10 gives
-                    // 800 + 75 + 0 + 120 + 0 + 10 = 1005. The operand list is exactly these six.
-                    result = ((((((this._rt.Zero(this._rt.GetVarValueAllowUnans<NumberValue>("GIncR")) + this._rt.Zero(this._rt.SumNum("H46ValWeeklyR"))) + this._rt.Zero(this._rt.SumNum("H45ValWeeklyR"))) + this._rt.Zero(this._rt.SumNum("GovtBensAmtR"))) + this._rt.Zero(this._rt.SumNum("GCSRR"))) + this._rt.Zero(this._rt.SumNum("OIncValWeeklyR"))));
+                    // values 50 and 25, benefit 120, child support blank, employment benefit
+                    // blank, other income 10 gives 800 + 75 + 0 + 120 + 0 + 0 + 10 = 1005.
+                    result = (((((((this._rt.Zero(this._rt.GetVarValueAllowUnans<NumberValue>("GIncR")) + this._rt.Zero(this._rt.SumNum("H46ValWeeklyR"))) + this._rt.Zero(this._rt.SumNum("H45ValWeeklyR"))) + this._rt.Zero(this._rt.SumNum("GovtBensAmtR"))) + this._rt.Zero(this._rt.SumNum("GCSRR"))) + this._rt.Zero(this._rt.SumNum("BenefitsBusAmtR"))) + this._rt.Zero(this._rt.SumNum("OIncValWeeklyR"))));
                 }
                 finally {
                     this._rt.PopUnans();
