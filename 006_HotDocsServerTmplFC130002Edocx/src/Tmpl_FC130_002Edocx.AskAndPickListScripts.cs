@@ -9,21 +9,21 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
         /// </summary>
         public HotDocs.Server.Engine.TextValue ASK_005FDialogs_Script(params HotDocs.Server.Engine.IValue[] vals)
         {
-            HotDocs.Server.Engine.TrueFalseValue actual_002_0;
+            HotDocs.Server.Engine.TrueFalseValue condition;
 
-            HotDocs.Server.Engine.TextValue actual_0002_0;
+            HotDocs.Server.Engine.TextValue result;
 
-            actual_002_0 =
+            condition =
                 HotDocs.Server.Engine.TrueFalseValue.Unanswered
                 ;
 
-            actual_0002_0 =
+            result =
                 HotDocs.Server.Engine.TextValue.Unanswered
                 ;
             // Skips all asking while the runtime is in unanswered mode.
             if (_rt.Unans)
             {
-                return actual_0002_0;
+                return result;
             }
 
 
@@ -31,7 +31,7 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
 
 
             _rt.PushUnans();
-            actual_0002_0 =
+            result =
                 new HotDocs.Server.Engine.TextValue((string)("")
                 );
             _rt.PopUnans();
@@ -49,14 +49,14 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
             // selection dialog, or that dialog would offer stale or empty choices.
             _rt.PushUnans();
             // CMP ("Applicant Select") 'ApplicantSelectCMP'
-            actual_0002_0 =
+            result =
                 ApplicantSelectCMP_Script()
                 ;
             _rt.PopUnans();
 
             _rt.PushUnans();
             // CMP ("Respondent Select") 'RespondentSelectCMP'
-            actual_0002_0 =
+            result =
                 RespondentSelectCMP_Script()
                 ;
             _rt.PopUnans();
@@ -73,7 +73,7 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
 
             _rt.PopScript();
 
-            return actual_0002_0;
+            return result;
         }
 
 
@@ -84,28 +84,28 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
         /// </summary>
         public string Text_0020_005Fz_0020_005F50_005FWhen_0020you_0020are_0020processing_0020this_0020docu_DlgItemText()
         {
-            HotDocs.Server.Engine.TrueFalseValue actual_003_0;
+            HotDocs.Server.Engine.TrueFalseValue condition;
 
-            System.Text.StringBuilder actual_0003_0;
+            System.Text.StringBuilder text;
 
-            actual_003_0 =
+            condition =
                 HotDocs.Server.Engine.TrueFalseValue.Unanswered
                 ;
 
-            actual_0003_0 =
+            text =
                 new System.Text.StringBuilder()
                 ;
 
 
             _rt.PushScript("Text _z _50_When you are processing this docu", HotDocs.Server.Engine.ScriptType.Text);
             // <I>&«.z +50»When you are processing this document, &«.b»ALL&«.be» variables will be saved to the Answer file, therefore if for any reason need to exit the HotDocs interview process, you can save your answer file and re-run the precedent at any time to complete the remaining information.@; @;Additionally, if you are providing the form to a client to provide parenting and financial details, there are options regarding the &'orders' sections that will allow you to produce those sections in a blank format.&«.ze»</I>@;
-            actual_0003_0.Append("\r\n«.z +50»When you are processing this document, «.b»ALL«.be» variables will be saved to the Answer file, therefore if for any reason need to exit the HotDocs interview process, you can save your answer file and re-run the precedent at any time to complete the remaining information. \r\n\r\nAdditionally, if you are providing the form to a client to provide parenting and financial details, there are options regarding the 'orders' sections that will allow you to produce those sections in a blank format.«.ze» \r\n")
+            text.Append("\r\n«.z +50»When you are processing this document, «.b»ALL«.be» variables will be saved to the Answer file, therefore if for any reason need to exit the HotDocs interview process, you can save your answer file and re-run the precedent at any time to complete the remaining information. \r\n\r\nAdditionally, if you are providing the form to a client to provide parenting and financial details, there are options regarding the 'orders' sections that will allow you to produce those sections in a blank format.«.ze» \r\n")
             ;
 
 
             _rt.PopScript();
 
-            return actual_0003_0.ToString();
+            return text.ToString();
         }
 
 
@@ -115,9 +115,9 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
         /// </summary>
         public void Court_0020Details_Script(params HotDocs.Server.Engine.IValue[] vals)
         {
-            HotDocs.Server.Engine.TrueFalseValue actual_004_0;
+            HotDocs.Server.Engine.TrueFalseValue condition;
 
-            actual_004_0 =
+            condition =
                 HotDocs.Server.Engine.TrueFalseValue.Unanswered
                 ;
 
@@ -128,7 +128,7 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
             _rt.GrayVar("CourtOther", true);
             // if CourtFiled = "O"
             _rt.PushUnans();
-            actual_004_0 =
+            condition =
                 _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled", new HotDocs.Server.Engine.NumberValue[0]) ==
                 new HotDocs.Server.Engine.TextValue((string)("O")
                 )
@@ -136,7 +136,7 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
             _rt.PopUnans();
             // An unanswered CourtFiled gives an unanswered comparison, which takes the same path
             // as false.
-            if (actual_004_0.IsAnswered && actual_004_0.Value)
+            if (condition.IsAnswered && condition.Value)
             {
                 // 'Express ("Court Details") rb'
                 _rt.GrayVar("CourtOther", false);
@@ -156,9 +156,9 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
         /// </summary>
         public void Primary_0020Party_0020Details_Script(params HotDocs.Server.Engine.IValue[] vals)
         {
-            HotDocs.Server.Engine.TrueFalseValue actual_005_0;
+            HotDocs.Server.Engine.TrueFalseValue condition;
 
-            actual_005_0 =
+            condition =
                 HotDocs.Server.Engine.TrueFalseValue.Unanswered
                 ;
 
@@ -185,20 +185,20 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
         /// </summary>
         public HotDocs.Server.Engine.TextValue ApplicantSelectCMP_Script(params HotDocs.Server.Engine.IValue[] vals)
         {
-            HotDocs.Server.Engine.TrueFalseValue actual_006_0;
+            HotDocs.Server.Engine.TrueFalseValue condition;
 
-            HotDocs.Server.Engine.TextValue actual_0006_0;
+            HotDocs.Server.Engine.TextValue result;
 
-            actual_006_0 =
+            condition =
                 HotDocs.Server.Engine.TrueFalseValue.Unanswered
                 ;
 
-            actual_0006_0 =
+            result =
                 HotDocs.Server.Engine.TextValue.Unanswered
                 ;
             if (_rt.Unans)
             {
-                return actual_0006_0;
+                return result;
             }
 
 
@@ -206,7 +206,7 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
 
 
             _rt.PushUnans();
-            actual_0006_0 =
+            result =
                 new HotDocs.Server.Engine.TextValue((string)("")
                 );
             _rt.PopUnans();
@@ -227,16 +227,16 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
                 _rt.Add((HotDocs.Server.Engine.TextEvaluator)new HotDocs.Server.Engine.DynamicTextEvaluator(
                     () =>
                     {
-                        HotDocs.Server.Engine.TextValue actual_007_0;
+                        HotDocs.Server.Engine.TextValue partyName;
 
                         _rt.PushUnans();
-                        actual_007_0 =
+                        partyName =
                             new HotDocs.Server.Engine.TextValue((HotDocs.Server.Engine.TextEvaluator)new HotDocs.Server.Engine.DynamicTextEvaluator(
                                 () =>
                                 {
-                                    System.Text.StringBuilder actual_0007_0;
+                                    System.Text.StringBuilder partyNameText;
 
-                                    actual_0007_0 =
+                                    partyNameText =
                                         new System.Text.StringBuilder()
                                         ;
 
@@ -244,18 +244,18 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
                                     // text instead of marking the whole item unanswered.
                                     _rt.PushUnans();
                                     // Merge_Value Print('PartyGName','','')
-                                    actual_0007_0.Append(_rt.FormatValue<HotDocs.Server.Engine.TextValue>(
+                                    partyNameText.Append(_rt.FormatValue<HotDocs.Server.Engine.TextValue>(
                                         _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("PartyGName", new HotDocs.Server.Engine.NumberValue[0]),
                                         "PartyGName", "", (HotDocs.Server.Engine.MergeFormat)null));
                                     _rt.PopUnans();
-                                    return actual_0007_0.ToString();
+                                    return partyNameText.ToString();
                                 }))
                         ;
                         _rt.PopUnans();
                         // An unanswered name adds a null item rather than the text of an
                         // unanswered value.
-                        return actual_007_0.IsAnswered
-                            ? actual_007_0.Value
+                        return partyName.IsAnswered
+                            ? partyName.Value
                             : null;
                     }), "ApplicantSelect");
 
@@ -269,7 +269,7 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
 
             _rt.PopScript();
 
-            return actual_0006_0;
+            return result;
         }
 
 
@@ -279,20 +279,20 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
         /// </summary>
         public HotDocs.Server.Engine.TextValue RespondentSelectCMP_Script(params HotDocs.Server.Engine.IValue[] vals)
         {
-            HotDocs.Server.Engine.TrueFalseValue actual_008_0;
+            HotDocs.Server.Engine.TrueFalseValue condition;
 
-            HotDocs.Server.Engine.TextValue actual_0008_0;
+            HotDocs.Server.Engine.TextValue result;
 
-            actual_008_0 =
+            condition =
                 HotDocs.Server.Engine.TrueFalseValue.Unanswered
                 ;
 
-            actual_0008_0 =
+            result =
                 HotDocs.Server.Engine.TextValue.Unanswered
                 ;
             if (_rt.Unans)
             {
-                return actual_0008_0;
+                return result;
             }
 
 
@@ -300,7 +300,7 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
 
 
             _rt.PushUnans();
-            actual_0008_0 =
+            result =
                 new HotDocs.Server.Engine.TextValue((string)("")
                 );
             _rt.PopUnans();
@@ -320,31 +320,31 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
                 _rt.Add((HotDocs.Server.Engine.TextEvaluator)new HotDocs.Server.Engine.DynamicTextEvaluator(
                     () =>
                     {
-                        HotDocs.Server.Engine.TextValue actual_009_0;
+                        HotDocs.Server.Engine.TextValue partyName;
 
                         _rt.PushUnans();
-                        actual_009_0 =
+                        partyName =
                             new HotDocs.Server.Engine.TextValue((HotDocs.Server.Engine.TextEvaluator)new HotDocs.Server.Engine.DynamicTextEvaluator(
                                 () =>
                                 {
-                                    System.Text.StringBuilder actual_0009_0;
+                                    System.Text.StringBuilder partyNameText;
 
-                                    actual_0009_0 =
+                                    partyNameText =
                                         new System.Text.StringBuilder()
                                         ;
 
                                     _rt.PushUnans();
                                     // Merge_Value Print('PartyGName','','')
-                                    actual_0009_0.Append(_rt.FormatValue<HotDocs.Server.Engine.TextValue>(
+                                    partyNameText.Append(_rt.FormatValue<HotDocs.Server.Engine.TextValue>(
                                         _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("PartyGName", new HotDocs.Server.Engine.NumberValue[0]),
                                         "PartyGName", "", (HotDocs.Server.Engine.MergeFormat)null));
                                     _rt.PopUnans();
-                                    return actual_0009_0.ToString();
+                                    return partyNameText.ToString();
                                 }))
                         ;
                         _rt.PopUnans();
-                        return actual_009_0.IsAnswered
-                            ? actual_009_0.Value
+                        return partyName.IsAnswered
+                            ? partyName.Value
                             : null;
                     }), "RespondentSelect");
 
@@ -357,7 +357,7 @@ namespace HotDocs.Server.Tmpl_FC130_002Edocx
 
             _rt.PopScript();
 
-            return actual_0008_0;
+            return result;
         }
     }
 }
