@@ -8,22 +8,22 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx
 		/// an unanswered variable can flow through to the template's own handling instead of being
 		/// forced to false here.
 		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue fl() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppAboriginality6IsN() {
 			// True only when the sixth additional applicant's answer is exactly the option "N".
 			// The match is against the stored option text, so renaming an option in the dialog
 			// silently turns this false.
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppAboriginality", new HotDocs.Server.Engine.NumberValue(6)) == new HotDocs.Server.Engine.TextValue("N");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue fm() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppAboriginality6IsYA() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppAboriginality", new HotDocs.Server.Engine.NumberValue(6)) == new HotDocs.Server.Engine.TextValue("YA");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue fn() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppAboriginality6IsYTSI() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppAboriginality", new HotDocs.Server.Engine.NumberValue(6)) == new HotDocs.Server.Engine.TextValue("YTSI");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue fo() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppAboriginality6IsYATSI() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppAboriginality", new HotDocs.Server.Engine.NumberValue(6)) == new HotDocs.Server.Engine.TextValue("YATSI");
 		}
 		
@@ -31,23 +31,23 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx
 		/// The respondent checks include "NA", which the applicant checks at index 6 do not. At
 		/// index 7 both sides test "NA".
 		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue fp() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespAboriginality6IsNA() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespAboriginality", new HotDocs.Server.Engine.NumberValue(6)) == new HotDocs.Server.Engine.TextValue("NA");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue fq() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespAboriginality6IsN() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespAboriginality", new HotDocs.Server.Engine.NumberValue(6)) == new HotDocs.Server.Engine.TextValue("N");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue fr() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespAboriginality6IsYA() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespAboriginality", new HotDocs.Server.Engine.NumberValue(6)) == new HotDocs.Server.Engine.TextValue("YA");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue fs() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespAboriginality6IsYTSI() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespAboriginality", new HotDocs.Server.Engine.NumberValue(6)) == new HotDocs.Server.Engine.TextValue("YTSI");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue ft() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespAboriginality6IsYATSI() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespAboriginality", new HotDocs.Server.Engine.NumberValue(6)) == new HotDocs.Server.Engine.TextValue("YATSI");
 		}
 		
@@ -55,7 +55,7 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx
 		/// True only when the respondent count is exactly 7, not at least 7, so each index block is
 		/// tied to one specific total.
 		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue fu() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespCountIs7() {
 			// The left side comes from a script that returns a count. Changing how that script
 			// counts would shift which block of conditions the document uses.
 			return COUNT_005FAddRespCMP_Script() == new HotDocs.Server.Engine.NumberValue(7);
@@ -65,84 +65,35 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx
 		/// The gender checks compare to "M" and "F" only. Any other stored option makes both the M
 		/// and the F check false, so text guarded by either is left out.
 		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue fv() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppGender7IsM() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppGender", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("M");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue fw() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppGender7IsF() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppGender", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("F");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue fx() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespGender7IsM() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespGender", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("M");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue fy() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespGender7IsF() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespGender", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("F");
 		}
 		
 		/// <summary>
-		/// The lawyer flag is returned as is. The several identically bodied methods that follow
-		/// each answer a separate condition site in the document, so merging them would break that
-		/// one-to-one link.
+		/// The lawyer flag is returned as is. Every condition site in the document that tests it at
+		/// index 7 calls this method.
 		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue fz() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppRep7() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(7));
 		}
 		
 		/// <summary>
 		/// This reads the respondent lawyer flag at index 7. It pairs with the applicant flag
-		/// above, and the pair repeats for each site that tests them.
+		/// above, and every site that tests it at index 7 calls this method.
 		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue ga() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue gb() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue gc() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue gd() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue ge() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue gf() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue gg() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue gh() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue gi() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue gj() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue gk() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue gl() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(7));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue gm() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespRep7() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(7));
 		}
 		
@@ -151,23 +102,23 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx
 		/// with the index 6 block ("NA", "N", "YA", "YTSI", "YATSI") so parties at different
 		/// positions are described the same way.
 		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue gn() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppAboriginality7IsNA() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppAboriginality", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("NA");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue go() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppAboriginality7IsN() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppAboriginality", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("N");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue gp() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppAboriginality7IsYA() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppAboriginality", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("YA");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue gq() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppAboriginality7IsYTSI() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppAboriginality", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("YTSI");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue gr() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppAboriginality7IsYATSI() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppAboriginality", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("YATSI");
 		}
 		
@@ -175,23 +126,23 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx
 		/// The respondent status checks at index 7 mirror the applicant ones above, using the same
 		/// five options.
 		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue gs() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespAboriginality7IsNA() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespAboriginality", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("NA");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue gt() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespAboriginality7IsN() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespAboriginality", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("N");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue gu() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespAboriginality7IsYA() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespAboriginality", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("YA");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue gv() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespAboriginality7IsYTSI() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespAboriginality", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("YTSI");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue gw() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespAboriginality7IsYATSI() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespAboriginality", new HotDocs.Server.Engine.NumberValue(7)) == new HotDocs.Server.Engine.TextValue("YATSI");
 		}
 		
@@ -199,7 +150,7 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx
 		/// True only when the respondent count is exactly 8, the highest index these conditions
 		/// reach.
 		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue gx() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespCountIs8() {
 			return COUNT_005FAddRespCMP_Script() == new HotDocs.Server.Engine.NumberValue(8);
 		}
 		
@@ -207,19 +158,19 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx
 		/// The index 8 gender checks follow the same M/F rule as index 7. Any other answer makes
 		/// both false.
 		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue gy() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppGender8IsM() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppGender", new HotDocs.Server.Engine.NumberValue(8)) == new HotDocs.Server.Engine.TextValue("M");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue gz() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppGender8IsF() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppGender", new HotDocs.Server.Engine.NumberValue(8)) == new HotDocs.Server.Engine.TextValue("F");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue ha() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespGender8IsM() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespGender", new HotDocs.Server.Engine.NumberValue(8)) == new HotDocs.Server.Engine.TextValue("M");
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue hb() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespGender8IsF() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespGender", new HotDocs.Server.Engine.NumberValue(8)) == new HotDocs.Server.Engine.TextValue("F");
 		}
 		
@@ -227,52 +178,12 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx
 		/// The index 8 lawyer flags alternate between applicant and respondent, one per condition
 		/// site, in the same pattern as the index 7 block.
 		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue hc() {
+		HotDocs.Server.Engine.TrueFalseValue AddAppRep8() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(8));
 		}
 		
-		HotDocs.Server.Engine.TrueFalseValue hd() {
+		HotDocs.Server.Engine.TrueFalseValue AddRespRep8() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(8));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue he() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(8));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue hf() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(8));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue hg() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(8));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue hh() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(8));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue hi() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(8));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue hj() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(8));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue hk() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(8));
-		}
-		
-		HotDocs.Server.Engine.TrueFalseValue hl() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep", new HotDocs.Server.Engine.NumberValue(8));
-		}
-		
-		/// <summary>
-		/// This ends on an applicant flag with no matching respondent read after it. The pairing is
-		/// uneven at the end, so count condition sites before assuming a symmetric layout.
-		/// </summary>
-		HotDocs.Server.Engine.TrueFalseValue hm() {
-			return _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep", new HotDocs.Server.Engine.NumberValue(8));
 		}
 	}
 }
