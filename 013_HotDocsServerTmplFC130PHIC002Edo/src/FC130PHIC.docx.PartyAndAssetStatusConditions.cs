@@ -11,372 +11,305 @@ namespace HotDocs.Server.Tmpl_FC130PHIC_002Edocx
 		/// code, so an answer has to match the option code exactly, such as "2" and not a numeric
 		/// 2.
 		/// </summary>
-		private TrueFalseValue a()
+		private TrueFalseValue PartHPartyIsNotR()
 		{
-		    // Written as the inverse of d(): the same variable and the same code, with != in place
+		    // Written as the inverse of PartHPartyIsR(): the same variable and the same code, with != in place
 		    // of ==. Keep the two in step if the party code changes.
 		    return _rt.GetVarValue<MultipleChoiceValue>("PartHParty") != new TextValue("R");
 		}
-		private TrueFalseValue b()
+		private TrueFalseValue GCSPaidAIs2()
 		{
-		    // Reads the A variable only. The matching R test is e(). c(), g() and i() repeat this
-		    // test, each as a member of its own.
+		    // Reads the A variable only. The matching R test is GCSPaidRIs2().
 		    return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidA") == new TextValue("2");
 		}
-		private TrueFalseValue c()
+		private TrueFalseValue PartHPartyIsR()
 		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidA") == new TextValue("2");
-		}
-		private TrueFalseValue d()
-		{
-		    // Paired with a() and k(). All three must use the same code "R".
+		    // Paired with PartHPartyIsNotR(). Both must use the same code "R".
 		    return _rt.GetVarValue<MultipleChoiceValue>("PartHParty") == new TextValue("R");
 		}
-		private TrueFalseValue e()
+		private TrueFalseValue GCSPaidRIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidR") == new TextValue("2");
 		}
-		private TrueFalseValue f()
+		private TrueFalseValue GCSRecAIs2()
 		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidR") == new TextValue("2");
-		}
-		private TrueFalseValue g()
-		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidA") == new TextValue("2");
-		}
-		private TrueFalseValue h()
-		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidR") == new TextValue("2");
-		}
-		private TrueFalseValue i()
-		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidA") == new TextValue("2");
-		}
-		private TrueFalseValue j()
-		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidR") == new TextValue("2");
-		}
-		private TrueFalseValue k()
-		{
-		    // Same test as a(). These are separate members, so editing one leaves the other
-		    // unchanged.
-		    return _rt.GetVarValue<MultipleChoiceValue>("PartHParty") != new TextValue("R");
-		}
-		private TrueFalseValue l()
-		{
-		    // Receipt counterpart of b(), on GCSRecA. m(), q() and s() repeat this test, while
-		    // o(), p(), r() and t() test GCSRecR.
+		    // Receipt counterpart of GCSPaidAIs2(), on GCSRecA, while GCSRecRIs2() tests
+		    // GCSRecR.
 		    return _rt.GetVarValue<MultipleChoiceValue>("GCSRecA") == new TextValue("2");
 		}
-		private TrueFalseValue m()
-		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSRecA") == new TextValue("2");
-		}
-		private TrueFalseValue n()
-		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("PartHParty") == new TextValue("R");
-		}
-		private TrueFalseValue o()
+		private TrueFalseValue GCSRecRIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("GCSRecR") == new TextValue("2");
 		}
-		private TrueFalseValue p()
-		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSRecR") == new TextValue("2");
-		}
-		private TrueFalseValue q()
-		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSRecA") == new TextValue("2");
-		}
-		private TrueFalseValue r()
-		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSRecR") == new TextValue("2");
-		}
-		private TrueFalseValue s()
-		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSRecA") == new TextValue("2");
-		}
-		private TrueFalseValue t()
-		{
-		    return _rt.GetVarValue<MultipleChoiceValue>("GCSRecR") == new TextValue("2");
-		}
-		private TrueFalseValue u()
+		private TrueFalseValue PRAddRIsAnswered()
 		{
 		    // Tests only whether PRAddR has an answer, not what it holds. An answer with any
 		    // content makes this true.
 		    return _rt.Answered("PRAddR");
 		}
-		private TrueFalseValue v()
+		private TrueFalseValue PRValStatusAIs1()
 		{
 		    // Each asset line has an A and an R status variable, and each code from "1" to "4" is
 		    // tested by its own member.
 		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusA") == new TextValue("1");
 		}
-		private TrueFalseValue w()
+		private TrueFalseValue PRValStatusAIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusA") == new TextValue("2");
 		}
-		private TrueFalseValue x()
+		private TrueFalseValue PRValStatusAIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusA") == new TextValue("3");
 		}
-		private TrueFalseValue y()
+		private TrueFalseValue PRValStatusAIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusA") == new TextValue("4");
 		}
-		private TrueFalseValue z()
+		private TrueFalseValue PRValStatusRIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusR") == new TextValue("1");
 		}
-		private TrueFalseValue aa()
+		private TrueFalseValue PRValStatusRIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusR") == new TextValue("2");
 		}
-		private TrueFalseValue ab()
+		private TrueFalseValue PRValStatusRIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusR") == new TextValue("3");
 		}
-		private TrueFalseValue ac()
+		private TrueFalseValue PRValStatusRIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusR") == new TextValue("4");
 		}
-		private TrueFalseValue ad()
+		private TrueFalseValue PRAddRIsUnanswered()
 		{
-		    // Negated form of u(). ad(), ae() and an() each hold this same test, so changing u()
-		    // alters none of them.
+		    // Negated form of PRAddRIsAnswered(). It is a separate member, so changing
+		    // PRAddRIsAnswered() does not alter it.
 		    return !_rt.Answered("PRAddR");
 		}
-		private TrueFalseValue ae()
+		private TrueFalseValue G41ValStatusAIs1()
 		{
-		    return !_rt.Answered("PRAddR");
-		}
-		private TrueFalseValue af()
-		{
-		    // Same layout for G41 as v() to ac() use for PR.
+		    // Same layout for G41 as PRValStatusAIs1() to PRValStatusRIs4() use for PR.
 		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusA") == new TextValue("1");
 		}
-		private TrueFalseValue ag()
+		private TrueFalseValue G41ValStatusAIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusA") == new TextValue("2");
 		}
-		private TrueFalseValue ah()
+		private TrueFalseValue G41ValStatusAIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusA") == new TextValue("3");
 		}
-		private TrueFalseValue ai()
+		private TrueFalseValue G41ValStatusAIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusA") == new TextValue("4");
 		}
-		private TrueFalseValue aj()
+		private TrueFalseValue G41ValStatusRIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusR") == new TextValue("1");
 		}
-		private TrueFalseValue ak()
+		private TrueFalseValue G41ValStatusRIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusR") == new TextValue("2");
 		}
-		private TrueFalseValue al()
+		private TrueFalseValue G41ValStatusRIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusR") == new TextValue("3");
 		}
-		private TrueFalseValue am()
+		private TrueFalseValue G41ValStatusRIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusR") == new TextValue("4");
 		}
-		private TrueFalseValue an()
-		{
-		    return !_rt.Answered("PRAddR");
-		}
-		private TrueFalseValue ao()
+		private TrueFalseValue G42ValStatusAIs1()
 		{
 		    // Each line tests both of its variables: A in the first four members, then R in the
 		    // next four.
 		    return _rt.GetVarValue<MultipleChoiceValue>("G42ValStatusA") == new TextValue("1");
 		}
-		private TrueFalseValue ap()
+		private TrueFalseValue G42ValStatusAIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G42ValStatusA") == new TextValue("2");
 		}
-		private TrueFalseValue aq()
+		private TrueFalseValue G42ValStatusAIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G42ValStatusA") == new TextValue("3");
 		}
-		private TrueFalseValue ar()
+		private TrueFalseValue G42ValStatusAIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G42ValStatusA") == new TextValue("4");
 		}
-		private TrueFalseValue at()
+		private TrueFalseValue G42ValStatusRIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G42ValStatusR") == new TextValue("1");
 		}
-		private TrueFalseValue au()
+		private TrueFalseValue G42ValStatusRIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G42ValStatusR") == new TextValue("2");
 		}
-		private TrueFalseValue av()
+		private TrueFalseValue G42ValStatusRIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G42ValStatusR") == new TextValue("3");
 		}
-		private TrueFalseValue aw()
+		private TrueFalseValue G42ValStatusRIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G42ValStatusR") == new TextValue("4");
 		}
-		private TrueFalseValue ax()
+		private TrueFalseValue G43ValStatusAIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G43ValStatusA") == new TextValue("1");
 		}
-		private TrueFalseValue ay()
+		private TrueFalseValue G43ValStatusAIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G43ValStatusA") == new TextValue("2");
 		}
-		private TrueFalseValue az()
+		private TrueFalseValue G43ValStatusAIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G43ValStatusA") == new TextValue("3");
 		}
-		private TrueFalseValue ba()
+		private TrueFalseValue G43ValStatusAIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G43ValStatusA") == new TextValue("4");
 		}
-		private TrueFalseValue bb()
+		private TrueFalseValue G43ValStatusRIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G43ValStatusR") == new TextValue("1");
 		}
-		private TrueFalseValue bc()
+		private TrueFalseValue G43ValStatusRIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G43ValStatusR") == new TextValue("2");
 		}
-		private TrueFalseValue bd()
+		private TrueFalseValue G43ValStatusRIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G43ValStatusR") == new TextValue("3");
 		}
-		private TrueFalseValue be()
+		private TrueFalseValue G43ValStatusRIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G43ValStatusR") == new TextValue("4");
 		}
-		private TrueFalseValue bf()
+		private TrueFalseValue G44ValStatusAIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G44ValStatusA") == new TextValue("1");
 		}
-		private TrueFalseValue bg()
+		private TrueFalseValue G44ValStatusAIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G44ValStatusA") == new TextValue("2");
 		}
-		private TrueFalseValue bh()
+		private TrueFalseValue G44ValStatusAIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G44ValStatusA") == new TextValue("3");
 		}
-		private TrueFalseValue bi()
+		private TrueFalseValue G44ValStatusAIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G44ValStatusA") == new TextValue("4");
 		}
-		private TrueFalseValue bj()
+		private TrueFalseValue G44ValStatusRIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G44ValStatusR") == new TextValue("1");
 		}
-		private TrueFalseValue bk()
+		private TrueFalseValue G44ValStatusRIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G44ValStatusR") == new TextValue("2");
 		}
-		private TrueFalseValue bl()
+		private TrueFalseValue G44ValStatusRIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G44ValStatusR") == new TextValue("3");
 		}
-		private TrueFalseValue bm()
+		private TrueFalseValue G44ValStatusRIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("G44ValStatusR") == new TextValue("4");
 		}
-		private TrueFalseValue bn()
+		private TrueFalseValue H45ValStatusAIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusA") == new TextValue("1");
 		}
-		private TrueFalseValue bo()
+		private TrueFalseValue H45ValStatusAIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusA") == new TextValue("2");
 		}
-		private TrueFalseValue bp()
+		private TrueFalseValue H45ValStatusAIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusA") == new TextValue("3");
 		}
-		private TrueFalseValue bq()
+		private TrueFalseValue H45ValStatusAIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusA") == new TextValue("4");
 		}
-		private TrueFalseValue br()
+		private TrueFalseValue H45ValStatusRIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusR") == new TextValue("1");
 		}
-		private TrueFalseValue bs()
+		private TrueFalseValue H45ValStatusRIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusR") == new TextValue("2");
 		}
-		private TrueFalseValue bt()
+		private TrueFalseValue H45ValStatusRIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusR") == new TextValue("3");
 		}
-		private TrueFalseValue bu()
+		private TrueFalseValue H45ValStatusRIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusR") == new TextValue("4");
 		}
-		private TrueFalseValue bv()
+		private TrueFalseValue H46ValStatusAIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusA") == new TextValue("1");
 		}
-		private TrueFalseValue bw()
+		private TrueFalseValue H46ValStatusAIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusA") == new TextValue("2");
 		}
-		private TrueFalseValue bx()
+		private TrueFalseValue H46ValStatusAIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusA") == new TextValue("3");
 		}
 		/// <summary>
-		/// Fourth code of H46ValStatusA. The next member, ca(), starts the H46ValStatusR tests.
+		/// Fourth code of H46ValStatusA. The next member, H46ValStatusRIs1(), starts the H46ValStatusR tests.
 		/// </summary>
-		private TrueFalseValue bz()
+		private TrueFalseValue H46ValStatusAIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusA") == new TextValue("4");
 		}
-		private TrueFalseValue ca()
+		private TrueFalseValue H46ValStatusRIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("1");
 		}
-		private TrueFalseValue cb()
+		private TrueFalseValue H46ValStatusRIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("2");
 		}
-		private TrueFalseValue cc()
+		private TrueFalseValue H46ValStatusRIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("3");
 		}
-		private TrueFalseValue cd()
+		private TrueFalseValue H46ValStatusRIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("4");
 		}
-		private TrueFalseValue ce()
+		private TrueFalseValue H47ValStatusAIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusA") == new TextValue("1");
 		}
-		private TrueFalseValue cf()
+		private TrueFalseValue H47ValStatusAIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusA") == new TextValue("2");
 		}
-		private TrueFalseValue cg()
+		private TrueFalseValue H47ValStatusAIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusA") == new TextValue("3");
 		}
-		private TrueFalseValue ch()
+		private TrueFalseValue H47ValStatusAIs4()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusA") == new TextValue("4");
 		}
-		private TrueFalseValue ci()
+		private TrueFalseValue H47ValStatusRIs1()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusR") == new TextValue("1");
 		}
-		private TrueFalseValue cj()
+		private TrueFalseValue H47ValStatusRIs2()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusR") == new TextValue("2");
 		}
-		private TrueFalseValue ck()
+		private TrueFalseValue H47ValStatusRIs3()
 		{
 		    return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusR") == new TextValue("3");
 		}

@@ -37,122 +37,122 @@ namespace HotDocs.Server.Tmpl_FC130PHIC_002Edocx
 
 			// Income, then child support paid and received.
 			Merge("GIncA", "GEarnCapDetA", "GIncR", "GEarnCapDetR");
-			Test(a);
+			Test(PartHPartyIsNotR);
 			Merge("GCSPA", "GCSPaidToNameA");
-			Test(b, c, d);
+			Test(GCSPaidAIs2, GCSPaidAIs2, PartHPartyIsR);
 			Merge("GCSPR", "GCSPaidToNameR");
-			Test(e, f, g, h, i, j, k);
+			Test(GCSPaidRIs2, GCSPaidRIs2, GCSPaidAIs2, GCSPaidRIs2, GCSPaidAIs2, GCSPaidRIs2, PartHPartyIsNotR);
 			Merge("GCSRA", "GCSPaidByNameA");
-			Test(l, m, n);
+			Test(GCSRecAIs2, GCSRecAIs2, PartHPartyIsR);
 			Merge("GCSRR", "GCSPaidByNameR");
-			Test(o, p, q, r, s, t);
+			Test(GCSRecRIs2, GCSRecRIs2, GCSRecAIs2, GCSRecRIs2, GCSRecAIs2, GCSRecRIs2);
 			// The home, then other real estate, vehicles, furniture, bank funds, business
 			// interests, investments, life insurance and other property.
 			Merge("PRAddA");
-			MergeAmount("PRValA", v, w, x, y);
-			if (Holds(u))
+			MergeAmount("PRValA", PRValStatusAIs1, PRValStatusAIs2, PRValStatusAIs3, PRValStatusAIs4);
+			if (Holds(PRAddRIsAnswered))
 				Merge("PRAddR");
-			MergeAmount("PRValR", z, aa, ab, ac);
-			Test(ad, ae);
-			Rows("Part H Real Estate Applicant", () => { Merge("G41AddA"); MergeAmount("G41ValA", af, ag, ah, ai); });
-			Rows("Part H Real Estate Respondent", () => { Merge("G41AddR"); MergeAmount("G41ValR", aj, ak, al, am); });
-			Test(an);
-			Rows("Part H Motor Vehicle Applicant", () => { Merge("G42MakeA", "G42ModelA", "G42YearA", "G42RegoNoA", "G42RegOwnA", "G42ShareA"); MergeAmount("G42ValA", ao, ap, aq, ar); });
-			Rows("Part H Motor Vehicle Respondent", () => { Merge("G42MakeR", "G42ModelR", "G42YearR", "G42RegoNoR", "G42RegOwnR", "G42ShareR"); MergeAmount("G42ValR", at, au, av, aw); });
-			MergeAmount("G43ValA", ax, ay, az, ba);
-			MergeAmount("G43ValR", bb, bc, bd, be);
-			Rows("Part H Bank Funds Applicant", () => { Merge("G44NameInstA"); MergeAmount("G44ValA", bf, bg, bh, bi); });
-			Rows("Part H Bank Funds Respondent", () => { Merge("G44NameInstR"); MergeAmount("G44ValR", bj, bk, bl, bm); });
-			Rows("Part H Business Interest Details Applicant", () => { Merge("H45BusNameA", "H45ShareA"); MergeAmount("H45ValA", bn, bo, bp, bq); });
-			Rows("Part H Business Interest Details Respondent", () => { Merge("H45BusNameR", "H45ShareR"); MergeAmount("H45ValR", br, bs, bt, bu); });
+			MergeAmount("PRValR", PRValStatusRIs1, PRValStatusRIs2, PRValStatusRIs3, PRValStatusRIs4);
+			Test(PRAddRIsUnanswered, PRAddRIsUnanswered);
+			Rows("Part H Real Estate Applicant", () => { Merge("G41AddA"); MergeAmount("G41ValA", G41ValStatusAIs1, G41ValStatusAIs2, G41ValStatusAIs3, G41ValStatusAIs4); });
+			Rows("Part H Real Estate Respondent", () => { Merge("G41AddR"); MergeAmount("G41ValR", G41ValStatusRIs1, G41ValStatusRIs2, G41ValStatusRIs3, G41ValStatusRIs4); });
+			Test(PRAddRIsUnanswered);
+			Rows("Part H Motor Vehicle Applicant", () => { Merge("G42MakeA", "G42ModelA", "G42YearA", "G42RegoNoA", "G42RegOwnA", "G42ShareA"); MergeAmount("G42ValA", G42ValStatusAIs1, G42ValStatusAIs2, G42ValStatusAIs3, G42ValStatusAIs4); });
+			Rows("Part H Motor Vehicle Respondent", () => { Merge("G42MakeR", "G42ModelR", "G42YearR", "G42RegoNoR", "G42RegOwnR", "G42ShareR"); MergeAmount("G42ValR", G42ValStatusRIs1, G42ValStatusRIs2, G42ValStatusRIs3, G42ValStatusRIs4); });
+			MergeAmount("G43ValA", G43ValStatusAIs1, G43ValStatusAIs2, G43ValStatusAIs3, G43ValStatusAIs4);
+			MergeAmount("G43ValR", G43ValStatusRIs1, G43ValStatusRIs2, G43ValStatusRIs3, G43ValStatusRIs4);
+			Rows("Part H Bank Funds Applicant", () => { Merge("G44NameInstA"); MergeAmount("G44ValA", G44ValStatusAIs1, G44ValStatusAIs2, G44ValStatusAIs3, G44ValStatusAIs4); });
+			Rows("Part H Bank Funds Respondent", () => { Merge("G44NameInstR"); MergeAmount("G44ValR", G44ValStatusRIs1, G44ValStatusRIs2, G44ValStatusRIs3, G44ValStatusRIs4); });
+			Rows("Part H Business Interest Details Applicant", () => { Merge("H45BusNameA", "H45ShareA"); MergeAmount("H45ValA", H45ValStatusAIs1, H45ValStatusAIs2, H45ValStatusAIs3, H45ValStatusAIs4); });
+			Rows("Part H Business Interest Details Respondent", () => { Merge("H45BusNameR", "H45ShareR"); MergeAmount("H45ValR", H45ValStatusRIs1, H45ValStatusRIs2, H45ValStatusRIs3, H45ValStatusRIs4); });
 			// An investment's value shows for status "1" or "3".
-			Rows("Part H Investments Details Applicant", () => { Merge("H46InvestmentsNameTypeA"); MergeAmount("H46ValA", bv, bx, bw, bz); });
-			Rows("Part H Investments Details Respondent", () => { Merge("H46InvestmentsNameTypeR"); MergeAmount("H46ValR", ca, cc, cb, cd); });
-			Rows("Part H Life Insurance Applicant", () => { Merge("H47LifeInsNameA"); MergeAmount("H47ValA", ce, cf, cg, ch); });
-			Rows("Part H Life Insurance Respondent", () => { Merge("H47LifeInsNameR"); MergeAmount("H47ValR", ci, cj, ck, cl); });
-			Rows("Part H Other Property Applicant", () => { Merge("H48OtherRealEstAddressA"); MergeAmount("H48ValA", cm, cn, co, cp); });
-			Rows("Part H Other Property Respondent", () => { Merge("H48OtherRealEstAddressR"); MergeAmount("H48ValR", cq, cr, cs, ct); });
+			Rows("Part H Investments Details Applicant", () => { Merge("H46InvestmentsNameTypeA"); MergeAmount("H46ValA", H46ValStatusAIs1, H46ValStatusAIs3, H46ValStatusAIs2, H46ValStatusAIs4); });
+			Rows("Part H Investments Details Respondent", () => { Merge("H46InvestmentsNameTypeR"); MergeAmount("H46ValR", H46ValStatusRIs1, H46ValStatusRIs3, H46ValStatusRIs2, H46ValStatusRIs4); });
+			Rows("Part H Life Insurance Applicant", () => { Merge("H47LifeInsNameA"); MergeAmount("H47ValA", H47ValStatusAIs1, H47ValStatusAIs2, H47ValStatusAIs3, H47ValStatusAIs4); });
+			Rows("Part H Life Insurance Respondent", () => { Merge("H47LifeInsNameR"); MergeAmount("H47ValR", H47ValStatusRIs1, H47ValStatusRIs2, H47ValStatusRIs3, H47ValStatusRIs4); });
+			Rows("Part H Other Property Applicant", () => { Merge("H48OtherRealEstAddressA"); MergeAmount("H48ValA", H48ValStatusAIs1, H48ValStatusAIs2, H48ValStatusAIs3, H48ValStatusAIs4); });
+			Rows("Part H Other Property Respondent", () => { Merge("H48OtherRealEstAddressR"); MergeAmount("H48ValR", H48ValStatusRIs1, H48ValStatusRIs2, H48ValStatusRIs3, H48ValStatusRIs4); });
 			Merge("PropertyTotalApplicantCMP", "PropertyTotalRespondentCMP");
 			// Liabilities: the home mortgage, other real estate mortgages, credit cards, loans,
 			// hire purchase, income tax and other liabilities; then the totals and net worth.
 			Merge("PRHomeMortLenderA", "PRHomeMortBorrowersA");
-			MergeAmount("PRLiabValA", cu, cv, cw);
+			MergeAmount("PRLiabValA", PRLiabValStatusAIs1, PRLiabValStatusAIs2, PRLiabValStatusAIs3);
 			Merge("PRWeeklyValA", "PRHomeMortLenderR", "PRHomeMortBorrowersR");
-			MergeAmount("PRLiabValR", cx, cy, cz);
+			MergeAmount("PRLiabValR", PRLiabValStatusRIs1, PRLiabValStatusRIs2, PRLiabValStatusRIs3);
 			Merge("PRWeeklyValR");
-			Rows("Part H Real Estate Applicant", () => { Merge("H50HomeMortLenderA", "H50HomeMortBorrowersA"); MergeAmount("H50ValA", da, db, dc, dd); Merge("H50WeeklyValA"); });
-			Rows("Part H Real Estate Respondent", () => { Merge("H50HomeMortLenderR", "H50HomeMortBorrowersR"); MergeAmount("H50ValR", de, df, dg, dh); Merge("H50WeeklyValR"); });
-			Rows("Part H Credit Card Applicant", () => { Merge("H52CreditCardLenderA"); MergeAmount("H52ValA", di, dj, dk, dl); });
-			Rows("Part H Credit Card Respondent", () => { Merge("H52CreditCardLenderR"); MergeAmount("H52ValR", dm, dn, dp, dq); });
-			Rows("Part H Other Loans Applicant", () => { Merge("H53LenderA", "H53TypeA"); MergeAmount("H53ValA", dr, ds, dt, du); });
-			Rows("Part H Other Loans Respondent", () => { Merge("H53LenderR", "H53TypeR"); MergeAmount("H53ValR", dv, dw, dx, dy); });
-			Rows("Part H Hire Purchase Lease Applicant", () => { Merge("H54LenderA"); MergeAmount("H54ValA", dz, ea, eb, ec); });
-			Rows("Part H Hire Purchase Lease Respondent", () => { Merge("H54LenderR"); MergeAmount("H54ValR", ed, ee, ef, eg); });
-			MergeAmount("H55IncTaxLastFinYrAmtA", eh, ei, ej, ek);
-			MergeAmount("H55IncTaxLastFinYrAmtR", el, em, en, eo);
-			MergeAmount("H55IncTaxPrevFinYrAmtA", ep, eq, er, es);
-			MergeAmount("H55IncTaxPrevFinYrAmtR", et, eu, ev, ew);
-			Rows("Part H Other Liabilities Applicant", () => { Merge("H56DetailsA"); MergeAmount("H56ValA", ex, ey, ez, fa); });
-			Rows("Part H Other Liabilities Respondent", () => { Merge("H56DetailsR"); MergeAmount("H56ValR", fb, fc, fd, fe); });
+			Rows("Part H Real Estate Applicant", () => { Merge("H50HomeMortLenderA", "H50HomeMortBorrowersA"); MergeAmount("H50ValA", H50ValStatusAIs1, H50ValStatusAIs2, H50ValStatusAIs3, H50ValStatusAIs4); Merge("H50WeeklyValA"); });
+			Rows("Part H Real Estate Respondent", () => { Merge("H50HomeMortLenderR", "H50HomeMortBorrowersR"); MergeAmount("H50ValR", H50ValStatusRIs1, H50ValStatusRIs2, H50ValStatusRIs3, H50ValStatusRIs4); Merge("H50WeeklyValR"); });
+			Rows("Part H Credit Card Applicant", () => { Merge("H52CreditCardLenderA"); MergeAmount("H52ValA", H52ValStatusAIs1, H52ValStatusAIs2, H52ValStatusAIs3, H52ValStatusAIs4); });
+			Rows("Part H Credit Card Respondent", () => { Merge("H52CreditCardLenderR"); MergeAmount("H52ValR", H52ValStatusRIs1, H52ValStatusRIs2, H52ValStatusRIs3, H52ValStatusRIs4); });
+			Rows("Part H Other Loans Applicant", () => { Merge("H53LenderA", "H53TypeA"); MergeAmount("H53ValA", H53ValStatusAIs1, H53ValStatusAIs2, H53ValStatusAIs3, H53ValStatusAIs4); });
+			Rows("Part H Other Loans Respondent", () => { Merge("H53LenderR", "H53TypeR"); MergeAmount("H53ValR", H53ValStatusRIs1, H53ValStatusRIs2, H53ValStatusRIs3, H53ValStatusRIs4); });
+			Rows("Part H Hire Purchase Lease Applicant", () => { Merge("H54LenderA"); MergeAmount("H54ValA", H54ValStatusAIs1, H54ValStatusAIs2, H54ValStatusAIs3, H54ValStatusAIs4); });
+			Rows("Part H Hire Purchase Lease Respondent", () => { Merge("H54LenderR"); MergeAmount("H54ValR", H54ValStatusRIs1, H54ValStatusRIs2, H54ValStatusRIs3, H54ValStatusRIs4); });
+			MergeAmount("H55IncTaxLastFinYrAmtA", H55ValStatusLastFinAIs1, H55ValStatusLastFinAIs2, H55ValStatusLastFinAIs3, H55ValStatusLastFinAIs4);
+			MergeAmount("H55IncTaxLastFinYrAmtR", H55ValStatusLastFinRIs1, H55ValStatusLastFinRIs2, H55ValStatusLastFinRIs3, H55ValStatusLastFinRIs4);
+			MergeAmount("H55IncTaxPrevFinYrAmtA", H55ValStatusPrevFinAIs1, H55ValStatusPrevFinAIs2, H55ValStatusPrevFinAIs3, H55ValStatusPrevFinAIs4);
+			MergeAmount("H55IncTaxPrevFinYrAmtR", H55ValStatusPrevFinRIs1, H55ValStatusPrevFinRIs2, H55ValStatusPrevFinRIs3, H55ValStatusPrevFinRIs4);
+			Rows("Part H Other Liabilities Applicant", () => { Merge("H56DetailsA"); MergeAmount("H56ValA", H56ValStatusAIs1, H56ValStatusAIs2, H56ValStatusAIs3, H56ValStatusAIs4); });
+			Rows("Part H Other Liabilities Respondent", () => { Merge("H56DetailsR"); MergeAmount("H56ValR", H56ValStatusRIs1, H56ValStatusRIs2, H56ValStatusRIs3, H56ValStatusRIs4); });
 			Merge("LiabTotalApplicant_CMP", "LiabTotalRespondent_CMP", "NetWorthApplicantCMP", "NetWorthRespondentCMP");
 			// Property disposed of.
-			Rows("Part H Disposal of Property Applicant", () => { Merge("H59DisPropItemA", "H59DisPropHowA"); MergeAmount("H59DisPropAmtA", ff, fg, fh, fi); });
-			Rows("Part H Disposal of Property Respondent", () => { Merge("H59DisPropItemR", "H59DisPropHowR"); MergeAmount("H59DisPropAmtR", fj, fk, fl, fm); });
+			Rows("Part H Disposal of Property Applicant", () => { Merge("H59DisPropItemA", "H59DisPropHowA"); MergeAmount("H59DisPropAmtA", H59ValStatusAIs1, H59ValStatusAIs2, H59ValStatusAIs3, H59ValStatusAIs4); });
+			Rows("Part H Disposal of Property Respondent", () => { Merge("H59DisPropItemR", "H59DisPropHowR"); MergeAmount("H59DisPropAmtR", H59ValStatusRIs1, H59ValStatusRIs2, H59ValStatusRIs3, H59ValStatusRIs4); });
 			// Superannuation: the type of interest, the gross value, and the split details when a
 			// split with a further payment is sought.
 			Merge("SuperPlanName2A");
-			Test(fn, fo, fp, fq, fr, fs, ft, fu, fv);
+			Test(SuperInterestAIs1, SuperInterestAIs2, SuperInterestAIs3, SuperInterestAIs4, SuperInterestAIs6, SuperInterestAIs7, SuperInterestAIs8, SuperInterestAIs9, SuperInterestAIs5);
 			Merge("SuperPlanName2R");
-			Test(fw, fx, fy, fz, ga, gb, gc, gd, ge);
-			MergeAmount("SuperAmtA", gf, gg, gh, gi);
-			MergeAmount("SuperAmtR", gj, gk, gl, gm);
-			Test(gn, go, gp);
-			if (Holds(gq))
+			Test(SuperInterestAIs1, SuperInterestAIs2, SuperInterestAIs3, SuperInterestAIs4, SuperInterestAIs6, SuperInterestAIs7, SuperInterestAIs8, SuperInterestAIs9, SuperInterestAIs5);
+			MergeAmount("SuperAmtA", H62ValStatusAIs1, H62ValStatusAIs2, H62ValStatusAIs3, H62ValStatusAIs4);
+			MergeAmount("SuperAmtR", H62ValStatusRIs1, H62ValStatusRIs2, H62ValStatusRIs3, H62ValStatusRIs4);
+			Test(H63YNAIsY, H63YNRIsY, H64SplitYNAIsN);
+			if (Holds(H64SplitYNAIsY))
 			{
-				Test(gr);
-				if (Holds(gs))
+				Test(H64FurtherPayYNAIsN);
+				if (Holds(H64FurtherPayYNAIsY))
 					Merge("H64SplitDateA", "H64FutPayAmtA", "H64AdjAmtA", "H64DPerA");
 			}
-			Test(gt);
-			if (Holds(gu))
+			Test(H64SplitYNRIsN);
+			if (Holds(H64SplitYNRIsY))
 			{
-				Test(gv);
-				if (Holds(gw))
+				Test(H64FurtherPayYNRIsN);
+				if (Holds(H64FurtherPayYNRIsY))
 					Merge("H64SplitDateR", "H64FutPayAmtR", "H64AdjAmtR", "H64DPerR");
 			}
 			// Financial resources: an estate or trust ("E") or another resource ("O").
-			if (Holds(gx))
+			if (Holds(H66FinResEstateTrustYNAIsE))
 				Merge("H66FinResEstateTrustDetailsA");
-			if (Holds(gy))
+			if (Holds(H66FinResEstateTrustYNAIsO))
 				Merge("H66FinResOtherA");
-			MergeAmount("H66ValA", gz, ha, hb, hc);
-			if (Holds(hd))
+			MergeAmount("H66ValA", H66ValStatusAIs1, H66ValStatusAIs2, H66ValStatusAIs3, H66ValStatusAIs4);
+			if (Holds(H66FinResEstateTrustYNRIsE))
 				Merge("H66FinResEstateTrustDetailsR");
-			if (Holds(he))
+			if (Holds(H66FinResEstateTrustYNRIsO))
 				Merge("H66FinResOtherR");
-			MergeAmount("H66ValR", hf, hg, hh, hi);
+			MergeAmount("H66ValR", H66ValStatusRIs1, H66ValStatusRIs2, H66ValStatusRIs3, H66ValStatusRIs4);
 			// The proposed division's answers, then the estimated amounts, then the details each
 			// answer calls for, as its dialog enables them.
-			Test(hj, hk, hl, hm, hn, ho, hp, hq, hr, hs, ht, hu, hv, hw, hx, hy, hz, ia);
-			Test(ib, ic, id, ie, ig, ih, ii, ij, ik, il, im, io, ip, iq, ir, it, iu, iv, iw, ix, iy, iz, ja, jb);
-			Test(jc, jd, je, jf, jg, jh, ji, jj, jk, jl, jm, jn, jo, jp, jq, jr, js, jt, ju, jv);
-			if (Holds(jw))
+			Test(H67RespYNIsA, H67RespYNIsA, H68ContributionsYNAIsY, H68ContributionsYNAIsN, H68RespYNIsA, H67RespYNIsA, H69NonFinConYNAIsY, H69NonFinConYNAIsN, H69RespYNIsA, H67RespYNIsA, H70HomeParentYNAIsY, H70HomeParentYNAIsN, H70RespYNIsA, H67RespYNIsA, H71RelFactsYNAIsN, H71RelFactsYNAIsY, H71RespYNIsA, H67RespYNIsA);
+			Test(GIncStatusAIs2, GIncStatusRIs2, GCSPaidAIs2, GCSRecAIs2, GCSPaidRIs2, GCSRecRIs2, PRValStatusAIs2, PRValStatusRIs2, G41ValStatusAIs2, G41ValStatusRIs2, G42ValStatusAIs2, G42ValStatusRIs2, G43ValStatusAIs2, G43ValStatusRIs2, G44ValStatusAIs2, G44ValStatusRIs2, H45ValStatusAIs2, H45ValStatusRIs2, H46ValStatusAIs3, H46ValStatusRIs3, H47ValStatusAIs2, H47ValStatusRIs2, H48ValStatusAIs2, H48ValStatusRIs2);
+			Test(H52ValStatusAIs2, H52ValStatusRIs2, H53ValStatusAIs2, H53ValStatusRIs2, H54ValStatusAIs2, H54ValStatusRIs2, H55ValStatusLastFinAIs2, H55ValStatusPrevFinAIs2, H55ValStatusLastFinRIs2, H55ValStatusPrevFinRIs2, H56ValStatusAIs2, H56ValStatusRIs2, H59ValStatusAIs2, H59ValStatusAIs2, H59ValStatusRIs2, H59ValStatusRIs2, H62ValStatusAIs2, H62ValStatusRIs2, H66ValStatusAIs2, H66ValStatusRIs2);
+			if (Holds(H67RespYNIsD))
 				Merge("H67DisagreeDetails");
-			if (Holds(jx))
+			if (Holds(H68RespYNIsD))
 				Merge("H68DisagreeDetails");
-			if (Holds(jy))
+			if (Holds(H68ContributionsYNAIsN))
 				Merge("H68ContribDetailsA");
-			if (Holds(jz))
+			if (Holds(H69NonFinConYNAIsN))
 				Merge("H69NoFinConDetailsA");
-			if (Holds(ka))
+			if (Holds(H69RespYNIsD))
 				Merge("H69DisagreeDetails");
-			if (Holds(kb))
+			if (Holds(H70HomeParentYNAIsN))
 				Merge("H70HomParentDetailsA");
-			if (Holds(kc))
+			if (Holds(H70RespYNIsD))
 				Merge("H70DisagreeDetails");
-			if (Holds(kd))
+			if (Holds(H71RelFactsYNAIsY))
 				Merge("H71RelFactsDetailsA");
-			if (Holds(ke))
+			if (Holds(H71RespYNIsD))
 				Merge("H71DisagreeDetails");
 			// Part I: property each party will receive, liabilities each will be responsible for,
 			// and what each is left with.
@@ -223,11 +223,11 @@ namespace HotDocs.Server.Tmpl_FC130PHIC_002Edocx
 			// The items of the dialog being built are on top of els; a party dialog is itself an
 			// item of Part H, whose list lies below its own.
 			Stack<List<IDialogItem>> els = new Stack<List<IDialogItem>>();
-			void Add(Component w)
+			void Add(Component component)
 			{
-				comps.Add(w.Name, w);
+				comps.Add(component.Name, component);
 				if (els.Count > 0)
-					els.Peek().Add((IDialogItem)w);
+					els.Peek().Add((IDialogItem)component);
 			}
 			TextEvaluator Prompt(string text) => text == null ? null : new StaticTextEvaluator(text);
 			void Text(string name, string prompt) => Add(new TextVariable(name, null, null, Prompt(prompt), null, FieldWidth.NormalText, 0, ColumnWidth.Auto, 0, true, true, true, AutoInterviewAction.None, "", "", ' ', 0, MergeAlignment.Left, 1, 0, "", false));

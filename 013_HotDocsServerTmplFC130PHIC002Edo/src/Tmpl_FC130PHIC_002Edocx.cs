@@ -6,7 +6,7 @@ public partial class Tmpl_FC130PHIC_002Edocx {
 
 public void Part_0020H_0020Business_0020Interest_0020Details_0020Applicant_Script(params IValue[] vals) {
 // Starts unanswered so that an untested flag can never count as true.
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 // Every path falls through to PopScript at the end, with no early return. Adding a return inside
 // this rule would leave the script stack unbalanced.
 _rt.PushScript("Part H Business Interest Details Applicant", ScriptType.Rule);
@@ -17,12 +17,12 @@ _rt.HideVar("H45ValA", true);
     // The check runs between PushUnans and PopUnans so that testing a blank entry yields an
     // unanswered result rather than prompting for it. Every push needs its matching pop.
     _rt.PushUnans();
-    tf1 = _rt.Answered("H45BusNameA");
+    condition = _rt.Answered("H45BusNameA");
     _rt.PopUnans();
 }
 // An unanswered result counts as false here, so a blank entry leaves the value hidden and not
 // required.
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     // This section requires the share rather than H45ValStatusA. The status is read below but is
     // never required by this rule.
     _rt.RequireVar("H45ShareA");
@@ -31,9 +31,9 @@ if (tf1.IsAnswered && tf1.Value) {
     // The second comparison is passed as a delegate, so it is evaluated only when the first is not
     // already true. If the status is unanswered, the result may be unanswered too, and the test
     // below then treats it as false.
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H45ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusA") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H45ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusA") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         // Unhiding must come before RequireVar, so that the amount is only demanded once the field
         // is visible. Both happen only when the status test is definitely true.
         _rt.HideVar("H45ValA", false);
@@ -45,21 +45,21 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Business_0020Interest_0020Details_0020Respondent_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Business Interest Details Respondent", ScriptType.Rule);
 _rt.HideVar("H45ValR", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H45BusNameR");
+    condition = _rt.Answered("H45BusNameR");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H45ShareR");
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H45ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusR") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H45ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H45ValStatusR") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H45ValR", false);
         _rt.RequireVar("H45ValR");
     }
@@ -69,23 +69,23 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Investments_0020Details_0020Applicant_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Investments Details Applicant", ScriptType.Rule);
 _rt.HideVar("H46ValA", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H46InvestmentsNameTypeA");
+    condition = _rt.Answered("H46InvestmentsNameTypeA");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H46ValStatusA");
 {
     _rt.PushUnans();
     // For investments, the value is shown for status codes "1" and "3". Most other sections in
     // this file use "1" and "2", so the codes are not interchangeable between sections.
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H46ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusA") == new TextValue("3"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H46ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusA") == new TextValue("3"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H46ValA", false);
         _rt.RequireVar("H46ValA");
     }
@@ -95,23 +95,23 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Investments_0020Details_0020Respondent_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Investments Details Respondent", ScriptType.Rule);
 _rt.HideVar("H46ValR", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H46InvestmentsNameTypeR");
+    condition = _rt.Answered("H46InvestmentsNameTypeR");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H46ValStatusR");
 {
     _rt.PushUnans();
     // Like the applicant's investments rule, this one unhides the value only for status codes "1"
     // and "3".
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("3"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H46ValStatusR") == new TextValue("3"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H46ValR", false);
         _rt.RequireVar("H46ValR");
     }
@@ -121,21 +121,21 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Life_0020Insurance_0020Applicant_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Life Insurance Applicant", ScriptType.Rule);
 _rt.HideVar("H47ValA", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H47LifeInsNameA");
+    condition = _rt.Answered("H47LifeInsNameA");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H47ValStatusA");
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H47ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusA") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H47ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusA") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H47ValA", false);
         _rt.RequireVar("H47ValA");
     }
@@ -145,21 +145,21 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Life_0020Insurance_0020Respondent_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Life Insurance Respondent", ScriptType.Rule);
 _rt.HideVar("H47ValR", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H47LifeInsNameR");
+    condition = _rt.Answered("H47LifeInsNameR");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H47ValStatusR");
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H47ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusR") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H47ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusR") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H47ValR", false);
         _rt.RequireVar("H47ValR");
     }
@@ -169,21 +169,21 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Other_0020Property_0020Applicant_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Other Property Applicant", ScriptType.Rule);
 _rt.HideVar("H48ValA", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H48OtherRealEstAddressA");
+    condition = _rt.Answered("H48OtherRealEstAddressA");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H48ValStatusA");
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H48ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H48ValStatusA") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H48ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H48ValStatusA") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H48ValA", false);
         _rt.RequireVar("H48ValA");
     }
@@ -193,21 +193,21 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Other_0020Property_0020Respondent_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Other Property Respondent", ScriptType.Rule);
 _rt.HideVar("H48ValR", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H48OtherRealEstAddressR");
+    condition = _rt.Answered("H48OtherRealEstAddressR");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H48ValStatusR");
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H48ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H48ValStatusR") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H48ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H48ValStatusR") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H48ValR", false);
         _rt.RequireVar("H48ValR");
     }
@@ -217,21 +217,21 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Credit_0020Card_0020Applicant_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Credit Card Applicant", ScriptType.Rule);
 _rt.HideVar("H52ValA", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H52CreditCardLenderA");
+    condition = _rt.Answered("H52CreditCardLenderA");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H52ValStatusA");
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H52ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H52ValStatusA") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H52ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H52ValStatusA") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H52ValA", false);
         _rt.RequireVar("H52ValA");
     }
@@ -241,21 +241,21 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Credit_0020Card_0020Respondent_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Credit Card Respondent", ScriptType.Rule);
 _rt.HideVar("H52ValR", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H52CreditCardLenderR");
+    condition = _rt.Answered("H52CreditCardLenderR");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H52ValStatusR");
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H52ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H52ValStatusR") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H52ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H52ValStatusR") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H52ValR", false);
         _rt.RequireVar("H52ValR");
     }
@@ -265,23 +265,23 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Other_0020Loans_0020Applicant_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Other Loans Applicant", ScriptType.Rule);
 _rt.HideVar("H53ValA", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H53LenderA");
+    condition = _rt.Answered("H53LenderA");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H53ValStatusA");
     // Loans also require the loan type once a lender is given, in addition to the status.
     _rt.RequireVar("H53TypeA");
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H53ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H53ValStatusA") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H53ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H53ValStatusA") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H53ValA", false);
         _rt.RequireVar("H53ValA");
     }
@@ -291,24 +291,24 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Other_0020Loans_0020Respondent_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Other Loans Respondent", ScriptType.Rule);
 _rt.HideVar("H53ValR", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H53LenderR");
+    condition = _rt.Answered("H53LenderR");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H53ValStatusR");
     // Like the applicant's loans rule, this one requires both the status and the loan type once a
     // lender is given.
     _rt.RequireVar("H53TypeR");
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H53ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H53ValStatusR") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H53ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H53ValStatusR") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H53ValR", false);
         _rt.RequireVar("H53ValR");
     }
@@ -318,21 +318,21 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Hire_0020Purchase_0020Lease_0020Applicant_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Hire Purchase Lease Applicant", ScriptType.Rule);
 _rt.HideVar("H54ValA", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H54LenderA");
+    condition = _rt.Answered("H54LenderA");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H54ValStatusA");
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H54ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H54ValStatusA") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H54ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H54ValStatusA") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H54ValA", false);
         _rt.RequireVar("H54ValA");
     }
@@ -342,21 +342,21 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Hire_0020Purchase_0020Lease_0020Respondent_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Hire Purchase Lease Respondent", ScriptType.Rule);
 _rt.HideVar("H54ValR", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H54LenderR");
+    condition = _rt.Answered("H54LenderR");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H54ValStatusR");
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H54ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H54ValStatusR") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H54ValStatusR") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H54ValStatusR") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H54ValR", false);
         _rt.RequireVar("H54ValR");
     }
@@ -366,7 +366,7 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Income_0020Tax_0020Applicant_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Income Tax Applicant", ScriptType.Rule);
 _rt.HideVar("H55IncTaxPrevFinYrAmtA", true);
 _rt.HideVar("H55IncTaxLastFinYrAmtA", true);
@@ -376,11 +376,11 @@ _rt.RequireVar("H55ValStatusLastFinA");
 _rt.RequireVar("H55ValStatusPrevFinA");
 {
     _rt.PushUnans();
-    // tf1 is reused. The last-year result is consumed by the if statement before the previous-year
+    // condition is reused. The last-year result is consumed by the if statement before the previous-year
     // test overwrites it, so the two blocks must stay in this order, each with its own check.
-    tf1 = _rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("H55ValStatusLastFinA") == new TextValue("1")), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H55ValStatusLastFinA") == new TextValue("2"); });
+    condition = _rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("H55ValStatusLastFinA") == new TextValue("1")), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H55ValStatusLastFinA") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H55IncTaxLastFinYrAmtA", false);
         _rt.RequireVar("H55IncTaxLastFinYrAmtA");
     }
@@ -388,9 +388,9 @@ _rt.RequireVar("H55ValStatusPrevFinA");
 {
     _rt.PushUnans();
     // The previous-year amount depends only on its own status, whatever the last-year status is.
-    tf1 = _rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("H55ValStatusPrevFinA") == new TextValue("1")), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H55ValStatusPrevFinA") == new TextValue("2"); });
+    condition = _rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("H55ValStatusPrevFinA") == new TextValue("1")), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H55ValStatusPrevFinA") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H55IncTaxPrevFinYrAmtA", false);
         _rt.RequireVar("H55IncTaxPrevFinYrAmtA");
     }
@@ -399,7 +399,7 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Income_0020Tax_0020Respondent_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Income Tax Respondent", ScriptType.Rule);
 _rt.HideVar("H55IncTaxPrevFinYrAmtR", true);
 _rt.HideVar("H55IncTaxLastFinYrAmtR", true);
@@ -408,19 +408,19 @@ _rt.RequireVar("H55ValStatusPrevFinR");
 {
     _rt.PushUnans();
     // Same as the applicant's rule: the last-year status is tested first and its result is used
-    // before tf1 is reused for the previous year.
-    tf1 = _rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("H55ValStatusLastFinR") == new TextValue("1")), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H55ValStatusLastFinR") == new TextValue("2"); });
+    // before condition is reused for the previous year.
+    condition = _rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("H55ValStatusLastFinR") == new TextValue("1")), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H55ValStatusLastFinR") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H55IncTaxLastFinYrAmtR", false);
         _rt.RequireVar("H55IncTaxLastFinYrAmtR");
     }
 }
 {
     _rt.PushUnans();
-    tf1 = _rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("H55ValStatusPrevFinR") == new TextValue("1")), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H55ValStatusPrevFinR") == new TextValue("2"); });
+    condition = _rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("H55ValStatusPrevFinR") == new TextValue("1")), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H55ValStatusPrevFinR") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H55IncTaxPrevFinYrAmtR", false);
         _rt.RequireVar("H55IncTaxPrevFinYrAmtR");
     }
@@ -429,23 +429,23 @@ _rt.PopScript();
 }
 
 public void Part_0020H_0020Other_0020Liabilities_0020Applicant_Script(params IValue[] vals) {
-TrueFalseValue tf1 = TrueFalseValue.Unanswered;
+TrueFalseValue condition = TrueFalseValue.Unanswered;
 _rt.PushScript("Part H Other Liabilities Applicant", ScriptType.Rule);
 _rt.HideVar("H56ValA", true);
 {
     _rt.PushUnans();
-    tf1 = _rt.Answered("H56DetailsA");
+    condition = _rt.Answered("H56DetailsA");
     _rt.PopUnans();
 }
-if (tf1.IsAnswered && tf1.Value) {
+if (condition.IsAnswered && condition.Value) {
     _rt.RequireVar("H56ValStatusA");
 {
     _rt.PushUnans();
     // Other liabilities follow the common pattern: status code "1" or "2" shows and requires the
     // amount.
-    tf1 = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H56ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H56ValStatusA") == new TextValue("2"); });
+    condition = _rt.LogicalOR(_rt.GetVarValue<MultipleChoiceValue>("H56ValStatusA") == new TextValue("1"), delegate { return _rt.GetVarValue<MultipleChoiceValue>("H56ValStatusA") == new TextValue("2"); });
     _rt.PopUnans();
-    if (tf1.IsAnswered && tf1.Value) {
+    if (condition.IsAnswered && condition.Value) {
         _rt.HideVar("H56ValA", false);
         _rt.RequireVar("H56ValA");
     }
