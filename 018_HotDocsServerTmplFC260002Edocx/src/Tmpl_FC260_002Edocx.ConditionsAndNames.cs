@@ -10,27 +10,27 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
         /// TrueFalseValue for the template engine; the codes must match the option values defined
         /// for MC1 exactly, as the comparison is against literal text.
         /// </summary>
-        private HotDocs.Server.Engine.TrueFalseValue myScript()
+        private HotDocs.Server.Engine.TrueFalseValue IsMc1One()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("1");
         }
 
-        private HotDocs.Server.Engine.TrueFalseValue myScript1()
+        private HotDocs.Server.Engine.TrueFalseValue IsMc1Four()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("4");
         }
 
-        private HotDocs.Server.Engine.TrueFalseValue myScript2()
+        private HotDocs.Server.Engine.TrueFalseValue IsMc1Two()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("2");
         }
 
-        private HotDocs.Server.Engine.TrueFalseValue myScript3()
+        private HotDocs.Server.Engine.TrueFalseValue IsMc1Five()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("5");
         }
 
-        private HotDocs.Server.Engine.TrueFalseValue myScript4()
+        private HotDocs.Server.Engine.TrueFalseValue IsMc1Three()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("3");
         }
@@ -38,7 +38,7 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
         /// <summary>
         /// True only when AddRespGender is the option "M".
         /// </summary>
-        private HotDocs.Server.Engine.TrueFalseValue myScript5()
+        private HotDocs.Server.Engine.TrueFalseValue IsAdditionalRespondentMale()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespGender", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("M");
         }
@@ -47,12 +47,12 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
         /// RespondentRole tests; "F", "M" and "DF" are compared as whole codes, so "DF" never
         /// matches the "F" test.
         /// </summary>
-        private HotDocs.Server.Engine.TrueFalseValue myScript6()
+        private HotDocs.Server.Engine.TrueFalseValue IsRespondentRoleF()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("F");
         }
 
-        private HotDocs.Server.Engine.TrueFalseValue myScript7()
+        private HotDocs.Server.Engine.TrueFalseValue IsRespondentRoleM()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("M");
         }
@@ -60,23 +60,23 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
         /// <summary>
         /// AddRespRole tests against the option codes "F" and "M".
         /// </summary>
-        private HotDocs.Server.Engine.TrueFalseValue myScript8()
+        private HotDocs.Server.Engine.TrueFalseValue IsAdditionalRespondentRoleF()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("F");
         }
 
-        private HotDocs.Server.Engine.TrueFalseValue myScript9()
+        private HotDocs.Server.Engine.TrueFalseValue IsAdditionalRespondentRoleM()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("M");
         }
 
-        private System.String myScript10()
+        private System.String PartyGivenNameIfAnswered()
         {
             this._rt.PushUnans();
             // The whole name is built lazily inside a DynamicTextEvaluator, so the answer is
             // checked through IsAnswered on the wrapping TextValue rather than by testing the
             // text, and an unanswered name yields null instead of an empty string.
-            Gizmo.TextValue v = new Gizmo.TextValue(new Gizmo.DynamicTextEvaluator(delegate()
+            Gizmo.TextValue givenName = new Gizmo.TextValue(new Gizmo.DynamicTextEvaluator(delegate()
                                                     {
                                                         System.Text.StringBuilder sb2 = new System.Text.StringBuilder();
                                                         // Every PushUnans is matched by a PopUnans in the
@@ -91,16 +91,16 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
             // This pop closes the push made before the evaluator was built, not the one inside the
             // delegate.
             _rt.PopUnans();
-            // Callers must handle null here, unlike myScript11, which always returns a string.
-            if (!v.IsAnswered)
+            // Callers must handle null here, unlike PartyGivenNameText, which always returns a string.
+            if (!givenName.IsAnswered)
             {
                 return null;
             }
 
-            return v.Value;
+            return givenName.Value;
         }
 
-        private System.String myScript11()
+        private System.String PartyGivenNameText()
         {
             // Always returns a string, never null; what FormatValue puts in for an unanswered
             // PartyGName is what ends up in the text.
@@ -111,38 +111,7 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
             return sb.ToString();
         }
 
-        private System.String myScript12()
-        {
-            this._rt.PushUnans();
-            // Same pattern as myScript10: null when PartyGName is unanswered, otherwise its
-            // formatted text.
-            Gizmo.TextValue v = new Gizmo.TextValue(new Gizmo.DynamicTextEvaluator(delegate()
-                                                    {
-                                                        System.Text.StringBuilder sb3 = new System.Text.StringBuilder();
-                                                        _rt.PushUnans();
-                                                        sb3.Append(_rt.FormatValue<HotDocs.Server.Engine.TextValue>(_rt.GetVarValue<HotDocs.Server.Engine.TextValue>("PartyGName", new HotDocs.Server.Engine.NumberValue[]{}), "PartyGName", "", ((HotDocs.Server.Engine.MergeFormat)(null))));
-                                                        _rt.PopUnans();
-                                                        return sb3.ToString();
-                                                    }));
-            _rt.PopUnans();
-            if (!v.IsAnswered)
-            {
-                return null;
-            }
-
-            return v.Value;
-        }
-
-        private System.String myScript13()
-        {
-            System.Text.StringBuilder sb4 = new System.Text.StringBuilder();
-            _rt.PushUnans();
-            sb4.Append(_rt.FormatValue<HotDocs.Server.Engine.TextValue>(_rt.GetVarValue<HotDocs.Server.Engine.TextValue>("PartyGName", new HotDocs.Server.Engine.NumberValue[]{}), "PartyGName", "", ((HotDocs.Server.Engine.MergeFormat)(null))));
-            _rt.PopUnans();
-            return sb4.ToString();
-        }
-
-        private System.String myScript14()
+        private System.String ApplicantFullName()
         {
             // Given name, one space, family name. The space is appended outside any push/pop pair,
             // so it is always present; with both answers "Ann" and "Lee" the result is "Ann Lee".
@@ -162,27 +131,22 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
         /// <summary>
         /// ApplicantRole tests for the codes "F", "DF" and "M"; each is an exact match on one code.
         /// </summary>
-        private HotDocs.Server.Engine.TrueFalseValue myScript15()
+        private HotDocs.Server.Engine.TrueFalseValue IsApplicantRoleF()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("F");
         }
 
-        private HotDocs.Server.Engine.TrueFalseValue myScript16()
+        private HotDocs.Server.Engine.TrueFalseValue IsApplicantRoleDF()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("DF");
         }
 
-        private HotDocs.Server.Engine.TrueFalseValue myScript17()
+        private HotDocs.Server.Engine.TrueFalseValue IsApplicantRoleM()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("M");
         }
 
-        private HotDocs.Server.Engine.TrueFalseValue myScript18()
-        {
-            return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("DF");
-        }
-
-        private System.String myScript19()
+        private System.String RespondentFullName()
         {
             // Respondent's full name, built the same way as the applicant's: given name, a space,
             // family name.
@@ -197,30 +161,12 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
             return sb6.ToString();
         }
 
-        /// <summary>
-        /// RespondentRole tests for "F", "DF" and "M", exact matches as above.
-        /// </summary>
-        private HotDocs.Server.Engine.TrueFalseValue myScript20()
-        {
-            return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("F");
-        }
-
-        private HotDocs.Server.Engine.TrueFalseValue myScript21()
+        private HotDocs.Server.Engine.TrueFalseValue IsRespondentRoleDF()
         {
             return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("DF");
         }
 
-        private HotDocs.Server.Engine.TrueFalseValue myScript22()
-        {
-            return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("M");
-        }
-
-        private HotDocs.Server.Engine.TrueFalseValue myScript23()
-        {
-            return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentRole", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("DF");
-        }
-
-        private System.String myScript24()
+        private System.String OtherPartyFullName()
         {
             // Full name of the other party from AFOtherGName and AFOtherFName, given name first.
             System.Text.StringBuilder sb7 = new System.Text.StringBuilder();
@@ -234,7 +180,7 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
             return sb7.ToString();
         }
 
-        private System.String myScript25()
+        private System.String ChildLawyerFullName()
         {
             // Full name of the lawyer from ICLSolGName and ICLSolFName, given name first.
             System.Text.StringBuilder sb8 = new System.Text.StringBuilder();
@@ -246,14 +192,6 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
             sb8.Append(_rt.FormatValue<HotDocs.Server.Engine.TextValue>(_rt.GetVarValue<HotDocs.Server.Engine.TextValue>("ICLSolFName", new HotDocs.Server.Engine.NumberValue[]{}), "ICLSolFName", "", ((HotDocs.Server.Engine.MergeFormat)(null))));
             _rt.PopUnans();
             return sb8.ToString();
-        }
-
-        /// <summary>
-        /// True only when MC1 is the option "5", the same test as myScript3.
-        /// </summary>
-        private HotDocs.Server.Engine.TrueFalseValue myScript26()
-        {
-            return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[]{}) == new HotDocs.Server.Engine.TextValue("5");
         }
     }
 }

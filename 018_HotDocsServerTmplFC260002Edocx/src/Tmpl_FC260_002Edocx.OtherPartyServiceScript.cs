@@ -5,7 +5,7 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx {
 		/// on OPRep. If OPRep is unanswered, both groups stay hidden.
 		/// </summary>
 		public void Other_0020Party_0020Service_0020Details_Script(params HotDocs.Server.Engine.IValue[] vals) {
-			HotDocs.Server.Engine.TrueFalseValue ab = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			_rt.PushScript("Other Party Service Details", HotDocs.Server.Engine.ScriptType.Dialog);
 			_rt.RequireVar("OPRep");
 			_rt.RequireVar("OPEServ");
@@ -33,10 +33,10 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx {
 			_rt.PushUnans();
 			// The result is checked with IsAnswered. An unanswered OPRep gives no branch at all,
 			// not the "not represented" branch.
-			ab = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPRep") == new HotDocs.Server.Engine.TextValue("Y"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPRep") == new HotDocs.Server.Engine.TextValue("Y"));
 			_rt.PopUnans();
-			if (ab.IsAnswered) {
-				if (ab.Value) {
+			if (condition.IsAnswered) {
+				if (condition.Value) {
 					_rt.HideVar("OPSolSolName", false);
 					_rt.HideVar("OPSolName", false);
 					_rt.HideVar("OPSolLawyersCode", false);
@@ -49,11 +49,11 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx {
 					_rt.HideVar("OPSolFax", false);
 					_rt.HideVar("OPSolEmail", false);
 					_rt.PushUnans();
-					ab = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("No"));
+					condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("No"));
 					_rt.PopUnans();
 					// When electronic service is refused, fax and email stay visible but greyed.
 					// They are not hidden.
-					if (ab.IsAnswered && ab.Value) {
+					if (condition.IsAnswered && condition.Value) {
 						_rt.GrayVar("OPSolFax", true);
 						_rt.GrayVar("OPSolEmail", true);
 					}
@@ -70,10 +70,10 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx {
 					// If PartyActing is "R", the other party is taken to be the applicant, so the
 					// applicant's details become the defaults. Any other answered value takes the
 					// respondent's details. If it is unanswered, no defaults are set.
-					ab = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing") == new HotDocs.Server.Engine.TextValue("R"));
+					condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing") == new HotDocs.Server.Engine.TextValue("R"));
 					_rt.PopUnans();
-					if (ab.IsAnswered) {
-						if (ab.Value) {
+					if (condition.IsAnswered) {
+						if (condition.Value) {
 							_rt.PushUnans();
 							// Each read and default is bracketed on its own, so an unanswered
 							// source field does not affect the others.
@@ -95,25 +95,25 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx {
 							_rt.PushUnans();
 							// The fax default is set only when OPEServ is "F". The email default
 							// is set only when it is "E".
-							ab = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("F"));
+							condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("F"));
 							_rt.PopUnans();
-							if (ab.IsAnswered && ab.Value) {
+							if (condition.IsAnswered && condition.Value) {
 								_rt.PushUnans();
 								_rt.DefaultVarValue<HotDocs.Server.Engine.TextValue>("OPServFax", _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("ApplicantFax"));
 								_rt.PopUnans();
 							}
 							_rt.PushUnans();
-							ab = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("E"));
+							condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("E"));
 							_rt.PopUnans();
-							if (ab.IsAnswered && ab.Value) {
+							if (condition.IsAnswered && condition.Value) {
 								_rt.PushUnans();
 								_rt.DefaultVarValue<HotDocs.Server.Engine.TextValue>("OPServEmail", _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("ApplicantEmail"));
 								_rt.PopUnans();
 							}
 							_rt.PushUnans();
-							ab = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("No"));
+							condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("No"));
 							_rt.PopUnans();
-							if (ab.IsAnswered && ab.Value) {
+							if (condition.IsAnswered && condition.Value) {
 								_rt.GrayVar("OPServFax", true);
 								_rt.GrayVar("OPServEmail", true);
 							}
@@ -136,25 +136,25 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx {
 							_rt.DefaultVarValue<HotDocs.Server.Engine.TextValue>("OPServPh", _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("RespondentHPh"));
 							_rt.PopUnans();
 							_rt.PushUnans();
-							ab = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("F"));
+							condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("F"));
 							_rt.PopUnans();
-							if (ab.IsAnswered && ab.Value) {
+							if (condition.IsAnswered && condition.Value) {
 								_rt.PushUnans();
 								_rt.DefaultVarValue<HotDocs.Server.Engine.TextValue>("OPServFax", _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("RespondentFax"));
 								_rt.PopUnans();
 							}
 							_rt.PushUnans();
-							ab = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("E"));
+							condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("E"));
 							_rt.PopUnans();
-							if (ab.IsAnswered && ab.Value) {
+							if (condition.IsAnswered && condition.Value) {
 								_rt.PushUnans();
 								_rt.DefaultVarValue<HotDocs.Server.Engine.TextValue>("OPServEmail", _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("RespondentEmail"));
 								_rt.PopUnans();
 							}
 							_rt.PushUnans();
-							ab = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("No"));
+							condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new HotDocs.Server.Engine.TextValue("No"));
 							_rt.PopUnans();
-							if (ab.IsAnswered && ab.Value) {
+							if (condition.IsAnswered && condition.Value) {
 								_rt.GrayVar("OPServFax", true);
 								_rt.GrayVar("OPServEmail", true);
 							}
