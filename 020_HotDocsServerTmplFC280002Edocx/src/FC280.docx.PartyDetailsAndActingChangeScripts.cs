@@ -6,18 +6,18 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
         /// always returns empty text, because it is run for its defaults and not for its value.
         /// </summary>
         public HotDocs.Server.Engine.TextValue PartyDetailsSetApplicant_Script(params HotDocs.Server.Engine.IValue[] vals) {
-            HotDocs.Server.Engine.TrueFalseValue l = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
-            HotDocs.Server.Engine.TextValue m = HotDocs.Server.Engine.TextValue.Unanswered;
+            HotDocs.Server.Engine.TrueFalseValue isSelected = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+            HotDocs.Server.Engine.TextValue result = HotDocs.Server.Engine.TextValue.Unanswered;
             // When the runtime is already in its unanswered state, return Unanswered at once,
             // before any push, so nothing has to be popped.
             if (_rt.Unans) {
-                return m;
+                return result;
             }
             _rt.PushScript("PartyDetailsSetApplicant", default(HotDocs.Server.Engine.ScriptType));
             _rt.PushUnans();
-            // Setting m to empty text makes the script count as answered even when no party
+            // Setting result to empty text makes the script count as answered even when no party
             // matches.
-            m = new HotDocs.Server.Engine.TextValue("");
+            result = new HotDocs.Server.Engine.TextValue("");
             _rt.PopUnans();
             // The party list is asked for before it is walked, so the repeat below can run over
             // whatever rows it holds.
@@ -31,11 +31,11 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
                 _rt.PushUnans();
                 // A party matches on given name only. If two rows share the selected given name,
                 // both match and each applies its defaults in turn.
-                l = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantSelect", new HotDocs.Server.Engine.NumberValue[0]) == _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("PartyGName", new HotDocs.Server.Engine.NumberValue[0]);
+                isSelected = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantSelect", new HotDocs.Server.Engine.NumberValue[0]) == _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("PartyGName", new HotDocs.Server.Engine.NumberValue[0]);
                 _rt.PopUnans();
                 // An unanswered comparison counts as no match. This covers a blank selection and a
                 // blank PartyGName.
-                if (l.IsAnswered && l.Value) {
+                if (isSelected.IsAnswered && isSelected.Value) {
                     _rt.PushUnans();
                     // Each field goes in its own PushUnans/PopUnans pair. The list of fields is
                     // the same as in the respondent script, and the two lists must be changed
@@ -110,7 +110,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
             // PopRpt and PopScript run in the reverse order of their pushes.
             _rt.PopRpt();
             _rt.PopScript();
-            return m;
+            return result;
         }
         /// <summary>
         /// This mirrors the applicant script, but reads RespondentSelect and defaults the
@@ -118,14 +118,14 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
         /// need to keep push and pop calls paired.
         /// </summary>
         public HotDocs.Server.Engine.TextValue PartyDetailsSetRespondent_Script(params HotDocs.Server.Engine.IValue[] vals) {
-            HotDocs.Server.Engine.TrueFalseValue l = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
-            HotDocs.Server.Engine.TextValue m = HotDocs.Server.Engine.TextValue.Unanswered;
+            HotDocs.Server.Engine.TrueFalseValue isSelected = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+            HotDocs.Server.Engine.TextValue result = HotDocs.Server.Engine.TextValue.Unanswered;
             if (_rt.Unans) {
-                return m;
+                return result;
             }
             _rt.PushScript("PartyDetailsSetRespondent", default(HotDocs.Server.Engine.ScriptType));
             _rt.PushUnans();
-            m = new HotDocs.Server.Engine.TextValue("");
+            result = new HotDocs.Server.Engine.TextValue("");
             _rt.PopUnans();
             _rt.AskVar("Primary Party Details", true);
             _rt.PushRpt("Primary Party Details", "", "", default(HotDocs.Server.Engine.SortDirection), "", default(HotDocs.Server.Engine.SortDirection), "", false);
@@ -133,10 +133,10 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
                 _rt.PushUnans();
                 // As with the applicant, the match is on given name only, and an unanswered
                 // comparison counts as no match.
-                l = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentSelect", new HotDocs.Server.Engine.NumberValue[0]) == _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("PartyGName", new HotDocs.Server.Engine.NumberValue[0]);
+                isSelected = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentSelect", new HotDocs.Server.Engine.NumberValue[0]) == _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("PartyGName", new HotDocs.Server.Engine.NumberValue[0]);
                 _rt.PopUnans();
                 // A row runs the body only when the comparison is answered and true.
-                if (l.IsAnswered && l.Value) {
+                if (isSelected.IsAnswered && isSelected.Value) {
                     _rt.PushUnans();
                     _rt.DefaultVarValue<HotDocs.Server.Engine.TextValue>("RespondentGName", _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("PartyGName", new HotDocs.Server.Engine.NumberValue[0]), new HotDocs.Server.Engine.NumberValue[0]);
                     _rt.PopUnans();
@@ -205,7 +205,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
             }
             _rt.PopRpt();
             _rt.PopScript();
-            return m;
+            return result;
         }
         /// <summary>
         /// Reports whether PartyActing differs from the copy kept in PartyActing_Saved, and then
@@ -213,44 +213,44 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
         /// change was found or the answer could not be decided.
         /// </summary>
         public HotDocs.Server.Engine.TrueFalseValue Has_005FPartyActing_005Fchanged_Script(params HotDocs.Server.Engine.IValue[] vals) {
-            HotDocs.Server.Engine.TrueFalseValue l = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
-            HotDocs.Server.Engine.TrueFalseValue m = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+            HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+            HotDocs.Server.Engine.TrueFalseValue changed = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
             // The early return skips the final save, so PartyActing_Saved is left as it was.
             if (_rt.Unans) {
-                return m;
+                return changed;
             }
             _rt.PushScript("Has_PartyActing_changed", default(HotDocs.Server.Engine.ScriptType));
             _rt.PushUnans();
             // The first check is whether a saved copy exists at all. If this test itself is
-            // unanswered, m stays Unanswered, but the save below still runs.
-            l = _rt.Answered("PartyActing_Saved", new HotDocs.Server.Engine.NumberValue[0]);
+            // unanswered, changed stays Unanswered, but the save below still runs.
+            condition = _rt.Answered("PartyActing_Saved", new HotDocs.Server.Engine.NumberValue[0]);
             _rt.PopUnans();
-            if (l.IsAnswered) {
+            if (condition.IsAnswered) {
                 // There is a saved copy. Three cases follow: PartyActing is cleared, PartyActing
                 // differs from the copy, or the two are equal.
-                if (l.Value) {
+                if (condition.Value) {
                     _rt.PushUnans();
-                    l = _rt.Answered("PartyActing", new HotDocs.Server.Engine.NumberValue[0]);
+                    condition = _rt.Answered("PartyActing", new HotDocs.Server.Engine.NumberValue[0]);
                     _rt.PopUnans();
-                    if (l.IsAnswered) {
+                    if (condition.IsAnswered) {
                         // Both sides are answered, so the values are compared directly.
-                        if (l.Value) {
+                        if (condition.Value) {
                             _rt.PushUnans();
-                            // If either side is unanswered here, l is unanswered and no change is
+                            // If either side is unanswered here, condition is unanswered and no change is
                             // reported.
-                            l = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing", new HotDocs.Server.Engine.NumberValue[0]) != _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing_Saved", new HotDocs.Server.Engine.NumberValue[0]);
+                            condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing", new HotDocs.Server.Engine.NumberValue[0]) != _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing_Saved", new HotDocs.Server.Engine.NumberValue[0]);
                             _rt.PopUnans();
-                            // Equal values leave m as Unanswered, not false.
-                            if (l.IsAnswered && l.Value) {
+                            // Equal values leave changed as Unanswered, not false.
+                            if (condition.IsAnswered && condition.Value) {
                                 _rt.PushUnans();
-                                m = new HotDocs.Server.Engine.TrueFalseValue(new System.Nullable<bool>(true));
+                                changed = new HotDocs.Server.Engine.TrueFalseValue(new System.Nullable<bool>(true));
                                 _rt.PopUnans();
                             }
                         } else {
                             // There is a saved value but PartyActing has been cleared. This counts
                             // as a change.
                             _rt.PushUnans();
-                            m = new HotDocs.Server.Engine.TrueFalseValue(new System.Nullable<bool>(true));
+                            changed = new HotDocs.Server.Engine.TrueFalseValue(new System.Nullable<bool>(true));
                             _rt.PopUnans();
                         }
                     }
@@ -258,11 +258,11 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
                     // Nothing has been saved yet, so any answer to PartyActing counts as a change.
                     // A first run with PartyActing blank gives Unanswered.
                     _rt.PushUnans();
-                    l = _rt.Answered("PartyActing", new HotDocs.Server.Engine.NumberValue[0]);
+                    condition = _rt.Answered("PartyActing", new HotDocs.Server.Engine.NumberValue[0]);
                     _rt.PopUnans();
-                    if (l.IsAnswered && l.Value) {
+                    if (condition.IsAnswered && condition.Value) {
                         _rt.PushUnans();
-                        m = new HotDocs.Server.Engine.TrueFalseValue(new System.Nullable<bool>(true));
+                        changed = new HotDocs.Server.Engine.TrueFalseValue(new System.Nullable<bool>(true));
                         _rt.PopUnans();
                     }
                 }
@@ -278,7 +278,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
             _rt.PopScript();
             // Callers that test for false get no match, because only true or Unanswered is ever
             // returned.
-            return m;
+            return changed;
         }
     }
 }

@@ -16,54 +16,54 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 		/// The dialogs are asked first, then the fields are merged into the document in order.
 		/// </summary>
 		public void TemplateInterview() {
-			HotDocs.Server.Engine.TrueFalseValue l_0000 = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			_rt.PushUnans();
 			ASK_005FDialogs_Script();
 			_rt.PopUnans();
 			_rt.PushUnans();
-			l_0000 = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled") == new HotDocs.Server.Engine.TextValue("FCA");
+			condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled") == new HotDocs.Server.Engine.TextValue("FCA");
 			_rt.PopUnans();
-			if (l_0000.IsAnswered) {
-				Noop(l_0000);
+			if (condition.IsAnswered) {
+				Noop(condition);
 			}
 			_rt.PushUnans();
-			l_0000 = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled") == new HotDocs.Server.Engine.TextValue("FCWA");
+			condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled") == new HotDocs.Server.Engine.TextValue("FCWA");
 			_rt.PopUnans();
-			if (l_0000.IsAnswered) {
-				Noop(l_0000);
+			if (condition.IsAnswered) {
+				Noop(condition);
 			}
 			_rt.PushUnans();
-			l_0000 = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled") == new HotDocs.Server.Engine.TextValue("O");
+			condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled") == new HotDocs.Server.Engine.TextValue("O");
 			_rt.PopUnans();
 			// CourtOther is merged only when the answer is known and true. An unanswered
 			// CourtFiled merges nothing here.
-			if (l_0000.IsAnswered && l_0000.Value) {
+			if (condition.IsAnswered && condition.Value) {
 				_rt.MergeVar("CourtOther");
 			}
 			_rt.MergeVar("DepGName");
 			_rt.MergeVar("DepFName");
 			_rt.PushUnans();
-			l_0000 = _rt.Answered("CourtClientID");
+			condition = _rt.Answered("CourtClientID");
 			_rt.PopUnans();
 			// CourtProcNo is merged only when CourtClientID has been answered.
-			if (l_0000.IsAnswered && l_0000.Value) {
+			if (condition.IsAnswered && condition.Value) {
 				_rt.MergeVar("CourtProcNo");
 			}
 			_rt.MergeVar("CourtAdd");
 			_rt.MergeVar("ProdDate");
 			_rt.PushUnans();
-			l_0000 = _rt.Answered("DepAffSwearDate");
+			condition = _rt.Answered("DepAffSwearDate");
 			_rt.PopUnans();
 			// DepAffSwearDate is merged here only if answered. It is merged again unconditionally
 			// further down.
-			if (l_0000.IsAnswered && l_0000.Value) {
+			if (condition.IsAnswered && condition.Value) {
 				_rt.MergeVar("DepAffSwearDate");
 			}
 			_rt.PushUnans();
-			l_0000 = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1") == new HotDocs.Server.Engine.TextValue("Y");
+			condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1") == new HotDocs.Server.Engine.TextValue("Y");
 			_rt.PopUnans();
-			if (l_0000.IsAnswered) {
-				Noop(l_0000);
+			if (condition.IsAnswered) {
+				Noop(condition);
 			}
 			_rt.MergeVar("ApplicantFName");
 			_rt.MergeVar("RespondentFName");
@@ -102,15 +102,15 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 		#region [= ASK_Dialogs =]
 
 		public HotDocs.Server.Engine.TextValue ASK_005FDialogs_Script(params HotDocs.Server.Engine.IValue[] vals) {
-			HotDocs.Server.Engine.TextValue l_0001 = HotDocs.Server.Engine.TextValue.Unanswered;
+			HotDocs.Server.Engine.TextValue result = HotDocs.Server.Engine.TextValue.Unanswered;
 			// When the runtime is in the unanswered state, this returns unanswered at once without
 			// asking any dialog.
 			if (_rt.Unans) {
-				return l_0001;
+				return result;
 			}
 			_rt.PushScript("ASK_Dialogs", HotDocs.Server.Engine.ScriptType.Computation);
 			_rt.PushUnans();
-			l_0001 = new HotDocs.Server.Engine.TextValue("");
+			result = new HotDocs.Server.Engine.TextValue("");
 			_rt.PopUnans();
 			{
 				_rt.AskVar("Matter Details", false);
@@ -126,12 +126,12 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 				// dialog offers the parties just entered. If this step moves below the selection
 				// dialog, the lists lag one pass behind.
 				_rt.PushUnans();
-				l_0001 = ApplicantSelectCMP_Script();
+				result = ApplicantSelectCMP_Script();
 				_rt.PopUnans();
 			}
 			{
 				_rt.PushUnans();
-				l_0001 = RespondentSelectCMP_Script();
+				result = RespondentSelectCMP_Script();
 				_rt.PopUnans();
 			}
 			{
@@ -147,7 +147,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 				_rt.AskVar("Acting For", false);
 			}
 			_rt.PopScript();
-			return l_0001;
+			return result;
 		}
 
 		#endregion
@@ -155,16 +155,16 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 		#region [= Court Details =]
 
 		public void Court_0020Details_Script(params HotDocs.Server.Engine.IValue[] vals) {
-			HotDocs.Server.Engine.TrueFalseValue l_0003 = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			_rt.PushScript("Court Details", HotDocs.Server.Engine.ScriptType.User);
 			_rt.RequireVar("CourtFiled");
 			// CourtOther starts grayed out and is enabled and required only when CourtFiled is
 			// "O". For any other court, or with no answer, it stays grayed out and optional.
 			_rt.GrayVar("CourtOther", true);
 			_rt.PushUnans();
-			l_0003 = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled") == new HotDocs.Server.Engine.TextValue("O");
+			condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled") == new HotDocs.Server.Engine.TextValue("O");
 			_rt.PopUnans();
-			if (l_0003.IsAnswered && l_0003.Value) {
+			if (condition.IsAnswered && condition.Value) {
 				_rt.GrayVar("CourtOther", false);
 				_rt.RequireVar("CourtOther");
 			}
@@ -176,7 +176,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 		#region [= Primary Party Details =]
 
 		public void Primary_0020Party_0020Details_Script(params HotDocs.Server.Engine.IValue[] vals) {
-			HotDocs.Server.Engine.TrueFalseValue l_0010 = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			_rt.PushScript("Primary Party Details", HotDocs.Server.Engine.ScriptType.User);
 			_rt.PushUnans();
 			// At most two rows are allowed in the party repeat.
@@ -186,9 +186,9 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 			// and must be answered.
 			_rt.HideVar("PartyLang", true);
 			_rt.PushUnans();
-			l_0010 = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyInterpreterYN") == new HotDocs.Server.Engine.TextValue("Y");
+			condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyInterpreterYN") == new HotDocs.Server.Engine.TextValue("Y");
 			_rt.PopUnans();
-			if (l_0010.IsAnswered && l_0010.Value) {
+			if (condition.IsAnswered && condition.Value) {
 				_rt.HideVar("PartyLang", false);
 				_rt.RequireVar("PartyLang");
 			}
@@ -200,15 +200,15 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 		#region [= ApplicantSelectCMP =]
 
 		public HotDocs.Server.Engine.TextValue ApplicantSelectCMP_Script(params HotDocs.Server.Engine.IValue[] vals) {
-			HotDocs.Server.Engine.TextValue l_0004 = HotDocs.Server.Engine.TextValue.Unanswered;
+			HotDocs.Server.Engine.TextValue result = HotDocs.Server.Engine.TextValue.Unanswered;
 			// This exits early when the runtime is in the unanswered state, leaving
 			// ApplicantSelect as it was.
 			if (_rt.Unans) {
-				return l_0004;
+				return result;
 			}
 			_rt.PushScript("ApplicantSelectCMP", HotDocs.Server.Engine.ScriptType.Computation);
 			_rt.PushUnans();
-			l_0004 = new HotDocs.Server.Engine.TextValue("");
+			result = new HotDocs.Server.Engine.TextValue("");
 			_rt.PopUnans();
 			// The list is cleared before it is rebuilt. Without this, every pass through the
 			// dialog script would add the parties again and the choices would repeat.
@@ -243,7 +243,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 			}
 			_rt.PopRpt();
 			_rt.PopScript();
-			return l_0004;
+			return result;
 		}
 
 		#endregion
@@ -251,15 +251,15 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 		#region [= RespondentSelectCMP =]
 
 		public HotDocs.Server.Engine.TextValue RespondentSelectCMP_Script(params HotDocs.Server.Engine.IValue[] vals) {
-			HotDocs.Server.Engine.TextValue l_0006 = HotDocs.Server.Engine.TextValue.Unanswered;
+			HotDocs.Server.Engine.TextValue result = HotDocs.Server.Engine.TextValue.Unanswered;
 			// This exits early when the runtime is in the unanswered state, leaving
 			// RespondentSelect as it was.
 			if (_rt.Unans) {
-				return l_0006;
+				return result;
 			}
 			_rt.PushScript("RespondentSelectCMP", HotDocs.Server.Engine.ScriptType.Computation);
 			_rt.PushUnans();
-			l_0006 = new HotDocs.Server.Engine.TextValue("");
+			result = new HotDocs.Server.Engine.TextValue("");
 			_rt.PopUnans();
 			// The same rule as the applicant list applies here. The list is cleared first so that
 			// rebuilding it never duplicates entries.
@@ -288,7 +288,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 			}
 			_rt.PopRpt();
 			_rt.PopScript();
-			return l_0006;
+			return result;
 		}
 
 		#endregion
@@ -296,16 +296,16 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 		#region [= Select Primary Applicant and Respondent =]
 
 		public void Select_0020Primary_0020Applicant_0020and_0020Respondent_Script(params HotDocs.Server.Engine.IValue[] vals) {
-			HotDocs.Server.Engine.TrueFalseValue l_0008 = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue selectionChanged = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			_rt.PushScript("Select Primary Applicant and Respondent", HotDocs.Server.Engine.ScriptType.User);
 			_rt.PushUnans();
 			// This check runs first. If the selected applicant has changed, every detail copied
 			// from the earlier choice is reset to unanswered, so no stale values from the other
 			// party stay behind. This includes names, address, contact details, birth data, status
 			// and interpreter fields.
-			l_0008 = Has_005FApplicantSelect_005Fchanged_Script();
+			selectionChanged = Has_005FApplicantSelect_005Fchanged_Script();
 			_rt.PopUnans();
-			if (l_0008.IsAnswered && l_0008.Value) {
+			if (selectionChanged.IsAnswered && selectionChanged.Value) {
 				_rt.PushUnans();
 				_rt.SetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantRole", default(HotDocs.Server.Engine.UnansweredValue));
 				_rt.PopUnans();
@@ -379,9 +379,9 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx {
 			_rt.PushUnans();
 			// Respondent fields are reset under their own check, so changing one selection leaves
 			// the other party's details untouched.
-			l_0008 = Has_005FRespondentSelect_005Fchanged_Script();
+			selectionChanged = Has_005FRespondentSelect_005Fchanged_Script();
 			_rt.PopUnans();
-			if (l_0008.IsAnswered && l_0008.Value) {
+			if (selectionChanged.IsAnswered && selectionChanged.Value) {
 				_rt.PushUnans();
 				_rt.SetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentRole", default(HotDocs.Server.Engine.UnansweredValue));
 				_rt.PopUnans();

@@ -6,11 +6,11 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 {
   public partial class Tmpl_FC280_002Edocx
   {
-    string F0()
+    string PartyGivenNameIfAnswered()
       {_rt.PushUnans();
       // Wrapping the lookup in a DynamicTextEvaluator lets IsAnswered report whether PartyGName
       // has an answer; the outer Push/PopUnans pair brackets that whole evaluation.
-      TextValue TC0 = new TextValue(
+      TextValue givenName = new TextValue(
         new DynamicTextEvaluator(
           delegate() {
             // Each PushUnans is matched by a PopUnans on the same line; keep them paired when
@@ -21,38 +21,18 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
         )
       );_rt.PopUnans();
       // Returns null, not an empty string, when the evaluated text is unanswered, letting callers
-      // tell "no answer" apart from "answered blank". F1 and G0 never return null.
-      return (!TC0.IsAnswered) ?
-        null : (string)TC0.Value;
+      // tell "no answer" apart from "answered blank". PartyGivenNameText never returns null.
+      return (!givenName.IsAnswered) ?
+        null : (string)givenName.Value;
 }
 
-string F1()
+string PartyGivenNameText()
 {
       StringBuilder sb = new StringBuilder();_rt.PushUnans();sb.Append(_rt.FormatValue<TextValue>(_rt.GetVarValue<TextValue>("PartyGName"), "PartyGName", "", null));_rt.PopUnans();
 return sb.ToString();
 }
 
-string F2()
-      {_rt.PushUnans();
-      TextValue TC1 = new TextValue(
-        new DynamicTextEvaluator(
-          delegate() {
-            StringBuilder sb = new StringBuilder();_rt.PushUnans();sb.Append(_rt.FormatValue<TextValue>(_rt.GetVarValue<TextValue>("PartyGName"), "PartyGName", "", null));_rt.PopUnans();
-            return sb.ToString();
-          }
-        )
-      );_rt.PopUnans();
-      return (!TC1.IsAnswered) ?
-        null : (string)TC1.Value;
-}
-
-string G0()
-{
-      StringBuilder sb = new StringBuilder();_rt.PushUnans();sb.Append(_rt.FormatValue<TextValue>(_rt.GetVarValue<TextValue>("PartyGName"), "PartyGName", "", null));_rt.PopUnans();
-return sb.ToString();
-}
-
-string H0()
+string ICLNameAndAddress()
 {
       StringBuilder sb = new StringBuilder();_rt.PushUnans();sb.Append(_rt.FormatValue<TextValue>(_rt.GetVarValue<TextValue>("ICLName"), "ICLName", "", null));_rt.PopUnans();
 // The ", " separator is added even when ICLName or ICLAdd1 is unanswered, so output may begin or
@@ -62,7 +42,7 @@ _rt.PushUnans();sb.Append(_rt.FormatValue<TextValue>(_rt.GetVarValue<TextValue>(
 return sb.ToString();
 }
 
-string I0()
+string FirmCareOfAddress()
 {TrueFalseValue condResult;
       StringBuilder sb = new StringBuilder();
 sb.Append("c/- ");
@@ -77,34 +57,10 @@ _rt.PushUnans();condResult = _rt.Answered("FirmAdd2");_rt.PopUnans();
 return sb.ToString();
 }
 
-string J0()
+string FirmAddress()
 {TrueFalseValue condResult;
       StringBuilder sb = new StringBuilder();
-sb.Append("c/- ");
-_rt.PushUnans();sb.Append(_rt.FormatValue<TextValue>(_rt.GetVarValue<TextValue>("FirmAdd1"), "FirmAdd1", "", null));_rt.PopUnans();
-sb.Append(" ");
-_rt.PushUnans();condResult = _rt.Answered("FirmAdd2");_rt.PopUnans();
-      if (condResult.IsAnswered && condResult.Value)
-      {_rt.PushUnans();sb.Append(_rt.FormatValue<TextValue>(_rt.GetVarValue<TextValue>("FirmAdd2"), "FirmAdd2", "", null));_rt.PopUnans();}
-return sb.ToString();
-}
-
-string K0()
-{TrueFalseValue condResult;
-      StringBuilder sb = new StringBuilder();
-sb.Append("c/- ");
-_rt.PushUnans();sb.Append(_rt.FormatValue<TextValue>(_rt.GetVarValue<TextValue>("FirmAdd1"), "FirmAdd1", "", null));_rt.PopUnans();
-sb.Append(" ");
-_rt.PushUnans();condResult = _rt.Answered("FirmAdd2");_rt.PopUnans();
-      if (condResult.IsAnswered && condResult.Value)
-      {_rt.PushUnans();sb.Append(_rt.FormatValue<TextValue>(_rt.GetVarValue<TextValue>("FirmAdd2"), "FirmAdd2", "", null));_rt.PopUnans();}
-return sb.ToString();
-}
-
-string L0()
-{TrueFalseValue condResult;
-      StringBuilder sb = new StringBuilder();
-// Same as I0 but without the "c/- " prefix.
+// Same as FirmCareOfAddress but without the "c/- " prefix.
 _rt.PushUnans();sb.Append(_rt.FormatValue<TextValue>(_rt.GetVarValue<TextValue>("FirmAdd1"), "FirmAdd1", "", null));_rt.PopUnans();
 sb.Append(" ");
 _rt.PushUnans();condResult = _rt.Answered("FirmAdd2");_rt.PopUnans();

@@ -9,7 +9,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 		/// </summary>
 		public void Applicant_0020Details_Script(params HotDocs.Server.Engine.IValue[] vals)
 		{
-			HotDocs.Server.Engine.TrueFalseValue l = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			_rt.PushScript("Applicant Details", HotDocs.Server.Engine.ScriptType.Interview);
 			_rt.RequireVar("ApplicantRole");
 			_rt.RequireVar("ApplicantRep");
@@ -33,17 +33,17 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 			_rt.PushUnans();
 			// If ApplicantRole is unanswered, this comparison is unanswered too. The IsAnswered
 			// test then counts it as false, so the "Other" text stays hidden and optional.
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantRole") == new HotDocs.Server.Engine.TextValue("O"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantRole") == new HotDocs.Server.Engine.TextValue("O"));
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("ApplicantRoleOther", false);
 				_rt.RequireVar("ApplicantRoleOther");
 			}
 			_rt.PushUnans();
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantInterpreterYN") == new HotDocs.Server.Engine.TextValue("Y"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantInterpreterYN") == new HotDocs.Server.Engine.TextValue("Y"));
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("ApplicantLang", false);
 				_rt.RequireVar("ApplicantLang");
@@ -51,19 +51,19 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 			_rt.PushUnans();
 			// ApplicantRep is read as a true/false answer. No answer counts the same as false, so
 			// the representative questions stay hidden.
-			l = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep");
+			condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep");
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("ApplicantLegalRepYN", false);
 				_rt.RequireVar("ApplicantLegalRepYN");
 				_rt.PushUnans();
-				// Overwriting l is harmless here because the outer result is not read again. The
+				// Overwriting condition is harmless here because the outer result is not read again. The
 				// representative fields open only when ApplicantLegalRepYN is "N". A "Y" or no
 				// answer leaves them hidden.
-				l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN") == new HotDocs.Server.Engine.TextValue("N"));
+				condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN") == new HotDocs.Server.Engine.TextValue("N"));
 				_rt.PopUnans();
-				if (l.IsAnswered && l.Value)
+				if (condition.IsAnswered && condition.Value)
 				{
 					// These fields are shown but never required, so any of them may be left blank.
 					_rt.HideVar("ApplicantLegalRep", false);
@@ -87,7 +87,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 		/// </summary>
 		public void Respondent_0020Details_Script(params HotDocs.Server.Engine.IValue[] vals)
 		{
-			HotDocs.Server.Engine.TrueFalseValue l = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			_rt.PushScript("Respondent Details", HotDocs.Server.Engine.ScriptType.Interview);
 			_rt.RequireVar("RespondentRole");
 			_rt.RequireVar("RespondentRep");
@@ -107,32 +107,32 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 			_rt.HideVar("RespondentLegalRepDX", true);
 			_rt.HideVar("RespondentLegalRepYN", true);
 			_rt.PushUnans();
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentRole") == new HotDocs.Server.Engine.TextValue("O"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentRole") == new HotDocs.Server.Engine.TextValue("O"));
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("RespondentRoleOther", false);
 				_rt.RequireVar("RespondentRoleOther");
 			}
 			_rt.PushUnans();
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentInterpreterYN") == new HotDocs.Server.Engine.TextValue("Y"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentInterpreterYN") == new HotDocs.Server.Engine.TextValue("Y"));
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("RespondentLang", false);
 				_rt.RequireVar("RespondentLang");
 			}
 			_rt.PushUnans();
-			l = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep");
+			condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep");
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("RespondentLegalRepYN", false);
 				_rt.RequireVar("RespondentLegalRepYN");
 				_rt.PushUnans();
-				l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN") == new HotDocs.Server.Engine.TextValue("N"));
+				condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN") == new HotDocs.Server.Engine.TextValue("N"));
 				_rt.PopUnans();
-				if (l.IsAnswered && l.Value)
+				if (condition.IsAnswered && condition.Value)
 				{
 					_rt.HideVar("RespondentLegalRep", false);
 					_rt.HideVar("RespondentLegalRepAdd1", false);
@@ -156,7 +156,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 		/// </summary>
 		public void Additional_0020Applicant_0020Details_Script(params HotDocs.Server.Engine.IValue[] vals)
 		{
-			HotDocs.Server.Engine.TrueFalseValue l = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			_rt.PushScript("Additional Applicant Details", HotDocs.Server.Engine.ScriptType.Interview);
 			_rt.PushUnans();
 			// Caps the repeated dialog at 9 entries.
@@ -165,9 +165,9 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 			_rt.PushUnans();
 			// Rep and interpreter answers are required only for entries where AddAppGName is
 			// given, so an empty entry does not force them.
-			l = _rt.Answered("AddAppGName");
+			condition = _rt.Answered("AddAppGName");
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.RequireVar("AddAppRep");
 				_rt.RequireVar("AddAppInterpreterYN");
@@ -187,32 +187,32 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 			_rt.HideVar("AddAppLegalRepDX", true);
 			_rt.HideVar("AddAppLegalRepYN", true);
 			_rt.PushUnans();
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppRole") == new HotDocs.Server.Engine.TextValue("O"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppRole") == new HotDocs.Server.Engine.TextValue("O"));
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("AddAppRoleOther", false);
 				_rt.RequireVar("AddAppRoleOther");
 			}
 			_rt.PushUnans();
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppInterpreterYN") == new HotDocs.Server.Engine.TextValue("Y"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppInterpreterYN") == new HotDocs.Server.Engine.TextValue("Y"));
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("AddAppLang", false);
 				_rt.RequireVar("AddAppLang");
 			}
 			_rt.PushUnans();
-			l = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep");
+			condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddAppRep");
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("AddAppLegalRepYN", false);
 				_rt.RequireVar("AddAppLegalRepYN");
 				_rt.PushUnans();
-				l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppLegalRepYN") == new HotDocs.Server.Engine.TextValue("N"));
+				condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddAppLegalRepYN") == new HotDocs.Server.Engine.TextValue("N"));
 				_rt.PopUnans();
-				if (l.IsAnswered && l.Value)
+				if (condition.IsAnswered && condition.Value)
 				{
 					_rt.HideVar("AddAppLegalRep", false);
 					_rt.HideVar("AddAppLegalRepAdd1", false);
@@ -237,7 +237,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 		/// </summary>
 		public void Additional_0020Respondent_0020Details_Script(params HotDocs.Server.Engine.IValue[] vals)
 		{
-			HotDocs.Server.Engine.TrueFalseValue l = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			_rt.PushScript("Additional Respondent Details", HotDocs.Server.Engine.ScriptType.Interview);
 			_rt.PushUnans();
 			// Caps the repeated dialog at 9 entries.
@@ -258,40 +258,40 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 			_rt.HideVar("AddRespLegalRepDX", true);
 			_rt.HideVar("AddRespLegalRepYN", true);
 			_rt.PushUnans();
-			l = _rt.Answered("AddRespGName");
+			condition = _rt.Answered("AddRespGName");
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.RequireVar("AddRespRep");
 				_rt.RequireVar("AddRespInterpreterYN");
 			}
 			_rt.PushUnans();
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespRole") == new HotDocs.Server.Engine.TextValue("O"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespRole") == new HotDocs.Server.Engine.TextValue("O"));
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("AddRespRoleOther", false);
 				_rt.RequireVar("AddRespRoleOther");
 			}
 			_rt.PushUnans();
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespInterpreterYN") == new HotDocs.Server.Engine.TextValue("Y"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespInterpreterYN") == new HotDocs.Server.Engine.TextValue("Y"));
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("AddRespLang", false);
 				_rt.RequireVar("AddRespLang");
 			}
 			_rt.PushUnans();
-			l = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep");
+			condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("AddRespRep");
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("AddRespLegalRepYN", false);
 				_rt.RequireVar("AddRespLegalRepYN");
 				_rt.PushUnans();
-				l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespLegalRepYN") == new HotDocs.Server.Engine.TextValue("N"));
+				condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("AddRespLegalRepYN") == new HotDocs.Server.Engine.TextValue("N"));
 				_rt.PopUnans();
-				if (l.IsAnswered && l.Value)
+				if (condition.IsAnswered && condition.Value)
 				{
 					_rt.HideVar("AddRespLegalRep", false);
 					_rt.HideVar("AddRespLegalRepAdd1", false);
@@ -315,16 +315,16 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 		/// </summary>
 		public void Acting_0020For_Script(params HotDocs.Server.Engine.IValue[] vals)
 		{
-			HotDocs.Server.Engine.TrueFalseValue l = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			_rt.PushScript("Acting For", HotDocs.Server.Engine.ScriptType.Interview);
 			_rt.RequireVar("PartyActing");
 			_rt.PushUnans();
 			// Only a result that is answered and true clears the fields below, so the previous
 			// party's contact and tmpActingFor values do not carry over to the newly chosen party.
 			// An unanswered result leaves every field as it is.
-			l = Has_005FPartyActing_005Fchanged_Script();
+			condition = Has_005FPartyActing_005Fchanged_Script();
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.PushUnans();
 				_rt.SetVarValue("OPServAdd1", default(HotDocs.Server.Engine.TextValue));
@@ -396,11 +396,11 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 			// "C" shows the Independent Children's Lawyer dialog directly. Any other answered
 			// value asks ICL_YN instead, and shows that dialog only on "Y". An unanswered
 			// PartyActing leaves both hidden and ICL_YN not required.
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing") == new HotDocs.Server.Engine.TextValue("C"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing") == new HotDocs.Server.Engine.TextValue("C"));
 			_rt.PopUnans();
-			if (l.IsAnswered)
+			if (condition.IsAnswered)
 			{
-				if (l.Value)
+				if (condition.Value)
 				{
 					_rt.HideVar("Independent Children's Lawyer", false);
 				}
@@ -409,9 +409,9 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 					_rt.HideVar("ICL_YN", false);
 					_rt.RequireVar("ICL_YN");
 					_rt.PushUnans();
-					l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ICL_YN") == new HotDocs.Server.Engine.TextValue("Y"));
+					condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ICL_YN") == new HotDocs.Server.Engine.TextValue("Y"));
 					_rt.PopUnans();
-					if (l.IsAnswered && l.Value)
+					if (condition.IsAnswered && condition.Value)
 					{
 						_rt.HideVar("Independent Children's Lawyer", false);
 					}
@@ -419,9 +419,9 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 			}
 			_rt.PushUnans();
 			// Only "O" shows the other-party dialog.
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing") == new HotDocs.Server.Engine.TextValue("O"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing") == new HotDocs.Server.Engine.TextValue("O"));
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("Acting for Other Party Details", false);
 			}
@@ -432,16 +432,16 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 			_rt.HideVar("Additional Applicant Details", true);
 			_rt.HideVar("Additional Respondent Details", true);
 			_rt.PushUnans();
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantAdditionalYN") == new HotDocs.Server.Engine.TextValue("Y"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantAdditionalYN") == new HotDocs.Server.Engine.TextValue("Y"));
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("Additional Applicant Details", false);
 			}
 			_rt.PushUnans();
-			l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentsAdditionalYN") == new HotDocs.Server.Engine.TextValue("Y"));
+			condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentsAdditionalYN") == new HotDocs.Server.Engine.TextValue("Y"));
 			_rt.PopUnans();
-			if (l.IsAnswered && l.Value)
+			if (condition.IsAnswered && condition.Value)
 			{
 				_rt.HideVar("Additional Respondent Details", false);
 			}
@@ -456,36 +456,36 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 		/// </summary>
 		public HotDocs.Server.Engine.TrueFalseValue Has_005FApplicantSelect_005Fchanged_Script(params HotDocs.Server.Engine.IValue[] vals)
 		{
-			HotDocs.Server.Engine.TrueFalseValue l = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
-			HotDocs.Server.Engine.TrueFalseValue m = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue changed = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			// While _rt.Unans is set, this returns unanswered at once and leaves
 			// ApplicantSelect_Saved untouched.
 			if (_rt.Unans)
 			{
-				return m;
+				return changed;
 			}
 			_rt.PushScript("Has_ApplicantSelect_changed", HotDocs.Server.Engine.ScriptType.Function);
 			_rt.PushUnans();
-			l = _rt.Answered("ApplicantSelect_Saved");
+			condition = _rt.Answered("ApplicantSelect_Saved");
 			_rt.PopUnans();
-			if (l.IsAnswered)
+			if (condition.IsAnswered)
 			{
-				if (l.Value)
+				if (condition.Value)
 				{
 					_rt.PushUnans();
-					l = _rt.Answered("ApplicantSelect");
+					condition = _rt.Answered("ApplicantSelect");
 					_rt.PopUnans();
-					if (l.IsAnswered)
+					if (condition.IsAnswered)
 					{
-						if (l.Value)
+						if (condition.Value)
 						{
 							_rt.PushUnans();
-							l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantSelect") != _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantSelect_Saved"));
+							condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantSelect") != _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantSelect_Saved"));
 							_rt.PopUnans();
-							if (l.IsAnswered && l.Value)
+							if (condition.IsAnswered && condition.Value)
 							{
 								_rt.PushUnans();
-								m = new HotDocs.Server.Engine.TrueFalseValue(true);
+								changed = new HotDocs.Server.Engine.TrueFalseValue(true);
 								_rt.PopUnans();
 							}
 						}
@@ -494,7 +494,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 							// A saved value with no current answer means the answer was cleared,
 							// which counts as a change.
 							_rt.PushUnans();
-							m = new HotDocs.Server.Engine.TrueFalseValue(true);
+							changed = new HotDocs.Server.Engine.TrueFalseValue(true);
 							_rt.PopUnans();
 						}
 					}
@@ -503,12 +503,12 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 				{
 					// Nothing saved yet, so any current answer counts as a change.
 					_rt.PushUnans();
-					l = _rt.Answered("ApplicantSelect");
+					condition = _rt.Answered("ApplicantSelect");
 					_rt.PopUnans();
-					if (l.IsAnswered && l.Value)
+					if (condition.IsAnswered && condition.Value)
 					{
 						_rt.PushUnans();
-						m = new HotDocs.Server.Engine.TrueFalseValue(true);
+						changed = new HotDocs.Server.Engine.TrueFalseValue(true);
 						_rt.PopUnans();
 					}
 				}
@@ -520,7 +520,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 			_rt.SetVarValue("ApplicantSelect_Saved", _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantSelect"));
 			_rt.PopUnans();
 			_rt.PopScript();
-			return m;
+			return changed;
 		}
 
 		/// <summary>
@@ -529,41 +529,41 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 		/// </summary>
 		public HotDocs.Server.Engine.TrueFalseValue Has_005FRespondentSelect_005Fchanged_Script(params HotDocs.Server.Engine.IValue[] vals)
 		{
-			HotDocs.Server.Engine.TrueFalseValue l = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
-			HotDocs.Server.Engine.TrueFalseValue m = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+			HotDocs.Server.Engine.TrueFalseValue changed = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
 			if (_rt.Unans)
 			{
-				return m;
+				return changed;
 			}
 			_rt.PushScript("Has_RespondentSelect_changed", HotDocs.Server.Engine.ScriptType.Function);
 			_rt.PushUnans();
-			l = _rt.Answered("RespondentSelect_Saved");
+			condition = _rt.Answered("RespondentSelect_Saved");
 			_rt.PopUnans();
-			if (l.IsAnswered)
+			if (condition.IsAnswered)
 			{
-				if (l.Value)
+				if (condition.Value)
 				{
 					_rt.PushUnans();
-					l = _rt.Answered("RespondentSelect");
+					condition = _rt.Answered("RespondentSelect");
 					_rt.PopUnans();
-					if (l.IsAnswered)
+					if (condition.IsAnswered)
 					{
-						if (l.Value)
+						if (condition.Value)
 						{
 							_rt.PushUnans();
-							l = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentSelect") != _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentSelect_Saved"));
+							condition = (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentSelect") != _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentSelect_Saved"));
 							_rt.PopUnans();
-							if (l.IsAnswered && l.Value)
+							if (condition.IsAnswered && condition.Value)
 							{
 								_rt.PushUnans();
-								m = new HotDocs.Server.Engine.TrueFalseValue(true);
+								changed = new HotDocs.Server.Engine.TrueFalseValue(true);
 								_rt.PopUnans();
 							}
 						}
 						else
 						{
 							_rt.PushUnans();
-							m = new HotDocs.Server.Engine.TrueFalseValue(true);
+							changed = new HotDocs.Server.Engine.TrueFalseValue(true);
 							_rt.PopUnans();
 						}
 					}
@@ -571,12 +571,12 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 				else
 				{
 					_rt.PushUnans();
-					l = _rt.Answered("RespondentSelect");
+					condition = _rt.Answered("RespondentSelect");
 					_rt.PopUnans();
-					if (l.IsAnswered && l.Value)
+					if (condition.IsAnswered && condition.Value)
 					{
 						_rt.PushUnans();
-						m = new HotDocs.Server.Engine.TrueFalseValue(true);
+						changed = new HotDocs.Server.Engine.TrueFalseValue(true);
 						_rt.PopUnans();
 					}
 				}
@@ -585,7 +585,7 @@ namespace HotDocs.Server.Tmpl_FC280_002Edocx
 			_rt.SetVarValue("RespondentSelect_Saved", _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentSelect"));
 			_rt.PopUnans();
 			_rt.PopScript();
-			return m;
+			return changed;
 		}
 	}
 }
