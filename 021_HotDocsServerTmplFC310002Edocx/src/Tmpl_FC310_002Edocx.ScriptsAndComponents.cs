@@ -7,7 +7,7 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx
     {
         public void Application_0020Details_Script(params HotDocs.Server.Engine.IValue[] vals)
         {
-            HotDocs.Server.Engine.TrueFalseValue m = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+            HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
             _rt.PushScript("Application Details", HotDocs.Server.Engine.ScriptType.Assemble);
             _rt.RequireVar("MC1");
             _rt.PopScript();
@@ -24,7 +24,7 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx
         
         public HotDocs.Server.Engine.NumberValue CountContraventionsCMP_Script(params HotDocs.Server.Engine.IValue[] vals)
         {
-            HotDocs.Server.Engine.TrueFalseValue m = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
+            HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
             HotDocs.Server.Engine.NumberValue CountContraventionsCMP = HotDocs.Server.Engine.NumberValue.Unanswered;
             // When the runtime reports unanswered, returns Unanswered before pushing a script, so
             // no PopScript is owed.

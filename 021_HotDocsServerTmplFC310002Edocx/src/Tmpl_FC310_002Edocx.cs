@@ -7,7 +7,7 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
  // The value has three states: true, false and unanswered. Throughout the method, a step runs only
  // when its test is answered. An unanswered test skips both the true and false branches, so
  // neither the firm fields nor the party fields are merged.
- HotDocs.Server.Engine.TrueFalseValue s = HotDocs.Server.Engine.TrueFalseValue.Unanswered; 
+ HotDocs.Server.Engine.TrueFalseValue condition = HotDocs.Server.Engine.TrueFalseValue.Unanswered; 
  // Every condition in this method is evaluated between PushUnans and PopUnans. The pairs must stay
  // balanced; an extra or missing pop would leave the runtime's unanswered state out of step for
  // every later step. The opening dialogs run before anything else is merged, and with no
@@ -18,76 +18,76 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
         _rt.PushUnans();ActingForDetailsCMP_Script(new HotDocs.Server.Engine.IValue[0]);_rt.PopUnans();
 ;
 
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("FCA"));_rt.PopUnans();
-        if (s.IsAnswered) {
-            bool _tmp0 = s.Value;
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("FCA"));_rt.PopUnans();
+        if (condition.IsAnswered) {
+            bool courtIsFCA = condition.Value;
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("FCWA"));_rt.PopUnans();
-        if (s.IsAnswered) {
-            bool _tmp1 = s.Value;
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("FCWA"));_rt.PopUnans();
+        if (condition.IsAnswered) {
+            bool courtIsFCWA = condition.Value;
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("SYTATO"));_rt.PopUnans();
-        if (s.IsAnswered) {
-            bool _tmp2 = s.Value;
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("SYTATO"));_rt.PopUnans();
+        if (condition.IsAnswered) {
+            bool courtIsSYTATO = condition.Value;
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("O"));_rt.PopUnans();
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtFiled", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("O"));_rt.PopUnans();
         // The free-text court is merged only when the choice is "O", so the named courts never
         // show it.
-        if ((s.IsAnswered && s.Value)) {
+        if ((condition.IsAnswered && condition.Value)) {
             _rt.MergeVar("CourtOther", new HotDocs.Server.Engine.NumberValue[0]);
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("HFDF"));_rt.PopUnans();
-        if (s.IsAnswered) {
-            bool _tmp3 = s.Value;
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("HFDF"));_rt.PopUnans();
+        if (condition.IsAnswered) {
+            bool roleIsHFDF = condition.Value;
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("HFDF"));_rt.PopUnans();
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("HFDF"));_rt.PopUnans();
         // Each role value, "HFDF", "WMDF" and "O", merges the same tmpActingForName. Since a text
         // value equals at most one of them, the name is merged at most once. Any other role, or a
         // blank one, merges no name.
-        if ((s.IsAnswered && s.Value)) {
+        if ((condition.IsAnswered && condition.Value)) {
             _rt.MergeVar("tmpActingForName", new HotDocs.Server.Engine.NumberValue[0]);
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("WMDF"));_rt.PopUnans();
-        if (s.IsAnswered) {
-            bool _tmp4 = s.Value;
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("WMDF"));_rt.PopUnans();
+        if (condition.IsAnswered) {
+            bool roleIsWMDF = condition.Value;
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("WMDF"));_rt.PopUnans();
-        if ((s.IsAnswered && s.Value)) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("WMDF"));_rt.PopUnans();
+        if ((condition.IsAnswered && condition.Value)) {
             _rt.MergeVar("tmpActingForName", new HotDocs.Server.Engine.NumberValue[0]);
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("O"));_rt.PopUnans();
-        if (s.IsAnswered) {
-            bool _tmp5 = s.Value;
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("O"));_rt.PopUnans();
+        if (condition.IsAnswered) {
+            bool roleIsO = condition.Value;
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("O"));_rt.PopUnans();
-        if ((s.IsAnswered && s.Value)) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("tmpActingForRole", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("O"));_rt.PopUnans();
+        if ((condition.IsAnswered && condition.Value)) {
             _rt.MergeVar("tmpActingForName", new HotDocs.Server.Engine.NumberValue[0]);
         }
         // The proceeding number is tied to whether CourtClientID is answered, not to its own
         // answer. If CourtClientID is blank, CourtProcNo is skipped as well.
-        _rt.PushUnans();s = _rt.Answered("CourtClientID", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if ((s.IsAnswered && s.Value)) {
+        _rt.PushUnans();condition = _rt.Answered("CourtClientID", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if ((condition.IsAnswered && condition.Value)) {
             _rt.MergeVar("CourtClientID", new HotDocs.Server.Engine.NumberValue[0]);
         }
-        _rt.PushUnans();s = _rt.Answered("CourtClientID", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if ((s.IsAnswered && s.Value)) {
+        _rt.PushUnans();condition = _rt.Answered("CourtClientID", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if ((condition.IsAnswered && condition.Value)) {
             _rt.MergeVar("CourtProcNo", new HotDocs.Server.Engine.NumberValue[0]);
         }
         // The court address, date and time are merged on every run, whatever court was chosen.
         _rt.MergeVar("CourtAdd", new HotDocs.Server.Engine.NumberValue[0]);
         _rt.MergeVar("CourtDate", new HotDocs.Server.Engine.NumberValue[0]);
         _rt.MergeVar("CourtTime", new HotDocs.Server.Engine.NumberValue[0]);
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("1"));_rt.PopUnans();
-        if (s.IsAnswered) {
-            bool _tmp6 = s.Value;
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("1"));_rt.PopUnans();
+        if (condition.IsAnswered) {
+            bool mc1IsOne = condition.Value;
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("2"));_rt.PopUnans();
-        if (s.IsAnswered) {
-            bool _tmp7 = s.Value;
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("2"));_rt.PopUnans();
+        if (condition.IsAnswered) {
+            bool mc1IsTwo = condition.Value;
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("3"));_rt.PopUnans();
-        if (s.IsAnswered) {
-            bool _tmp8 = s.Value;
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("MC1", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("3"));_rt.PopUnans();
+        if (condition.IsAnswered) {
+            bool mc1IsThree = condition.Value;
         }
         _rt.MergeVar("ApplicantFName", new HotDocs.Server.Engine.NumberValue[0]);
         _rt.MergeVar("RespondentFName", new HotDocs.Server.Engine.NumberValue[0]);
@@ -98,15 +98,15 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
         // re-reads ApplicantRep and ApplicantLegalRepYN, so the fields merge in that order rather
         // than party by party. Changing one pass without its siblings would leave a party's
         // address partly in firm fields and partly in party fields.
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if (s.IsAnswered) {
-            if (s.Value) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if (condition.IsAnswered) {
+            if (condition.Value) {
                 // Only an answer of exactly "Y" selects the firm fields. Any other answer uses the
                 // party-specific legal representative fields. If the answer is left blank, neither
                 // set is merged.
-                _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-                if (s.IsAnswered) {
-                    if (s.Value) {
+                _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+                if (condition.IsAnswered) {
+                    if (condition.Value) {
                         // The firm fields are shared, so the applicant and respondent branches
                         // merge the same variables. When both parties answer Y, FirmName, FirmAdd1
                         // and the other firm fields are merged twice with the same values.
@@ -114,8 +114,8 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                         _rt.MergeVar("FirmAdd1", new HotDocs.Server.Engine.NumberValue[0]);
                         // The second street line is optional and is merged only when it has been
                         // answered. A blank line is left out rather than merged empty.
-                        _rt.PushUnans();s = _rt.Answered("FirmAdd2", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-                        if ((s.IsAnswered && s.Value)) {
+                        _rt.PushUnans();condition = _rt.Answered("FirmAdd2", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+                        if ((condition.IsAnswered && condition.Value)) {
                             _rt.MergeVar("FirmAdd2", new HotDocs.Server.Engine.NumberValue[0]);
                         }
                     }
@@ -131,16 +131,16 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 _rt.MergeVar("ApplicantAdd1", new HotDocs.Server.Engine.NumberValue[0]);
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if (s.IsAnswered) {
-            if (s.Value) {
-                _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-                if (s.IsAnswered) {
-                    if (s.Value) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if (condition.IsAnswered) {
+            if (condition.Value) {
+                _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+                if (condition.IsAnswered) {
+                    if (condition.Value) {
                         _rt.MergeVar("FirmName", new HotDocs.Server.Engine.NumberValue[0]);
                         _rt.MergeVar("FirmAdd1", new HotDocs.Server.Engine.NumberValue[0]);
-                        _rt.PushUnans();s = _rt.Answered("FirmAdd2", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-                        if ((s.IsAnswered && s.Value)) {
+                        _rt.PushUnans();condition = _rt.Answered("FirmAdd2", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+                        if ((condition.IsAnswered && condition.Value)) {
                             _rt.MergeVar("FirmAdd2", new HotDocs.Server.Engine.NumberValue[0]);
                         }
                     }
@@ -153,12 +153,12 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 _rt.MergeVar("RespondentAdd1", new HotDocs.Server.Engine.NumberValue[0]);
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if (s.IsAnswered) {
-            if (s.Value) {
-                _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-                if (s.IsAnswered) {
-                    if (s.Value) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if (condition.IsAnswered) {
+            if (condition.Value) {
+                _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+                if (condition.IsAnswered) {
+                    if (condition.Value) {
                         _rt.MergeVar("FirmSuburb", new HotDocs.Server.Engine.NumberValue[0]);
                     }
                     else {
@@ -169,12 +169,12 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 _rt.MergeVar("ApplicantSuburb", new HotDocs.Server.Engine.NumberValue[0]);
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if (s.IsAnswered) {
-            if (s.Value) {
-                _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-                if (s.IsAnswered) {
-                    if (s.Value) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if (condition.IsAnswered) {
+            if (condition.Value) {
+                _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+                if (condition.IsAnswered) {
+                    if (condition.Value) {
                         _rt.MergeVar("FirmSuburb", new HotDocs.Server.Engine.NumberValue[0]);
                     }
                     else {
@@ -185,12 +185,12 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 _rt.MergeVar("RespondentSuburb", new HotDocs.Server.Engine.NumberValue[0]);
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if (s.IsAnswered) {
-            if (s.Value) {
-                _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-                if (s.IsAnswered) {
-                    if (s.Value) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if (condition.IsAnswered) {
+            if (condition.Value) {
+                _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+                if (condition.IsAnswered) {
+                    if (condition.Value) {
                         _rt.MergeVar("FirmState", new HotDocs.Server.Engine.NumberValue[0]);
                         _rt.MergeVar("FirmPostcode", new HotDocs.Server.Engine.NumberValue[0]);
                     }
@@ -205,12 +205,12 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 _rt.MergeVar("ApplicantPostcode", new HotDocs.Server.Engine.NumberValue[0]);
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if (s.IsAnswered) {
-            if (s.Value) {
-                _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-                if (s.IsAnswered) {
-                    if (s.Value) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if (condition.IsAnswered) {
+            if (condition.Value) {
+                _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+                if (condition.IsAnswered) {
+                    if (condition.Value) {
                         _rt.MergeVar("FirmState", new HotDocs.Server.Engine.NumberValue[0]);
                         _rt.MergeVar("FirmPostcode", new HotDocs.Server.Engine.NumberValue[0]);
                     }
@@ -225,19 +225,19 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 _rt.MergeVar("RespondentPostcode", new HotDocs.Server.Engine.NumberValue[0]);
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if (s.IsAnswered) {
-            if (s.Value) {
-                _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-                if (s.IsAnswered) {
-                    if (s.Value) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if (condition.IsAnswered) {
+            if (condition.Value) {
+                _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+                if (condition.IsAnswered) {
+                    if (condition.Value) {
                         _rt.MergeVar("FirmPhone", new HotDocs.Server.Engine.NumberValue[0]);
                         // The firm's fax is merged only when CourtEServ is "F", and the firm's
                         // email, further down, only when it is "E". Because CourtEServ is a single
                         // choice, at most one of the two appears for a firm. The non-firm branch
                         // merges both phone and fax regardless of CourtEServ.
-                        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtEServ", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("F"));_rt.PopUnans();
-                        if ((s.IsAnswered && s.Value)) {
+                        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtEServ", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("F"));_rt.PopUnans();
+                        if ((condition.IsAnswered && condition.Value)) {
                             _rt.MergeVar("FirmFax", new HotDocs.Server.Engine.NumberValue[0]);
                         }
                     }
@@ -252,15 +252,15 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 _rt.MergeVar("ApplicantFax", new HotDocs.Server.Engine.NumberValue[0]);
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if (s.IsAnswered) {
-            if (s.Value) {
-                _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-                if (s.IsAnswered) {
-                    if (s.Value) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if (condition.IsAnswered) {
+            if (condition.Value) {
+                _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+                if (condition.IsAnswered) {
+                    if (condition.Value) {
                         _rt.MergeVar("FirmPhone", new HotDocs.Server.Engine.NumberValue[0]);
-                        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtEServ", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("F"));_rt.PopUnans();
-                        if ((s.IsAnswered && s.Value)) {
+                        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtEServ", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("F"));_rt.PopUnans();
+                        if ((condition.IsAnswered && condition.Value)) {
                             _rt.MergeVar("FirmFax", new HotDocs.Server.Engine.NumberValue[0]);
                         }
                     }
@@ -275,14 +275,14 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 _rt.MergeVar("RespondentFax", new HotDocs.Server.Engine.NumberValue[0]);
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
         // This pass requires an answered true, so an unrepresented party gets no DX; the same rule
         // applies to the lawyers code below. There is no party-level fallback branch here, unlike
         // the address passes.
-        if ((s.IsAnswered && s.Value)) {
-            _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-            if (s.IsAnswered) {
-                if (s.Value) {
+        if ((condition.IsAnswered && condition.Value)) {
+            _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+            if (condition.IsAnswered) {
+                if (condition.Value) {
                     _rt.MergeVar("FirmDX", new HotDocs.Server.Engine.NumberValue[0]);
                 }
                 else {
@@ -290,11 +290,11 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 }
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if ((s.IsAnswered && s.Value)) {
-            _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-            if (s.IsAnswered) {
-                if (s.Value) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if ((condition.IsAnswered && condition.Value)) {
+            _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+            if (condition.IsAnswered) {
+                if (condition.Value) {
                     _rt.MergeVar("FirmDX", new HotDocs.Server.Engine.NumberValue[0]);
                 }
                 else {
@@ -302,11 +302,11 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 }
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if ((s.IsAnswered && s.Value)) {
-            _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-            if (s.IsAnswered) {
-                if (s.Value) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if ((condition.IsAnswered && condition.Value)) {
+            _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+            if (condition.IsAnswered) {
+                if (condition.Value) {
                     // The shared LegalRepLawyersCode is merged here for whichever party answered
                     // Y. It is merged again unconditionally after the contravention rows.
                     _rt.MergeVar("LegalRepLawyersCode", new HotDocs.Server.Engine.NumberValue[0]);
@@ -316,11 +316,11 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 }
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if ((s.IsAnswered && s.Value)) {
-            _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-            if (s.IsAnswered) {
-                if (s.Value) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if ((condition.IsAnswered && condition.Value)) {
+            _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+            if (condition.IsAnswered) {
+                if (condition.Value) {
                     _rt.MergeVar("LegalRepLawyersCode", new HotDocs.Server.Engine.NumberValue[0]);
                 }
                 else {
@@ -328,14 +328,14 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 }
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if (s.IsAnswered) {
-            if (s.Value) {
-                _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-                if (s.IsAnswered) {
-                    if (s.Value) {
-                        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtEServ", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("E"));_rt.PopUnans();
-                        if ((s.IsAnswered && s.Value)) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("ApplicantRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if (condition.IsAnswered) {
+            if (condition.Value) {
+                _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ApplicantLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+                if (condition.IsAnswered) {
+                    if (condition.Value) {
+                        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtEServ", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("E"));_rt.PopUnans();
+                        if ((condition.IsAnswered && condition.Value)) {
                             _rt.MergeVar("FirmEmail", new HotDocs.Server.Engine.NumberValue[0]);
                         }
                     }
@@ -348,14 +348,14 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
                 _rt.MergeVar("ApplicantEmail", new HotDocs.Server.Engine.NumberValue[0]);
             }
         }
-        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
-        if (s.IsAnswered) {
-            if (s.Value) {
-                _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
-                if (s.IsAnswered) {
-                    if (s.Value) {
-                        _rt.PushUnans();s = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtEServ", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("E"));_rt.PopUnans();
-                        if ((s.IsAnswered && s.Value)) {
+        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.TrueFalseValue>("RespondentRep", new HotDocs.Server.Engine.NumberValue[0]);_rt.PopUnans();
+        if (condition.IsAnswered) {
+            if (condition.Value) {
+                _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentLegalRepYN", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("Y"));_rt.PopUnans();
+                if (condition.IsAnswered) {
+                    if (condition.Value) {
+                        _rt.PushUnans();condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("CourtEServ", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("E"));_rt.PopUnans();
+                        if ((condition.IsAnswered && condition.Value)) {
                             _rt.MergeVar("FirmEmail", new HotDocs.Server.Engine.NumberValue[0]);
                         }
                     }
@@ -380,21 +380,21 @@ namespace HotDocs.Server.Tmpl_FC310_002Edocx {
         // The second test is passed as a delegate, so the runtime can decide when to evaluate it.
         // That lets it skip reading ICLEServ when it is unanswered. The fax is merged only when
         // the answer is "F".
-        _rt.PushUnans();s = _rt.LogicalAND(_rt.Answered("ICLEServ", new HotDocs.Server.Engine.NumberValue[0]), delegate() {
+        _rt.PushUnans();condition = _rt.LogicalAND(_rt.Answered("ICLEServ", new HotDocs.Server.Engine.NumberValue[0]), delegate() {
 return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ICLEServ", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("F"));
 }
 );_rt.PopUnans();
-        if ((s.IsAnswered && s.Value)) {
+        if ((condition.IsAnswered && condition.Value)) {
             _rt.MergeVar("ICLFax", new HotDocs.Server.Engine.NumberValue[0]);
         }
         _rt.MergeVar("ICLDX", new HotDocs.Server.Engine.NumberValue[0]);
         // The same guard is used with "E", so the child's lawyer gets either a fax or an email
         // line, never both.
-        _rt.PushUnans();s = _rt.LogicalAND(_rt.Answered("ICLEServ", new HotDocs.Server.Engine.NumberValue[0]), delegate() {
+        _rt.PushUnans();condition = _rt.LogicalAND(_rt.Answered("ICLEServ", new HotDocs.Server.Engine.NumberValue[0]), delegate() {
 return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ICLEServ", new HotDocs.Server.Engine.NumberValue[0]) == (new HotDocs.Server.Engine.TextValue("E"));
 }
 );_rt.PopUnans();
-        if ((s.IsAnswered && s.Value)) {
+        if ((condition.IsAnswered && condition.Value)) {
             _rt.MergeVar("ICLEmail", new HotDocs.Server.Engine.NumberValue[0]);
         }
         _rt.MergeVar("ICLLawyersCode", new HotDocs.Server.Engine.NumberValue[0]);
@@ -413,8 +413,8 @@ return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ICLEServ", ne
             // Only row 1 is merged in this pass; later rows are handled further down. With four
             // contraventions, row 1 is merged here, row 2 by the explicit index-2 merges below,
             // and rows 3 and 4 by the second loop.
-            _rt.PushUnans();s = _rt.TopRptNdx == new HotDocs.Server.Engine.NumberValue(new System.Nullable<int>(1));_rt.PopUnans();
-            if ((s.IsAnswered && s.Value)) {
+            _rt.PushUnans();condition = _rt.TopRptNdx == new HotDocs.Server.Engine.NumberValue(new System.Nullable<int>(1));_rt.PopUnans();
+            if ((condition.IsAnswered && condition.Value)) {
                 _rt.MergeVar("T1", new HotDocs.Server.Engine.NumberValue[0]);
                 _rt.MergeVar("D1", new HotDocs.Server.Engine.NumberValue[0]);
                 _rt.MergeVar("T2", new HotDocs.Server.Engine.NumberValue[0]);
@@ -429,8 +429,8 @@ return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ICLEServ", ne
         // Row 2 is merged through an explicit index of 2 rather than inside a loop, and only when
         // the count is at least 2. With a count of 1 this block is skipped, and the second loop
         // also merges nothing, so only row 1 appears.
-        _rt.PushUnans();s = CountContraventionsCMP_Script(new HotDocs.Server.Engine.IValue[0]) >= new HotDocs.Server.Engine.NumberValue(new System.Nullable<int>(2));_rt.PopUnans();
-        if ((s.IsAnswered && s.Value)) {
+        _rt.PushUnans();condition = CountContraventionsCMP_Script(new HotDocs.Server.Engine.IValue[0]) >= new HotDocs.Server.Engine.NumberValue(new System.Nullable<int>(2));_rt.PopUnans();
+        if ((condition.IsAnswered && condition.Value)) {
             // Each indexed merge has its own PushUnans/PopUnans pair, so the row-2 fields are
             // handled in the same unanswered-tracking scope as the other guarded steps.
             _rt.PushUnans();_rt.MergeVar("T1", new HotDocs.Server.Engine.NumberValue[1] {
@@ -444,9 +444,9 @@ return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ICLEServ", ne
             _rt.PushUnans();_rt.MergeVar("T4", new HotDocs.Server.Engine.NumberValue[1] {
                         new HotDocs.Server.Engine.NumberValue(new System.Nullable<int>(2))});_rt.PopUnans();
         }
-        _rt.PushUnans();s = CountContraventionsCMP_Script(new HotDocs.Server.Engine.IValue[0]) == new HotDocs.Server.Engine.NumberValue(new System.Nullable<int>(1));_rt.PopUnans();
-        if (s.IsAnswered) {
-            bool _tmp9 = s.Value;
+        _rt.PushUnans();condition = CountContraventionsCMP_Script(new HotDocs.Server.Engine.IValue[0]) == new HotDocs.Server.Engine.NumberValue(new System.Nullable<int>(1));_rt.PopUnans();
+        if (condition.IsAnswered) {
+            bool oneContravention = condition.Value;
         }
         // The legal representative's names and lawyers code are merged after all contravention
         // rows, whatever the representation answers were.
@@ -466,12 +466,12 @@ return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("ICLEServ", ne
         while ((_rt.TopRptNdx <= _rt.TopRptCnt)) {
             // Rows 1 and 2 are already merged at this point, so this pass merges only rows 3 and
             // up. Changing the lower bound would merge a row twice or drop it.
-            _rt.PushUnans();s = _rt.TopRptNdx == new HotDocs.Server.Engine.NumberValue(new System.Nullable<int>(3));_rt.PopUnans();
-            if (s.IsAnswered) {
-                bool _tmp10 = s.Value;
+            _rt.PushUnans();condition = _rt.TopRptNdx == new HotDocs.Server.Engine.NumberValue(new System.Nullable<int>(3));_rt.PopUnans();
+            if (condition.IsAnswered) {
+                bool isThirdRow = condition.Value;
             }
-            _rt.PushUnans();s = _rt.TopRptNdx >= new HotDocs.Server.Engine.NumberValue(new System.Nullable<int>(3));_rt.PopUnans();
-            if ((s.IsAnswered && s.Value)) {
+            _rt.PushUnans();condition = _rt.TopRptNdx >= new HotDocs.Server.Engine.NumberValue(new System.Nullable<int>(3));_rt.PopUnans();
+            if ((condition.IsAnswered && condition.Value)) {
                 _rt.MergeVar("T1", new HotDocs.Server.Engine.NumberValue[0]);
                 _rt.MergeVar("D1", new HotDocs.Server.Engine.NumberValue[0]);
                 _rt.MergeVar("T2", new HotDocs.Server.Engine.NumberValue[0]);
