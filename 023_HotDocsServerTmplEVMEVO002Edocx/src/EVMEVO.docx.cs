@@ -7,7 +7,7 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
     {
         #region XML Component 'PartyConflictCheck'
 
-        private TrueFalseValue PartyConflictCheck_var0()
+        private TrueFalseValue IsTF3Answered()
         {
             // Reports only whether TF3 has an answer, not its value, so a false answer still
             // counts as answered.
@@ -15,21 +15,14 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
         }
 
 
-        private TrueFalseValue PartyConflictCheck_var1()
+        private TrueFalseValue TF3Value()
         {
             return _rt.GetVarValue<TrueFalseValue>("TF3");
         }
 
 
-        private TrueFalseValue PartyConflictCheck_var2()
+        private TrueFalseValue TF4Value()
         {
-            return _rt.GetVarValue<TrueFalseValue>("TF4");
-        }
-
-
-        private TrueFalseValue PartyConflictCheck_var3()
-        {
-            // Reads TF4 exactly like the method above; the two must be kept in step.
             return _rt.GetVarValue<TrueFalseValue>("TF4");
         }
 
@@ -38,7 +31,7 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
 
         #region XML Component 'PartyConflictCheck2'
 
-        private string PartyConflictCheck2_var0()
+        private string PartyGivenNameIfAnswered()
         {
             // The outer PushUnans/PopUnans pair brackets building the value; each push must be
             // matched by a pop, or the state leaks into later fields.
@@ -47,13 +40,13 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
             // value is tested or used.
             TextValue val = new TextValue(new DynamicTextEvaluator(delegate ()
             {
-                StringBuilder strb0 = new StringBuilder();
+                StringBuilder sb = new StringBuilder();
                 // The inner push and pop wrap only the single field read, matching the pattern
                 // used for every field below.
                 _rt.PushUnans();
-                strb0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("PartyGName"), "PartyGName", "", null));
+                sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("PartyGName"), "PartyGName", "", null));
                 _rt.PopUnans();
-                return strb0.ToString();
+                return sb.ToString();
             }));
             _rt.PopUnans();
             // Yields null rather than an empty string when the name is unanswered, so callers can
@@ -62,41 +55,15 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
         }
 
 
-        private string PartyConflictCheck2_var1()
+        private string PartyGivenNameText()
         {
-            StringBuilder strb0 = new StringBuilder();
+            StringBuilder sb = new StringBuilder();
             _rt.PushUnans();
             // Unlike the lazy version above, this always returns a string and never null, even
             // when PartyGName is unanswered.
-            strb0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("PartyGName"), "PartyGName", "", null));
+            sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("PartyGName"), "PartyGName", "", null));
             _rt.PopUnans();
-            return strb0.ToString();
-        }
-
-
-        private string PartyConflictCheck2_var2()
-        {
-            _rt.PushUnans();
-            TextValue val = new TextValue(new DynamicTextEvaluator(delegate ()
-            {
-                StringBuilder strb0 = new StringBuilder();
-                _rt.PushUnans();
-                strb0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("PartyGName"), "PartyGName", "", null));
-                _rt.PopUnans();
-                return strb0.ToString();
-            }));
-            _rt.PopUnans();
-            return val.IsAnswered ? val.Value : null;
-        }
-
-
-        private string PartyConflictCheck2_var3()
-        {
-            StringBuilder strb0 = new StringBuilder();
-            _rt.PushUnans();
-            strb0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("PartyGName"), "PartyGName", "", null));
-            _rt.PopUnans();
-            return strb0.ToString();
+            return sb.ToString();
         }
 
         #endregion
@@ -107,27 +74,27 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
         /**
         A->Text(E->First Name, ' ', E->Last Name)
         */
-        private string _variablesforpartyrolessection_var0()
+        private string ApplicantFullName()
         {
             // Given name comes first, then family name, e.g. "Ann" and "Smith" give "Ann Smith".
-            StringBuilder strx0 = new StringBuilder();
+            StringBuilder sb = new StringBuilder();
             _rt.PushUnans();
-            strx0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("ApplicantGName"), "ApplicantGName", "", null));
+            sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("ApplicantGName"), "ApplicantGName", "", null));
             _rt.PopUnans();
             // The space is appended unconditionally, so if either name is unanswered the result
             // keeps a leading or trailing space, e.g. "Ann " or " Smith".
-            strx0.Append(" ");
+            sb.Append(" ");
             _rt.PushUnans();
-            strx0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("ApplicantFName"), "ApplicantFName", "", null));
+            sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("ApplicantFName"), "ApplicantFName", "", null));
             _rt.PopUnans();
-            return strx0.ToString();
+            return sb.ToString();
         }
 
 
         /**
         ApplicantRole = 'F'
         */
-        private TrueFalseValue _variablesforpartyrolessection_var1()
+        private TrueFalseValue IsApplicantRoleF()
         {
             // Compares against the role code as stored; a different letter case or extra spaces
             // would not match.
@@ -138,7 +105,7 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
         /**
         ApplicantRole = 'DF'
         */
-        private TrueFalseValue _variablesforpartyrolessection_var2()
+        private TrueFalseValue IsApplicantRoleDF()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("ApplicantRole") == new TextValue("DF");
         }
@@ -147,43 +114,33 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
         /**
         ApplicantRole = 'M'
         */
-        private TrueFalseValue _variablesforpartyrolessection_var3()
+        private TrueFalseValue IsApplicantRoleM()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("ApplicantRole") == new TextValue("M");
         }
 
 
         /**
-        ApplicantRole = 'DF'
-        */
-        private TrueFalseValue _variablesforpartyrolessection_var4()
-        {
-            // Same test as the 'DF' check above; both must be kept in step if the code changes.
-            return _rt.GetVarValue<MultipleChoiceValue>("ApplicantRole") == new TextValue("DF");
-        }
-
-
-        /**
         A->Text(E->First Name, ' ', E->Last Name)
         */
-        private string _variablesforpartyrolessection_var5()
+        private string RespondentFullName()
         {
-            StringBuilder strx0 = new StringBuilder();
+            StringBuilder sb = new StringBuilder();
             _rt.PushUnans();
-            strx0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("RespondentGName"), "RespondentGName", "", null));
+            sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("RespondentGName"), "RespondentGName", "", null));
             _rt.PopUnans();
-            strx0.Append(" ");
+            sb.Append(" ");
             _rt.PushUnans();
-            strx0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("RespondentFName"), "RespondentFName", "", null));
+            sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("RespondentFName"), "RespondentFName", "", null));
             _rt.PopUnans();
-            return strx0.ToString();
+            return sb.ToString();
         }
 
 
         /**
         RespondentRole = 'F'
         */
-        private TrueFalseValue _variablesforpartyrolessection_var6()
+        private TrueFalseValue IsRespondentRoleF()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("F");
         }
@@ -192,7 +149,7 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
         /**
         RespondentRole = 'DF'
         */
-        private TrueFalseValue _variablesforpartyrolessection_var7()
+        private TrueFalseValue IsRespondentRoleDF()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("DF");
         }
@@ -201,64 +158,45 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
         /**
         RespondentRole = 'M'
         */
-        private TrueFalseValue _variablesforpartyrolessection_var8()
+        private TrueFalseValue IsRespondentRoleM()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("M");
         }
 
 
         /**
-        RespondentRole = 'DF'
+        A->Text(E->First Name, ' ', E->Last Name)
         */
-        private TrueFalseValue _variablesforpartyrolessection_var9()
+        private string OtherPartyFullName()
         {
-            // Same test as the other RespondentRole 'DF' check; both must be kept in step if the
-            // code changes.
-            return _rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("DF");
+            StringBuilder sb = new StringBuilder();
+            _rt.PushUnans();
+            sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("AFOtherGName"), "AFOtherGName", "", null));
+            _rt.PopUnans();
+            sb.Append(" ");
+            _rt.PushUnans();
+            sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("AFOtherFName"), "AFOtherFName", "", null));
+            _rt.PopUnans();
+            return sb.ToString();
         }
 
 
         /**
         A->Text(E->First Name, ' ', E->Last Name)
         */
-        private string _variablesforpartyrolessection_var10()
-        {
-            StringBuilder strx0 = new StringBuilder();
-            _rt.PushUnans();
-            strx0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("AFOtherGName"), "AFOtherGName", "", null));
-            _rt.PopUnans();
-            strx0.Append(" ");
-            _rt.PushUnans();
-            strx0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("AFOtherFName"), "AFOtherFName", "", null));
-            _rt.PopUnans();
-            return strx0.ToString();
-        }
-
-
-        /**
-        A->Text(E->First Name, ' ', E->Last Name)
-        */
-        private string _variablesforpartyrolessection_var11()
+        private string ChildLawyerFullName()
         {
             // The counsel name follows the same given-then-family order and spacing rule as the
             // party names.
-            StringBuilder strx0 = new StringBuilder();
+            StringBuilder sb = new StringBuilder();
             _rt.PushUnans();
-            strx0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("ICLSolGName"), "ICLSolGName", "", null));
+            sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("ICLSolGName"), "ICLSolGName", "", null));
             _rt.PopUnans();
-            strx0.Append(" ");
+            sb.Append(" ");
             _rt.PushUnans();
-            strx0.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("ICLSolFName"), "ICLSolFName", "", null));
+            sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("ICLSolFName"), "ICLSolFName", "", null));
             _rt.PopUnans();
-            return strx0.ToString();
-        }
-
-
-        private TrueFalseValue _variablesforpartyrolessection_var12()
-        {
-            // Same read of TF3 as in the PartyConflictCheck component; a rename of TF3 must update
-            // both.
-            return _rt.GetVarValue<TrueFalseValue>("TF3");
+            return sb.ToString();
         }
 
         #endregion

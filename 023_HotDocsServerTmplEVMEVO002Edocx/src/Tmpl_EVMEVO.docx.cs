@@ -17,9 +17,9 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
         /// With three entries the returned values are 1, 2, 3 and the sum ends at 6.
         /// </summary>
         public NumberValue AddAppIncrementCounterCMP_Script(params IValue[] vals) {
-            TrueFalseValue _;
+            TrueFalseValue condition;
             NumberValue IncrementCounter;
-            _ = TrueFalseValue.Unanswered;
+            condition = TrueFalseValue.Unanswered;
             IncrementCounter = NumberValue.Unanswered;
             // While an unanswered evaluation is in progress, the script is skipped and returns an
             // unanswered counter, so the sum is left unchanged.
@@ -63,9 +63,9 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
         /// entries it returns 1 and 2, and the sum ends at 3.
         /// </summary>
         public NumberValue AddRespIncrementCounterCMP_Script(params IValue[] vals) {
-            TrueFalseValue _;
+            TrueFalseValue condition;
             NumberValue IncrementCounter;
-            _ = TrueFalseValue.Unanswered;
+            condition = TrueFalseValue.Unanswered;
             IncrementCounter = NumberValue.Unanswered;
             if (this._rt.Unans) {
                 return IncrementCounter;
@@ -85,8 +85,8 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
         }
 
         public void Notice_0020of_0020Risk_0020Details_Script(params IValue[] vals) {
-            TrueFalseValue _;
-            _ = TrueFalseValue.Unanswered;
+            TrueFalseValue condition;
+            condition = TrueFalseValue.Unanswered;
             // Every follow-up variable is hidden up front, and only those whose conditions hold
             // are shown again below. This way an answer changed back to "no" hides its dependents
             // again.
@@ -119,73 +119,73 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
             // unanswered value instead of stopping the script. The IsAnswered check then treats it
             // as "no".
             this._rt.PushUnans();
-            _ = this._rt.GetVarValue<TrueFalseValue>("TF1");
+            condition = this._rt.GetVarValue<TrueFalseValue>("TF1");
             this._rt.PopUnans();
-            if ((_.IsAnswered && _.Value)) {
+            if ((condition.IsAnswered && condition.Value)) {
                 this._rt.HideVar("TF2", false);
                 this._rt.RequireVar("TF2");
                 this._rt.PushUnans();
-                _ = this._rt.GetVarValue<TrueFalseValue>("TF2");
+                condition = this._rt.GetVarValue<TrueFalseValue>("TF2");
                 this._rt.PopUnans();
-                if ((_.IsAnswered && _.Value)) {
+                if ((condition.IsAnswered && condition.Value)) {
                     this._rt.HideVar("T1", false);
                     this._rt.RequireVar("T1");
                 }
                 this._rt.HideVar("TF3", false);
                 this._rt.RequireVar("TF3");
                 this._rt.PushUnans();
-                _ = this._rt.GetVarValue<TrueFalseValue>("TF3");
+                condition = this._rt.GetVarValue<TrueFalseValue>("TF3");
                 this._rt.PopUnans();
-                if ((_.IsAnswered && _.Value)) {
+                if ((condition.IsAnswered && condition.Value)) {
                     this._rt.HideVar("T2", false);
                     this._rt.RequireVar("T2");
                 }
                 // MC1 is shown when either TF2 or TF3 is true. LogicalOR takes TF3 as a delegate,
                 // so TF3 is only read when TF2 does not settle the result.
                 this._rt.PushUnans();
-                _ = this._rt.LogicalOR(this._rt.GetVarValue<TrueFalseValue>("TF2"), delegate () {
+                condition = this._rt.LogicalOR(this._rt.GetVarValue<TrueFalseValue>("TF2"), delegate () {
                         return this._rt.GetVarValue<TrueFalseValue>("TF3");
                     });
                 this._rt.PopUnans();
-                if ((_.IsAnswered && _.Value)) {
+                if ((condition.IsAnswered && condition.Value)) {
                     this._rt.HideVar("MC1", false);
                     this._rt.RequireVar("MC1");
                 }
                 this._rt.HideVar("TF4", false);
                 this._rt.RequireVar("TF4");
                 this._rt.PushUnans();
-                _ = this._rt.GetVarValue<TrueFalseValue>("TF4");
+                condition = this._rt.GetVarValue<TrueFalseValue>("TF4");
                 this._rt.PopUnans();
-                if ((_.IsAnswered && _.Value)) {
+                if ((condition.IsAnswered && condition.Value)) {
                     this._rt.HideVar("MC2", false);
                     this._rt.RequireVar("MC2");
                     this._rt.PushUnans();
                     // MC2 options "1" to "4" each reveal one text field, T3 to T6 in that order.
                     // Any other option reveals none of them.
-                    _ = (this._rt.GetVarValue<MultipleChoiceValue>("MC2") == new TextValue("1"));
+                    condition = (this._rt.GetVarValue<MultipleChoiceValue>("MC2") == new TextValue("1"));
                     this._rt.PopUnans();
-                    if ((_.IsAnswered && _.Value)) {
+                    if ((condition.IsAnswered && condition.Value)) {
                         this._rt.HideVar("T3", false);
                         this._rt.RequireVar("T3");
                     }
                     this._rt.PushUnans();
-                    _ = (this._rt.GetVarValue<MultipleChoiceValue>("MC2") == new TextValue("2"));
+                    condition = (this._rt.GetVarValue<MultipleChoiceValue>("MC2") == new TextValue("2"));
                     this._rt.PopUnans();
-                    if ((_.IsAnswered && _.Value)) {
+                    if ((condition.IsAnswered && condition.Value)) {
                         this._rt.HideVar("T4", false);
                         this._rt.RequireVar("T4");
                     }
                     this._rt.PushUnans();
-                    _ = (this._rt.GetVarValue<MultipleChoiceValue>("MC2") == new TextValue("3"));
+                    condition = (this._rt.GetVarValue<MultipleChoiceValue>("MC2") == new TextValue("3"));
                     this._rt.PopUnans();
-                    if ((_.IsAnswered && _.Value)) {
+                    if ((condition.IsAnswered && condition.Value)) {
                         this._rt.HideVar("T5", false);
                         this._rt.RequireVar("T5");
                     }
                     this._rt.PushUnans();
-                    _ = (this._rt.GetVarValue<MultipleChoiceValue>("MC2") == new TextValue("4"));
+                    condition = (this._rt.GetVarValue<MultipleChoiceValue>("MC2") == new TextValue("4"));
                     this._rt.PopUnans();
-                    if ((_.IsAnswered && _.Value)) {
+                    if ((condition.IsAnswered && condition.Value)) {
                         this._rt.HideVar("T6", false);
                         this._rt.RequireVar("T6");
                     }
@@ -194,57 +194,57 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
             // This tests for an answered false, not merely "not true". An unanswered TF1 shows
             // neither the TF2 branch nor the TF5 branch.
             this._rt.PushUnans();
-            _ = !this._rt.GetVarValue<TrueFalseValue>("TF1");
+            condition = !this._rt.GetVarValue<TrueFalseValue>("TF1");
             this._rt.PopUnans();
-            if ((_.IsAnswered && _.Value)) {
+            if ((condition.IsAnswered && condition.Value)) {
                 // The divider is shown together with TF5 so that the heading appears only when
                 // that group of questions is visible.
                 this._rt.HideVar("Horizontal Divider Allegations relating to fa", false);
                 this._rt.HideVar("TF5", false);
                 this._rt.RequireVar("TF5");
                 this._rt.PushUnans();
-                _ = this._rt.GetVarValue<TrueFalseValue>("TF5");
+                condition = this._rt.GetVarValue<TrueFalseValue>("TF5");
                 this._rt.PopUnans();
                 // T7 and TF6 are both gated only by TF5. MC3 and its fields T8 to T11 also need
                 // TF6 to be true.
-                if ((_.IsAnswered && _.Value)) {
+                if ((condition.IsAnswered && condition.Value)) {
                     this._rt.HideVar("T7", false);
                     this._rt.RequireVar("T7");
                     this._rt.HideVar("TF6", false);
                     this._rt.RequireVar("TF6");
                     this._rt.PushUnans();
-                    _ = this._rt.GetVarValue<TrueFalseValue>("TF6");
+                    condition = this._rt.GetVarValue<TrueFalseValue>("TF6");
                     this._rt.PopUnans();
-                    if ((_.IsAnswered && _.Value)) {
+                    if ((condition.IsAnswered && condition.Value)) {
                         this._rt.HideVar("MC3", false);
                         this._rt.RequireVar("MC3");
                         this._rt.PushUnans();
                         // MC3 options "1" to "4" map to T8 through T11 in the same way that MC2
                         // maps to T3 through T6.
-                        _ = (this._rt.GetVarValue<MultipleChoiceValue>("MC3") == new TextValue("1"));
+                        condition = (this._rt.GetVarValue<MultipleChoiceValue>("MC3") == new TextValue("1"));
                         this._rt.PopUnans();
-                        if ((_.IsAnswered && _.Value)) {
+                        if ((condition.IsAnswered && condition.Value)) {
                             this._rt.HideVar("T8", false);
                             this._rt.RequireVar("T8");
                         }
                         this._rt.PushUnans();
-                        _ = (this._rt.GetVarValue<MultipleChoiceValue>("MC3") == new TextValue("2"));
+                        condition = (this._rt.GetVarValue<MultipleChoiceValue>("MC3") == new TextValue("2"));
                         this._rt.PopUnans();
-                        if ((_.IsAnswered && _.Value)) {
+                        if ((condition.IsAnswered && condition.Value)) {
                             this._rt.HideVar("T9", false);
                             this._rt.RequireVar("T9");
                         }
                         this._rt.PushUnans();
-                        _ = (this._rt.GetVarValue<MultipleChoiceValue>("MC3") == new TextValue("3"));
+                        condition = (this._rt.GetVarValue<MultipleChoiceValue>("MC3") == new TextValue("3"));
                         this._rt.PopUnans();
-                        if ((_.IsAnswered && _.Value)) {
+                        if ((condition.IsAnswered && condition.Value)) {
                             this._rt.HideVar("T10", false);
                             this._rt.RequireVar("T10");
                         }
                         this._rt.PushUnans();
-                        _ = (this._rt.GetVarValue<MultipleChoiceValue>("MC3") == new TextValue("4"));
+                        condition = (this._rt.GetVarValue<MultipleChoiceValue>("MC3") == new TextValue("4"));
                         this._rt.PopUnans();
-                        if ((_.IsAnswered && _.Value)) {
+                        if ((condition.IsAnswered && condition.Value)) {
                             this._rt.HideVar("T11", false);
                             this._rt.RequireVar("T11");
                         }
@@ -254,9 +254,9 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
             // TF7 is independent of TF1 and is required at the top, so MC4 and T12 depend only on
             // its answer.
             this._rt.PushUnans();
-            _ = this._rt.GetVarValue<TrueFalseValue>("TF7");
+            condition = this._rt.GetVarValue<TrueFalseValue>("TF7");
             this._rt.PopUnans();
-            if ((_.IsAnswered && _.Value)) {
+            if ((condition.IsAnswered && condition.Value)) {
                 this._rt.HideVar("MC4", false);
                 this._rt.RequireVar("MC4");
                 this._rt.HideVar("T12", false);

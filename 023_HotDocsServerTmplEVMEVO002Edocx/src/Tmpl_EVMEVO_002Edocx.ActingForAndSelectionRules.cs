@@ -10,7 +10,7 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
         /// clearing a trigger hides its dependants on the next run.
         /// </summary>
         public void Additional_0020Respondent_0020Details_Script(params IValue[] vals) {
-            TrueFalseValue v = TrueFalseValue.Unanswered;
+            TrueFalseValue condition = TrueFalseValue.Unanswered;
             _rt.PushScript("Additional Respondent Details", ScriptType.Normal);
             _rt.PushUnans();
             // At most 9 additional respondents can be entered in this repeat.
@@ -31,41 +31,41 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
             _rt.HideVar("AddRespLegalRepDX", true);
             _rt.HideVar("AddRespLegalRepYN", true);
             _rt.PushUnans();
-            v = _rt.Answered("AddRespGName", new NumberValue[]{});
+            condition = _rt.Answered("AddRespGName", new NumberValue[]{});
             _rt.PopUnans();
             // AddRespRep and the interpreter question become required only after a given name is
             // entered, so blank rows do not demand answers.
-            if (v.IsAnswered && v.Value) {
+            if (condition.IsAnswered && condition.Value) {
                 _rt.RequireVar("AddRespRep");
                 _rt.RequireVar("AddRespInterpreterYN");
             }
             _rt.PushUnans();
-            v = (_rt.GetVarValue<MultipleChoiceValue>("AddRespRole", new NumberValue[]{}) == new TextValue("O"));
+            condition = (_rt.GetVarValue<MultipleChoiceValue>("AddRespRole", new NumberValue[]{}) == new TextValue("O"));
             _rt.PopUnans();
-            if (v.IsAnswered && v.Value) {
+            if (condition.IsAnswered && condition.Value) {
                 _rt.HideVar("AddRespRoleOther", false);
                 _rt.RequireVar("AddRespRoleOther");
             }
             _rt.PushUnans();
-            v = (_rt.GetVarValue<MultipleChoiceValue>("AddRespInterpreterYN", new NumberValue[]{}) == new TextValue("Y"));
+            condition = (_rt.GetVarValue<MultipleChoiceValue>("AddRespInterpreterYN", new NumberValue[]{}) == new TextValue("Y"));
             _rt.PopUnans();
-            if (v.IsAnswered && v.Value) {
+            if (condition.IsAnswered && condition.Value) {
                 _rt.HideVar("AddRespLang", false);
                 _rt.RequireVar("AddRespLang");
             }
             _rt.PushUnans();
-            v = _rt.GetVarValue<TrueFalseValue>("AddRespRep", new NumberValue[]{});
+            condition = _rt.GetVarValue<TrueFalseValue>("AddRespRep", new NumberValue[]{});
             _rt.PopUnans();
             // The firm's contact fields are shown only when AddRespRep is true and
             // AddRespLegalRepYN is "N". AddRespLegalRepYN itself is required only while AddRespRep
             // is true.
-            if (v.IsAnswered && v.Value) {
+            if (condition.IsAnswered && condition.Value) {
                 _rt.HideVar("AddRespLegalRepYN", false);
                 _rt.RequireVar("AddRespLegalRepYN");
                 _rt.PushUnans();
-                v = (_rt.GetVarValue<MultipleChoiceValue>("AddRespLegalRepYN", new NumberValue[]{}) == new TextValue("N"));
+                condition = (_rt.GetVarValue<MultipleChoiceValue>("AddRespLegalRepYN", new NumberValue[]{}) == new TextValue("N"));
                 _rt.PopUnans();
-                if (v.IsAnswered && v.Value) {
+                if (condition.IsAnswered && condition.Value) {
                     _rt.HideVar("AddRespLegalRep", false);
                     _rt.HideVar("AddRespLegalRepAdd1", false);
                     _rt.HideVar("AddRespLegalRepSuburb", false);
@@ -83,15 +83,15 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
         }
         
         public void Acting_0020For_Script(params IValue[] vals) {
-            TrueFalseValue v = TrueFalseValue.Unanswered;
+            TrueFalseValue condition = TrueFalseValue.Unanswered;
             _rt.PushScript("Acting For", ScriptType.Normal);
             _rt.RequireVar("PartyActing");
             _rt.PushUnans();
             // Only the truth of the result is used here; an unanswered result counts as "no
             // change" and leaves the fields below as they are.
-            v = Has_005FPartyActing_005Fchanged_Script();
+            condition = Has_005FPartyActing_005Fchanged_Script();
             _rt.PopUnans();
-            if (v.IsAnswered && v.Value) {
+            if (condition.IsAnswered && condition.Value) {
                 // When the represented party changes, these service and contact details and the
                 // tmpActingFor values belong to the previous party, so they are reset to
                 // unanswered before anything else reads them.
@@ -163,41 +163,41 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
             _rt.HideVar("Acting for Other Party Details", true);
             _rt.HideVar("ICL_YN", true);
             _rt.PushUnans();
-            v = (_rt.GetVarValue<MultipleChoiceValue>("PartyActing", new NumberValue[]{}) == new TextValue("C"));
+            condition = (_rt.GetVarValue<MultipleChoiceValue>("PartyActing", new NumberValue[]{}) == new TextValue("C"));
             _rt.PopUnans();
             // "C" shows the Independent Children's Lawyer dialog directly. Any other answer asks
             // ICL_YN instead, and only "Y" there shows the dialog.
-            if (v.IsAnswered) {
-                if (v.Value) {
+            if (condition.IsAnswered) {
+                if (condition.Value) {
                     _rt.HideVar("Independent Children's Lawyer", false);
                 }
                 else {
                     _rt.HideVar("ICL_YN", false);
                     _rt.RequireVar("ICL_YN");
                     _rt.PushUnans();
-                    v = (_rt.GetVarValue<MultipleChoiceValue>("ICL_YN", new NumberValue[]{}) == new TextValue("Y"));
+                    condition = (_rt.GetVarValue<MultipleChoiceValue>("ICL_YN", new NumberValue[]{}) == new TextValue("Y"));
                     _rt.PopUnans();
-                    if (v.IsAnswered && v.Value) {
+                    if (condition.IsAnswered && condition.Value) {
                         _rt.HideVar("Independent Children's Lawyer", false);
                     }
                 }
             }
             _rt.PushUnans();
-            v = (_rt.GetVarValue<MultipleChoiceValue>("PartyActing", new NumberValue[]{}) == new TextValue("O"));
+            condition = (_rt.GetVarValue<MultipleChoiceValue>("PartyActing", new NumberValue[]{}) == new TextValue("O"));
             _rt.PopUnans();
             // "O" shows the other party details directly. Any other answer requires OtherPartyYN,
             // and only "Y" there shows them.
-            if (v.IsAnswered) {
-                if (v.Value) {
+            if (condition.IsAnswered) {
+                if (condition.Value) {
                     _rt.HideVar("Acting for Other Party Details", false);
                 }
                 else {
                     _rt.HideVar("OtherPartyYN", false);
                     _rt.RequireVar("OtherPartyYN");
                     _rt.PushUnans();
-                    v = (_rt.GetVarValue<MultipleChoiceValue>("OtherPartyYN", new NumberValue[]{}) == new TextValue("Y"));
+                    condition = (_rt.GetVarValue<MultipleChoiceValue>("OtherPartyYN", new NumberValue[]{}) == new TextValue("Y"));
                     _rt.PopUnans();
-                    if (v.IsAnswered && v.Value) {
+                    if (condition.IsAnswered && condition.Value) {
                         _rt.HideVar("Acting for Other Party Details", false);
                     }
                 }
@@ -208,15 +208,15 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
             _rt.HideVar("Additional Applicant Details", true);
             _rt.HideVar("Additional Respondent Details", true);
             _rt.PushUnans();
-            v = (_rt.GetVarValue<MultipleChoiceValue>("ApplicantAdditionalYN", new NumberValue[]{}) == new TextValue("Y"));
+            condition = (_rt.GetVarValue<MultipleChoiceValue>("ApplicantAdditionalYN", new NumberValue[]{}) == new TextValue("Y"));
             _rt.PopUnans();
-            if (v.IsAnswered && v.Value) {
+            if (condition.IsAnswered && condition.Value) {
                 _rt.HideVar("Additional Applicant Details", false);
             }
             _rt.PushUnans();
-            v = (_rt.GetVarValue<MultipleChoiceValue>("RespondentsAdditionalYN", new NumberValue[]{}) == new TextValue("Y"));
+            condition = (_rt.GetVarValue<MultipleChoiceValue>("RespondentsAdditionalYN", new NumberValue[]{}) == new TextValue("Y"));
             _rt.PopUnans();
-            if (v.IsAnswered && v.Value) {
+            if (condition.IsAnswered && condition.Value) {
                 _rt.HideVar("Additional Respondent Details", false);
             }
             _rt.PopScript();
@@ -233,47 +233,47 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
         /// and the saved value becomes "B".
         /// </summary>
         public TrueFalseValue Has_005FApplicantSelect_005Fchanged_Script(params IValue[] vals) {
-            TrueFalseValue v = TrueFalseValue.Unanswered;
-            TrueFalseValue w = TrueFalseValue.Unanswered;
+            TrueFalseValue condition = TrueFalseValue.Unanswered;
+            TrueFalseValue changed = TrueFalseValue.Unanswered;
             // Returning early here also skips the save below, so the stored copy is only refreshed
             // when the script actually runs.
             if (_rt.Unans) {
-                return w;
+                return changed;
             }
             _rt.PushScript("Has_ApplicantSelect_changed", ScriptType.FunctionCall);
             _rt.PushUnans();
-            v = _rt.Answered("ApplicantSelect_Saved", new NumberValue[]{});
+            condition = _rt.Answered("ApplicantSelect_Saved", new NumberValue[]{});
             _rt.PopUnans();
-            if (v.IsAnswered) {
-                if (v.Value) {
+            if (condition.IsAnswered) {
+                if (condition.Value) {
                     _rt.PushUnans();
-                    v = _rt.Answered("ApplicantSelect", new NumberValue[]{});
+                    condition = _rt.Answered("ApplicantSelect", new NumberValue[]{});
                     _rt.PopUnans();
-                    if (v.IsAnswered) {
-                        if (v.Value) {
+                    if (condition.IsAnswered) {
+                        if (condition.Value) {
                             _rt.PushUnans();
-                            v = (_rt.GetVarValue<MultipleChoiceValue>("ApplicantSelect", new NumberValue[]{}) != _rt.GetVarValue<MultipleChoiceValue>("ApplicantSelect_Saved", new NumberValue[]{}));
+                            condition = (_rt.GetVarValue<MultipleChoiceValue>("ApplicantSelect", new NumberValue[]{}) != _rt.GetVarValue<MultipleChoiceValue>("ApplicantSelect_Saved", new NumberValue[]{}));
                             _rt.PopUnans();
-                            if (v.IsAnswered && v.Value) {
+                            if (condition.IsAnswered && condition.Value) {
                                 _rt.PushUnans();
-                                w = new TrueFalseValue(true);
+                                changed = new TrueFalseValue(true);
                                 _rt.PopUnans();
                             }
                         }
                         else {
                             _rt.PushUnans();
-                            w = new TrueFalseValue(true);
+                            changed = new TrueFalseValue(true);
                             _rt.PopUnans();
                         }
                     }
                 }
                 else {
                     _rt.PushUnans();
-                    v = _rt.Answered("ApplicantSelect", new NumberValue[]{});
+                    condition = _rt.Answered("ApplicantSelect", new NumberValue[]{});
                     _rt.PopUnans();
-                    if (v.IsAnswered && v.Value) {
+                    if (condition.IsAnswered && condition.Value) {
                         _rt.PushUnans();
-                        w = new TrueFalseValue(true);
+                        changed = new TrueFalseValue(true);
                         _rt.PopUnans();
                     }
                 }
@@ -284,7 +284,7 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
             _rt.SetVarValue<MultipleChoiceValue>("ApplicantSelect_Saved", _rt.GetVarValue<MultipleChoiceValue>("ApplicantSelect", new NumberValue[]{}), new NumberValue[]{});
             _rt.PopUnans();
             _rt.PopScript();
-            return w;
+            return changed;
         }
         
         /// <summary>
@@ -293,45 +293,45 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
         /// call.
         /// </summary>
         public TrueFalseValue Has_005FRespondentSelect_005Fchanged_Script(params IValue[] vals) {
-            TrueFalseValue v = TrueFalseValue.Unanswered;
-            TrueFalseValue w = TrueFalseValue.Unanswered;
+            TrueFalseValue condition = TrueFalseValue.Unanswered;
+            TrueFalseValue changed = TrueFalseValue.Unanswered;
             if (_rt.Unans) {
-                return w;
+                return changed;
             }
             _rt.PushScript("Has_RespondentSelect_changed", ScriptType.FunctionCall);
             _rt.PushUnans();
-            v = _rt.Answered("RespondentSelect_Saved", new NumberValue[]{});
+            condition = _rt.Answered("RespondentSelect_Saved", new NumberValue[]{});
             _rt.PopUnans();
-            if (v.IsAnswered) {
-                if (v.Value) {
+            if (condition.IsAnswered) {
+                if (condition.Value) {
                     _rt.PushUnans();
-                    v = _rt.Answered("RespondentSelect", new NumberValue[]{});
+                    condition = _rt.Answered("RespondentSelect", new NumberValue[]{});
                     _rt.PopUnans();
-                    if (v.IsAnswered) {
-                        if (v.Value) {
+                    if (condition.IsAnswered) {
+                        if (condition.Value) {
                             _rt.PushUnans();
-                            v = (_rt.GetVarValue<MultipleChoiceValue>("RespondentSelect", new NumberValue[]{}) != _rt.GetVarValue<MultipleChoiceValue>("RespondentSelect_Saved", new NumberValue[]{}));
+                            condition = (_rt.GetVarValue<MultipleChoiceValue>("RespondentSelect", new NumberValue[]{}) != _rt.GetVarValue<MultipleChoiceValue>("RespondentSelect_Saved", new NumberValue[]{}));
                             _rt.PopUnans();
-                            if (v.IsAnswered && v.Value) {
+                            if (condition.IsAnswered && condition.Value) {
                                 _rt.PushUnans();
-                                w = new TrueFalseValue(true);
+                                changed = new TrueFalseValue(true);
                                 _rt.PopUnans();
                             }
                         }
                         else {
                             _rt.PushUnans();
-                            w = new TrueFalseValue(true);
+                            changed = new TrueFalseValue(true);
                             _rt.PopUnans();
                         }
                     }
                 }
                 else {
                     _rt.PushUnans();
-                    v = _rt.Answered("RespondentSelect", new NumberValue[]{});
+                    condition = _rt.Answered("RespondentSelect", new NumberValue[]{});
                     _rt.PopUnans();
-                    if (v.IsAnswered && v.Value) {
+                    if (condition.IsAnswered && condition.Value) {
                         _rt.PushUnans();
-                        w = new TrueFalseValue(true);
+                        changed = new TrueFalseValue(true);
                         _rt.PopUnans();
                     }
                 }
@@ -342,7 +342,7 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
             _rt.SetVarValue<MultipleChoiceValue>("RespondentSelect_Saved", _rt.GetVarValue<MultipleChoiceValue>("RespondentSelect", new NumberValue[]{}), new NumberValue[]{});
             _rt.PopUnans();
             _rt.PopScript();
-            return w;
+            return changed;
         }
         
         /// <summary>
@@ -351,14 +351,14 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
         /// alone. The return value is an answered empty text and only signals that the copy ran.
         /// </summary>
         public TextValue PartyDetailsSetApplicant_Script(params IValue[] vals) {
-            TrueFalseValue v = TrueFalseValue.Unanswered;
-            TextValue w = TextValue.Unanswered;
+            TrueFalseValue isSelected = TrueFalseValue.Unanswered;
+            TextValue result = TextValue.Unanswered;
             if (_rt.Unans) {
-                return w;
+                return result;
             }
             _rt.PushScript("PartyDetailsSetApplicant", ScriptType.FunctionCall);
             _rt.PushUnans();
-            w = new TextValue("");
+            result = new TextValue("");
             _rt.PopUnans();
             _rt.AskVar("Primary Party Details", true);
             _rt.PushRpt("Primary Party Details", "", "", SortDirection.Ascending, "", SortDirection.Ascending, "", false);
@@ -368,9 +368,9 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
                 _rt.PushUnans();
                 // If either side is unanswered the comparison is unanswered, so rows without a
                 // given name are skipped.
-                v = (_rt.GetVarValue<MultipleChoiceValue>("ApplicantSelect", new NumberValue[]{}) == _rt.GetVarValue<TextValue>("PartyGName", new NumberValue[]{}));
+                isSelected = (_rt.GetVarValue<MultipleChoiceValue>("ApplicantSelect", new NumberValue[]{}) == _rt.GetVarValue<TextValue>("PartyGName", new NumberValue[]{}));
                 _rt.PopUnans();
-                if (v.IsAnswered && v.Value) {
+                if (isSelected.IsAnswered && isSelected.Value) {
                     // These calls use DefaultVarValue, unlike the SetVarValue clearing in
                     // Acting_For, so the copied values are offered as defaults. When several rows
                     // share the selected given name, each one is applied in row order.
@@ -444,7 +444,7 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx {
             }
             _rt.PopRpt();
             _rt.PopScript();
-            return w;
+            return result;
         }
     }
 }

@@ -12,7 +12,7 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
         /// </summary>
         public TextValue PartyDetailsSetRespondent_Script(params IValue[] vals)
         {
-            TrueFalseValue _v = TrueFalseValue.Unanswered;
+            TrueFalseValue isSelected = TrueFalseValue.Unanswered;
             TextValue _return = TextValue.Unanswered;
             // In an unanswered context this returns unanswered at once and copies nothing.
             if (_rt.Unans)
@@ -30,9 +30,9 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
                 // and counts as no match. Matching uses PartyGName alone, so two entries with the
                 // same PartyGName both match. Each copy is a default, so the first match's values
                 // are kept and a later match only fills fields the first left empty.
-                _v = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentSelect") == _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("PartyGName");
+                isSelected = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RespondentSelect") == _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("PartyGName");
                 _rt.PopUnans();
-                if (_v.IsAnswered && (bool)_v)
+                if (isSelected.IsAnswered && (bool)isSelected)
                 {
                     _rt.PushUnans();
                     // Each field is a default, so a Respondent answer already given is never
@@ -114,7 +114,7 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
         /// </summary>
         public TrueFalseValue Has_005FPartyActing_005Fchanged_Script(params IValue[] vals)
         {
-            TrueFalseValue _v = TrueFalseValue.Unanswered;
+            TrueFalseValue condition = TrueFalseValue.Unanswered;
             // Only ever set to true below. When no change is found it stays unanswered, so callers
             // get unanswered rather than false.
             TrueFalseValue _return = TrueFalseValue.Unanswered;
@@ -128,23 +128,23 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
             // value was saved but PartyActing has since been cleared. Nothing was saved yet and
             // PartyActing is now answered. For example, saved "R" and PartyActing now another
             // option gives true, and the snapshot then takes the new option.
-            _v = _rt.Answered("PartyActing_Saved");
+            condition = _rt.Answered("PartyActing_Saved");
             _rt.PopUnans();
-            if (_v.IsAnswered)
+            if (condition.IsAnswered)
             {
-                if ((bool)_v)
+                if ((bool)condition)
                 {
                     _rt.PushUnans();
-                    _v = _rt.Answered("PartyActing");
+                    condition = _rt.Answered("PartyActing");
                     _rt.PopUnans();
-                    if (_v.IsAnswered)
+                    if (condition.IsAnswered)
                     {
-                        if ((bool)_v)
+                        if ((bool)condition)
                         {
                             _rt.PushUnans();
-                            _v = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing") != _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing_Saved");
+                            condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing") != _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing_Saved");
                             _rt.PopUnans();
-                            if (_v.IsAnswered && (bool)_v)
+                            if (condition.IsAnswered && (bool)condition)
                             {
                                 _rt.PushUnans();
                                 _return = new TrueFalseValue(true);
@@ -162,9 +162,9 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
                 else
                 {
                     _rt.PushUnans();
-                    _v = _rt.Answered("PartyActing");
+                    condition = _rt.Answered("PartyActing");
                     _rt.PopUnans();
-                    if (_v.IsAnswered && (bool)_v)
+                    if (condition.IsAnswered && (bool)condition)
                     {
                         _rt.PushUnans();
                         _return = new TrueFalseValue(true);
@@ -188,7 +188,7 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
         /// </summary>
         public void Other_0020Side_0020Service_0020Details_Script(params IValue[] vals)
         {
-            TrueFalseValue _v = TrueFalseValue.Unanswered;
+            TrueFalseValue condition = TrueFalseValue.Unanswered;
             _rt.PushScript("Other Side Service Details", ScriptType.Calculation);
             _rt.RequireVar("OPRep");
             _rt.RequireVar("OPEServ");
@@ -215,13 +215,13 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
             _rt.HideVar("OPServFax", true);
             _rt.HideVar("OPServEmail", true);
             _rt.PushUnans();
-            _v = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPRep") == new TextValue("Y");
+            condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPRep") == new TextValue("Y");
             _rt.PopUnans();
             // OPRep "Y" shows the lawyer fields. Any other answer shows the service-address fields
             // instead, so the two groups are never shown together.
-            if (_v.IsAnswered)
+            if (condition.IsAnswered)
             {
-                if ((bool)_v)
+                if ((bool)condition)
                 {
                     _rt.HideVar("OPSolSolName", false);
                     _rt.HideVar("OPSolName", false);
@@ -236,9 +236,9 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
                     _rt.HideVar("OPSolEmail", false);
                     _rt.PushUnans();
                     // The same "No" rule applies to the lawyer's fax and email.
-                    _v = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("No");
+                    condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("No");
                     _rt.PopUnans();
-                    if (_v.IsAnswered && (bool)_v)
+                    if (condition.IsAnswered && (bool)condition)
                     {
                         _rt.GrayVar("OPSolFax", true);
                         _rt.GrayVar("OPSolEmail", true);
@@ -258,11 +258,11 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
                     // When PartyActing is "R" the service details come from the Applicant answers.
                     // Any other answer takes them from the Respondent answers. With PartyActing
                     // unanswered nothing is prefilled, though the fields are still shown.
-                    _v = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing") == new TextValue("R");
+                    condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PartyActing") == new TextValue("R");
                     _rt.PopUnans();
-                    if (_v.IsAnswered)
+                    if (condition.IsAnswered)
                     {
-                        if ((bool)_v)
+                        if ((bool)condition)
                         {
                             _rt.PushUnans();
                             // DefaultVarValue fills a field only while it has no answer. A value
@@ -285,18 +285,18 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
                             _rt.PushUnans();
                             // Fax is prefilled only for OPEServ "F" and email only for "E". For
                             // any other answer those two fields are left as they are.
-                            _v = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("F");
+                            condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("F");
                             _rt.PopUnans();
-                            if (_v.IsAnswered && (bool)_v)
+                            if (condition.IsAnswered && (bool)condition)
                             {
                                 _rt.PushUnans();
                                 _rt.DefaultVarValue<HotDocs.Server.Engine.TextValue>("OPServFax", _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("ApplicantFax"));
                                 _rt.PopUnans();
                             }
                             _rt.PushUnans();
-                            _v = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("E");
+                            condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("E");
                             _rt.PopUnans();
-                            if (_v.IsAnswered && (bool)_v)
+                            if (condition.IsAnswered && (bool)condition)
                             {
                                 _rt.PushUnans();
                                 _rt.DefaultVarValue<HotDocs.Server.Engine.TextValue>("OPServEmail", _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("ApplicantEmail"));
@@ -304,9 +304,9 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
                             }
                             _rt.PushUnans();
                             // For OPEServ "No" the fax and email fields stay visible but greyed.
-                            _v = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("No");
+                            condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("No");
                             _rt.PopUnans();
-                            if (_v.IsAnswered && (bool)_v)
+                            if (condition.IsAnswered && (bool)condition)
                             {
                                 _rt.GrayVar("OPServFax", true);
                                 _rt.GrayVar("OPServEmail", true);
@@ -330,27 +330,27 @@ namespace HotDocs.Server.Tmpl_EVMEVO_002Edocx
                             _rt.DefaultVarValue<HotDocs.Server.Engine.TextValue>("OPServPh", _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("RespondentHPh"));
                             _rt.PopUnans();
                             _rt.PushUnans();
-                            _v = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("F");
+                            condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("F");
                             _rt.PopUnans();
-                            if (_v.IsAnswered && (bool)_v)
+                            if (condition.IsAnswered && (bool)condition)
                             {
                                 _rt.PushUnans();
                                 _rt.DefaultVarValue<HotDocs.Server.Engine.TextValue>("OPServFax", _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("RespondentFax"));
                                 _rt.PopUnans();
                             }
                             _rt.PushUnans();
-                            _v = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("E");
+                            condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("E");
                             _rt.PopUnans();
-                            if (_v.IsAnswered && (bool)_v)
+                            if (condition.IsAnswered && (bool)condition)
                             {
                                 _rt.PushUnans();
                                 _rt.DefaultVarValue<HotDocs.Server.Engine.TextValue>("OPServEmail", _rt.GetVarValue<HotDocs.Server.Engine.TextValue>("RespondentEmail"));
                                 _rt.PopUnans();
                             }
                             _rt.PushUnans();
-                            _v = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("No");
+                            condition = _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OPEServ") == new TextValue("No");
                             _rt.PopUnans();
-                            if (_v.IsAnswered && (bool)_v)
+                            if (condition.IsAnswered && (bool)condition)
                             {
                                 _rt.GrayVar("OPServFax", true);
                                 _rt.GrayVar("OPServEmail", true);
