@@ -5,82 +5,82 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx
     public partial class Tmpl_FLC170PG_005FAPP_002Edocx
     {
         /// <summary>
-        /// Each _If method tests one multiple-choice variable against one fixed option code and
+        /// Each condition method tests one multiple-choice variable against one fixed option code and
         /// returns the result that decides whether a conditional passage is included. The
         /// comparison is against the option's code text, not its displayed label, so renumbering
         /// options in the interview changes which passages appear.
         /// </summary>
-        private TrueFalseValue _If1()
+        private TrueFalseValue PRLiabValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("PRLiabValStatusA") == new TextValue("1");
         }
 
-        private TrueFalseValue _If2()
+        private TrueFalseValue PRLiabValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("PRLiabValStatusA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If3()
+        private TrueFalseValue PRLiabValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("PRLiabValStatusA") == new TextValue("3");
         }
 
-        private TrueFalseValue _If4()
+        private TrueFalseValue RatesLeviesAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("RatesLeviesA") == new TextValue("1");
         }
 
-        private TrueFalseValue _If5()
+        private TrueFalseValue RatesLeviesAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("RatesLeviesA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If6()
+        private TrueFalseValue RatesLeviesAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("RatesLeviesA") == new TextValue("3");
         }
 
-        private TrueFalseValue _If7()
+        private TrueFalseValue OtherRatesLeviesAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("OtherRatesLeviesA") == new TextValue("1");
         }
 
-        private TrueFalseValue _If8()
+        private TrueFalseValue OtherRatesLeviesAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("OtherRatesLeviesA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If9()
+        private TrueFalseValue OtherRatesLeviesAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("OtherRatesLeviesA") == new TextValue("3");
         }
 
-        private TrueFalseValue _If10()
+        private TrueFalseValue GCSOrderTypeAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("GCSOrderTypeA") == new TextValue("1");
         }
 
-        private TrueFalseValue _If11()
+        private TrueFalseValue GCSOrderTypeAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("GCSOrderTypeA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If12()
+        private TrueFalseValue GCSOrderTypeAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("GCSOrderTypeA") == new TextValue("3");
         }
 
-        private TrueFalseValue _If13()
+        private TrueFalseValue G32ValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("G32ValStatusA") == new TextValue("1");
         }
 
-        private TrueFalseValue _If14()
+        private TrueFalseValue G32ValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("G32ValStatusA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If15()
+        private TrueFalseValue G32ValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("G32ValStatusA") == new TextValue("3");
         }
@@ -89,80 +89,62 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx
         /// From here on, most tests check only code "2". For these variables, codes "1" and "3"
         /// control no passage through this class.
         /// </summary>
-        private TrueFalseValue _If16()
+        private TrueFalseValue H55ValStatusLastFinAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("H55ValStatusLastFinA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If17()
+        private TrueFalseValue H62ValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("H62ValStatusA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If18()
+        private TrueFalseValue PRValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("PRValStatusA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If19()
+        private TrueFalseValue G21ValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("G21ValStatusA") == new TextValue("2");
         }
 
-        /// <summary>
-        /// Same test as _If5. Each conditional passage keeps its own method, so two passages that
-        /// share a condition still call separate methods, and changing one leaves the other
-        /// unchanged.
-        /// </summary>
-        private TrueFalseValue _If20()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("RatesLeviesA") == new TextValue("2");
-        }
-
-        /// <summary>
-        /// Same test as _If8, kept separate for the same reason.
-        /// </summary>
-        private TrueFalseValue _If21()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("OtherRatesLeviesA") == new TextValue("2");
-        }
-
-        private TrueFalseValue _If22()
+        private TrueFalseValue G41ValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("G41ValStatusA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If23()
+        private TrueFalseValue H47ValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("H47ValStatusA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If24()
+        private TrueFalseValue OtherInsAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("OtherInsA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If25()
+        private TrueFalseValue G42ValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("G42ValStatusA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If26()
+        private TrueFalseValue H54ValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("H54ValStatusA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If27()
+        private TrueFalseValue H53ValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("H53ValStatusA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If28()
+        private TrueFalseValue H52ValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("H52ValStatusA") == new TextValue("2");
         }
 
-        private TrueFalseValue _If29()
+        private TrueFalseValue GCSPaidAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidA") == new TextValue("2");
         }
@@ -171,25 +153,9 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx
         /// GCSPaidA is tested for codes "2" and "3" only. Code "1" includes neither of those
         /// passages.
         /// </summary>
-        private TrueFalseValue _If30()
+        private TrueFalseValue GCSPaidAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidA") == new TextValue("3");
-        }
-
-        /// <summary>
-        /// Same test as _If29, kept separate for the same reason.
-        /// </summary>
-        private TrueFalseValue _If31()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("GCSPaidA") == new TextValue("2");
-        }
-
-        /// <summary>
-        /// Same test as _If14, kept separate for the same reason.
-        /// </summary>
-        private TrueFalseValue _If32()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("G32ValStatusA") == new TextValue("2");
         }
     }
 }

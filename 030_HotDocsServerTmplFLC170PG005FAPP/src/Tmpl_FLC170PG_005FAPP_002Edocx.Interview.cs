@@ -11,21 +11,21 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
         /// </summary>
         public void TemplateInterview() {
             HotDocs.Server.Engine.TrueFalseValue tfv;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg1 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg2 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg3 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg4 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg5 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg6 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg7 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg8 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg9 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg10 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg11 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg12 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg13 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg14 = null;
-            HotDocs.Server.Engine.TrueFalseDelegate tfdg15 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate prLiabValStatusAIs1 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate prLiabValStatusAIs2 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate prLiabValStatusAIs3 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate ratesLeviesAIs1 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate ratesLeviesAIs2 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate ratesLeviesAIs3 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate otherRatesLeviesAIs1 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate otherRatesLeviesAIs2 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate otherRatesLeviesAIs3 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate gcsOrderTypeAIs1 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate gcsOrderTypeAIs2 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate gcsOrderTypeAIs3 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate g32ValStatusAIs1 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate g32ValStatusAIs2 = null;
+            HotDocs.Server.Engine.TrueFalseDelegate g32ValStatusAIs3 = null;
             tfv = HotDocs.Server.Engine.TrueFalseValue.Unanswered;
             // Every test runs between PushUnans and PopUnans so that comparing a value that has
             // not been answered yields an unanswered result rather than stopping the interview.
@@ -145,7 +145,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
                     // LogicalAND is given the Answered test first and the comparison as a
                     // delegate. The comparison is only read once PRLiabValStatusA has an answer;
                     // an unanswered status gives false rather than unanswered.
-                    tfv = _rt.LogicalAND(_rt.Answered("PRLiabValStatusA"), tfdg1 = delegate() {
+                    tfv = _rt.LogicalAND(_rt.Answered("PRLiabValStatusA"), prLiabValStatusAIs1 = delegate() {
                         return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PRLiabValStatusA") == new HotDocs.Server.Engine.TextValue("1"));
                     });
                     _rt.PopUnans();
@@ -158,7 +158,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
                         }
                         else {
                             _rt.PushUnans();
-                            tfv = _rt.LogicalAND(_rt.Answered("PRLiabValStatusA"), tfdg2 = delegate() {
+                            tfv = _rt.LogicalAND(_rt.Answered("PRLiabValStatusA"), prLiabValStatusAIs2 = delegate() {
                                 return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PRLiabValStatusA") == new HotDocs.Server.Engine.TextValue("2"));
                             });
                             _rt.PopUnans();
@@ -168,7 +168,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
                                 }
                                 else {
                                     _rt.PushUnans();
-                                    tfv = _rt.LogicalAND(_rt.Answered("PRLiabValStatusA"), tfdg3 = delegate() {
+                                    tfv = _rt.LogicalAND(_rt.Answered("PRLiabValStatusA"), prLiabValStatusAIs3 = delegate() {
                                         return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("PRLiabValStatusA") == new HotDocs.Server.Engine.TextValue("3"));
                                     });
                                     _rt.PopUnans();
@@ -225,7 +225,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
             // Rates and levies use the same guarded test as the mortgage status: an unanswered
             // choice counts as false rather than halting the chain. Both "1" and "2" merge
             // RatesLeviesAmtA.
-            tfv = _rt.LogicalAND(_rt.Answered("RatesLeviesA"), tfdg4 = delegate() {
+            tfv = _rt.LogicalAND(_rt.Answered("RatesLeviesA"), ratesLeviesAIs1 = delegate() {
                 return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RatesLeviesA") == new HotDocs.Server.Engine.TextValue("1"));
             });
             _rt.PopUnans();
@@ -235,7 +235,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
                 }
                 else {
                     _rt.PushUnans();
-                    tfv = _rt.LogicalAND(_rt.Answered("RatesLeviesA"), tfdg5 = delegate() {
+                    tfv = _rt.LogicalAND(_rt.Answered("RatesLeviesA"), ratesLeviesAIs2 = delegate() {
                         return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RatesLeviesA") == new HotDocs.Server.Engine.TextValue("2"));
                     });
                     _rt.PopUnans();
@@ -245,7 +245,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
                         }
                         else {
                             _rt.PushUnans();
-                            tfv = _rt.LogicalAND(_rt.Answered("RatesLeviesA"), tfdg6 = delegate() {
+                            tfv = _rt.LogicalAND(_rt.Answered("RatesLeviesA"), ratesLeviesAIs3 = delegate() {
                                 return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("RatesLeviesA") == new HotDocs.Server.Engine.TextValue("3"));
                             });
                             _rt.PopUnans();
@@ -322,7 +322,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
             _rt.PushUnans();
             // Other rates and levies use the same guarded test: "1" and "2" both merge
             // OtherRatesLeviesAmtA.
-            tfv = _rt.LogicalAND(_rt.Answered("OtherRatesLeviesA"), tfdg7 = delegate() {
+            tfv = _rt.LogicalAND(_rt.Answered("OtherRatesLeviesA"), otherRatesLeviesAIs1 = delegate() {
                 return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OtherRatesLeviesA") == new HotDocs.Server.Engine.TextValue("1"));
             });
             _rt.PopUnans();
@@ -332,7 +332,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
                 }
                 else {
                     _rt.PushUnans();
-                    tfv = _rt.LogicalAND(_rt.Answered("OtherRatesLeviesA"), tfdg8 = delegate() {
+                    tfv = _rt.LogicalAND(_rt.Answered("OtherRatesLeviesA"), otherRatesLeviesAIs2 = delegate() {
                         return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OtherRatesLeviesA") == new HotDocs.Server.Engine.TextValue("2"));
                     });
                     _rt.PopUnans();
@@ -342,7 +342,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
                         }
                         else {
                             _rt.PushUnans();
-                            tfv = _rt.LogicalAND(_rt.Answered("OtherRatesLeviesA"), tfdg9 = delegate() {
+                            tfv = _rt.LogicalAND(_rt.Answered("OtherRatesLeviesA"), otherRatesLeviesAIs3 = delegate() {
                                 return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("OtherRatesLeviesA") == new HotDocs.Server.Engine.TextValue("3"));
                             });
                             _rt.PopUnans();
@@ -731,21 +731,21 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
                 _rt.PushUnans();
                 // The three order-type tests have empty branches. They produce no output, and only
                 // the answer-guarded reads of GCSOrderTypeA happen.
-                tfv = _rt.LogicalAND(_rt.Answered("GCSOrderTypeA"), tfdg10 = delegate() {
+                tfv = _rt.LogicalAND(_rt.Answered("GCSOrderTypeA"), gcsOrderTypeAIs1 = delegate() {
                     return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("GCSOrderTypeA") == new HotDocs.Server.Engine.TextValue("1"));
                 });
                 _rt.PopUnans();
                 if (tfv.IsAnswered) {
                 }
                 _rt.PushUnans();
-                tfv = _rt.LogicalAND(_rt.Answered("GCSOrderTypeA"), tfdg11 = delegate() {
+                tfv = _rt.LogicalAND(_rt.Answered("GCSOrderTypeA"), gcsOrderTypeAIs2 = delegate() {
                     return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("GCSOrderTypeA") == new HotDocs.Server.Engine.TextValue("2"));
                 });
                 _rt.PopUnans();
                 if (tfv.IsAnswered) {
                 }
                 _rt.PushUnans();
-                tfv = _rt.LogicalAND(_rt.Answered("GCSOrderTypeA"), tfdg12 = delegate() {
+                tfv = _rt.LogicalAND(_rt.Answered("GCSOrderTypeA"), gcsOrderTypeAIs3 = delegate() {
                     return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("GCSOrderTypeA") == new HotDocs.Server.Engine.TextValue("3"));
                 });
                 _rt.PopUnans();
@@ -764,7 +764,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
             _rt.PushUnans();
             // G32ValStatusA uses the same guarded pattern: statuses "1" and "2" merge G32ValA, and
             // status "3" or no answer merges nothing.
-            tfv = _rt.LogicalAND(_rt.Answered("G32ValStatusA"), tfdg13 = delegate() {
+            tfv = _rt.LogicalAND(_rt.Answered("G32ValStatusA"), g32ValStatusAIs1 = delegate() {
                 return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("G32ValStatusA") == new HotDocs.Server.Engine.TextValue("1"));
             });
             _rt.PopUnans();
@@ -774,7 +774,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
                 }
                 else {
                     _rt.PushUnans();
-                    tfv = _rt.LogicalAND(_rt.Answered("G32ValStatusA"), tfdg14 = delegate() {
+                    tfv = _rt.LogicalAND(_rt.Answered("G32ValStatusA"), g32ValStatusAIs2 = delegate() {
                         return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("G32ValStatusA") == new HotDocs.Server.Engine.TextValue("2"));
                     });
                     _rt.PopUnans();
@@ -784,7 +784,7 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FAPP_002Edocx {
                         }
                         else {
                             _rt.PushUnans();
-                            tfv = _rt.LogicalAND(_rt.Answered("G32ValStatusA"), tfdg15 = delegate() {
+                            tfv = _rt.LogicalAND(_rt.Answered("G32ValStatusA"), g32ValStatusAIs3 = delegate() {
                                 return (_rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("G32ValStatusA") == new HotDocs.Server.Engine.TextValue("3"));
                             });
                             _rt.PopUnans();
