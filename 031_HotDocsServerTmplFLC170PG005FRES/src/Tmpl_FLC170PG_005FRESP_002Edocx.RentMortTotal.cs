@@ -15,12 +15,12 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FRESP_002Edocx {
 
 		//script RentMortTotalRespCMP
 			public NumberValue RentMortTotalRespCMP_Script(params IValue[] vals) {
-				TrueFalseValue b0 = TrueFalseValue.Unanswered;
-				NumberValue r0 = NumberValue.Unanswered;
+				TrueFalseValue condition = TrueFalseValue.Unanswered;
+				NumberValue result = NumberValue.Unanswered;
 				// If the runtime is already in unanswered mode, return Unanswered before
 				// PushScript, so no script frame is pushed and the running sum is left untouched.
 				if (_rt.Unans)
-					return r0; 
+					return result; 
 				_rt.PushScript("RentMortTotalRespCMP", HotDocs.Server.Engine.ScriptType.Numeric);
 				if (_rt.InRpt && _rt.TopRptNdx <= 1)
 					//have to do this here: non-static ints can get initialized to 0 after PushScript
@@ -29,35 +29,35 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FRESP_002Edocx {
 						//IF G21YNR = "1" THEN
 						//THEN path:
 						//H50WeeklyValR
-						r0 = new NumberValue(0);
+						result = new NumberValue(0);
 						// The default of 0 stays when G21YNR is unanswered, because neither branch
-						// then assigns r0.
+						// then assigns result.
 						_rt.PopUnans();
 						_rt.PushUnans();
-						b0 = _rt.GetVarValue<MultipleChoiceValue>("G21YNR") == "1";
+						condition = _rt.GetVarValue<MultipleChoiceValue>("G21YNR") == "1";
 						_rt.PopUnans();
-						if (b0.IsAnswered) {
-						if (b0.Value) {
+						if (condition.IsAnswered) {
+						if (condition.Value) {
 						_rt.PushUnans();
 						// Zero makes an unanswered weekly sum count as 0 instead of leaving the
 						// result unanswered.
-						r0 = _rt.Zero(_rt.SumNum("H50WeeklyValR"));
+						result = _rt.Zero(_rt.SumNum("H50WeeklyValR"));
 						_rt.PopUnans();
 						} else {
 						_rt.PushUnans();
 						// Any answer to G21YNR other than "1" or "2" falls through to the zero
 						// result.
-						b0 = _rt.GetVarValue<MultipleChoiceValue>("G21YNR") == "2";
+						condition = _rt.GetVarValue<MultipleChoiceValue>("G21YNR") == "2";
 						_rt.PopUnans();
-						if (b0.IsAnswered) {
-						if (b0.Value) {
+						if (condition.IsAnswered) {
+						if (condition.Value) {
 						//G21AmtR
 						_rt.PushUnans();
-						r0 = _rt.Zero(_rt.GetVarValueAllowUnans<NumberValue>("G21AmtR"));
+						result = _rt.Zero(_rt.GetVarValueAllowUnans<NumberValue>("G21AmtR"));
 						_rt.PopUnans();
 						} else {
 						_rt.PushUnans();
-						r0 = new NumberValue(0);
+						result = new NumberValue(0);
 						_rt.PopUnans();
 						}
 						}
@@ -66,9 +66,9 @@ namespace HotDocs.Server.Tmpl_FLC170PG_005FRESP_002Edocx {
 				// Only inside a repeat does each result add to the running sum. The sum restarts
 				// at the first iteration (index 1 or below), so 3 rows of 10, 20 and 0 leave 30.
 				if (_rt.InRpt)
-					_RentMortTotalRespCMP_Sum += r0;
+					_RentMortTotalRespCMP_Sum += result;
 				_rt.PopScript();
-				return r0;
+				return result;
 			}
 		#region files to include
 		public string ComponentFileName { get { return "FLC170PG_RESP.cmp"; } }
