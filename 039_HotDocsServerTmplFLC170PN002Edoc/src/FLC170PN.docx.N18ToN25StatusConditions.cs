@@ -10,289 +10,289 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx
         /// The match is on the exact text, so the choice values must stay "1", "2" and "3" as
         /// written. A choice stored as "01" or " 1" would never match.
         /// </summary>
-        private TrueFalseValue fp()
+        private TrueFalseValue N18OAValStatusAIs1()
         {
             // The answer is read fresh from the runtime on every call, with nothing cached. A
             // later change to the answer is seen on the next call.
             return _rt.GetVarValue<MultipleChoiceValue>("N18OAValStatusA") == new TextValue("1");
         }
         /// <summary>
-        /// Same variable as fp, compared with choice 2.
+        /// Same variable as N18OAValStatusAIs1, compared with choice 2.
         /// </summary>
-        private TrueFalseValue fq()
+        private TrueFalseValue N18OAValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N18OAValStatusA") == new TextValue("2");
         }
         /// <summary>
-        /// Same variable as fp, compared with choice 3.
+        /// Same variable as N18OAValStatusAIs1, compared with choice 3.
         /// </summary>
-        private TrueFalseValue fr()
+        private TrueFalseValue N18OAValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N18OAValStatusA") == new TextValue("3");
         }
         /// <summary>
         /// From N19 to N25, each group has three variables: Party, Child and OA. Each variable gets
         /// three checks, one per status value. That gives nine methods per group, in the order
-        /// Party 1-3, Child 1-3, OA 1-3. For example, fs, ft and fu are N19 Party statuses 1, 2 and
+        /// Party 1-3, Child 1-3, OA 1-3. For example, N19PartyValStatusAIs1, N19PartyValStatusAIs2 and N19PartyValStatusAIs3 are N19 Party statuses 1, 2 and
         /// 3.
         /// </summary>
-        private TrueFalseValue fs()
+        private TrueFalseValue N19PartyValStatusAIs1()
         {
             // The N19 group begins here. Its variables are N19PartyValStatusA, N19ChildValStatusA
             // and N19OAValStatusA.
             return _rt.GetVarValue<MultipleChoiceValue>("N19PartyValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue ft()
+        private TrueFalseValue N19PartyValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N19PartyValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue fu()
+        private TrueFalseValue N19PartyValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N19PartyValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue fv()
+        private TrueFalseValue N19ChildValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N19ChildValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue fw()
+        private TrueFalseValue N19ChildValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N19ChildValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue fx()
+        private TrueFalseValue N19ChildValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N19ChildValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue fy()
+        private TrueFalseValue N19OAValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N19OAValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue fz()
+        private TrueFalseValue N19OAValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N19OAValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue ga()
+        private TrueFalseValue N19OAValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N19OAValStatusA") == new TextValue("3");
         }
         /// <summary>
         /// The N20 group begins here, in the same Party, Child, OA order.
         /// </summary>
-        private TrueFalseValue gb()
+        private TrueFalseValue N20PartyValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N20PartyValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue gc()
+        private TrueFalseValue N20PartyValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N20PartyValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue gd()
+        private TrueFalseValue N20PartyValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N20PartyValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue ge()
+        private TrueFalseValue N20ChildValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N20ChildValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue gf()
+        private TrueFalseValue N20ChildValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N20ChildValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue gg()
+        private TrueFalseValue N20ChildValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N20ChildValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue gh()
+        private TrueFalseValue N20OAValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N20OAValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue gi()
+        private TrueFalseValue N20OAValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N20OAValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue gj()
+        private TrueFalseValue N20OAValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N20OAValStatusA") == new TextValue("3");
         }
         /// <summary>
         /// The N21 group begins here.
         /// </summary>
-        private TrueFalseValue gk()
+        private TrueFalseValue N21PartyValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N21PartyValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue gl()
+        private TrueFalseValue N21PartyValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N21PartyValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue gm()
+        private TrueFalseValue N21PartyValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N21PartyValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue gn()
+        private TrueFalseValue N21ChildValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N21ChildValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue go()
+        private TrueFalseValue N21ChildValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N21ChildValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue gp()
+        private TrueFalseValue N21ChildValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N21ChildValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue gq()
+        private TrueFalseValue N21OAValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N21OAValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue gr()
+        private TrueFalseValue N21OAValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N21OAValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue gs()
+        private TrueFalseValue N21OAValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N21OAValStatusA") == new TextValue("3");
         }
         /// <summary>
         /// The N22 group begins here.
         /// </summary>
-        private TrueFalseValue gt()
+        private TrueFalseValue N22PartyValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N22PartyValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue gu()
+        private TrueFalseValue N22PartyValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N22PartyValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue gv()
+        private TrueFalseValue N22PartyValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N22PartyValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue gw()
+        private TrueFalseValue N22ChildValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N22ChildValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue gx()
+        private TrueFalseValue N22ChildValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N22ChildValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue gy()
+        private TrueFalseValue N22ChildValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N22ChildValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue gz()
+        private TrueFalseValue N22OAValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N22OAValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue ha()
+        private TrueFalseValue N22OAValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N22OAValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue hb()
+        private TrueFalseValue N22OAValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N22OAValStatusA") == new TextValue("3");
         }
         /// <summary>
         /// The N23 group begins here.
         /// </summary>
-        private TrueFalseValue hc()
+        private TrueFalseValue N23PartyValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N23PartyValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue hd()
+        private TrueFalseValue N23PartyValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N23PartyValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue he()
+        private TrueFalseValue N23PartyValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N23PartyValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue hf()
+        private TrueFalseValue N23ChildValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N23ChildValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue hg()
+        private TrueFalseValue N23ChildValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N23ChildValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue hh()
+        private TrueFalseValue N23ChildValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N23ChildValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue hi()
+        private TrueFalseValue N23OAValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N23OAValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue hj()
+        private TrueFalseValue N23OAValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N23OAValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue hk()
+        private TrueFalseValue N23OAValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N23OAValStatusA") == new TextValue("3");
         }
         /// <summary>
         /// The N24 group begins here.
         /// </summary>
-        private TrueFalseValue hl()
+        private TrueFalseValue N24PartyValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N24PartyValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue hm()
+        private TrueFalseValue N24PartyValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N24PartyValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue hn()
+        private TrueFalseValue N24PartyValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N24PartyValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue ho()
+        private TrueFalseValue N24ChildValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N24ChildValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue hp()
+        private TrueFalseValue N24ChildValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N24ChildValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue hq()
+        private TrueFalseValue N24ChildValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N24ChildValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue hr()
+        private TrueFalseValue N24OAValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N24OAValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue hs()
+        private TrueFalseValue N24OAValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N24OAValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue ht()
+        private TrueFalseValue N24OAValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N24OAValStatusA") == new TextValue("3");
         }
         /// <summary>
         /// The N25 group begins here. It is the last group that has Child and OA checks.
         /// </summary>
-        private TrueFalseValue hu()
+        private TrueFalseValue N25PartyValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N25PartyValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue hv()
+        private TrueFalseValue N25PartyValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N25PartyValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue hw()
+        private TrueFalseValue N25PartyValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N25PartyValStatusA") == new TextValue("3");
         }
-        private TrueFalseValue hx()
+        private TrueFalseValue N25ChildValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N25ChildValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue hy()
+        private TrueFalseValue N25ChildValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N25ChildValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue hz()
+        private TrueFalseValue N25ChildValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N25ChildValStatusA") == new TextValue("3");
         }
@@ -300,116 +300,17 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx
         /// This is the last three-way check. If a new group is added, copy this nine-method pattern
         /// with new names that are not C# keywords.
         /// </summary>
-        private TrueFalseValue ia()
+        private TrueFalseValue N25OAValStatusAIs1()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N25OAValStatusA") == new TextValue("1");
         }
-        private TrueFalseValue ib()
+        private TrueFalseValue N25OAValStatusAIs2()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N25OAValStatusA") == new TextValue("2");
         }
-        private TrueFalseValue ic()
+        private TrueFalseValue N25OAValStatusAIs3()
         {
             return _rt.GetVarValue<MultipleChoiceValue>("N25OAValStatusA") == new TextValue("3");
-        }
-        /// <summary>
-        /// From here on only the Party answers are checked, and only for status 2. Groups N1 to N17
-        /// have no Child or other-adult checks and no checks for status 1 or 3 in this part.
-        /// </summary>
-        private TrueFalseValue id()
-        {
-            // This is N1 Party compared with choice 2 only. It has no matching checks for statuses
-            // 1 and 3 in this part.
-            return _rt.GetVarValue<MultipleChoiceValue>("N1PartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue ie()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N2PartyValStatusA") == new TextValue("2");
-        }
-        /// <summary>
-        /// The method name jumps from ie to ig because "if" is a C# keyword and cannot be a method
-        /// name. Don't fill the gap by renaming methods, since other parts of the template call
-        /// these names.
-        /// </summary>
-        private TrueFalseValue ig()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N3PartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue ih()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N4PartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue ii()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N5PartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue ij()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N6PartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue ik()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N7PartyValStatusA") == new TextValue("2");
-        }
-        /// <summary>
-        /// Group 8 has two variables, N8A and N8B, in place of one N8 variable. Each one gets its
-        /// own status-2 check.
-        /// </summary>
-        private TrueFalseValue il()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N8APartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue im()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N8BPartyValStatusA") == new TextValue("2");
-        }
-        /// <summary>
-        /// The name skips "in" for the same reason: it is a C# keyword.
-        /// </summary>
-        private TrueFalseValue io()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N9PartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue ip()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N10PartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue iq()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N11PartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue ir()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N12PartyValStatusA") == new TextValue("2");
-        }
-        /// <summary>
-        /// The name skips "is" because it is a C# keyword. Note that ir checks N12 and it checks
-        /// N13. Group 8 is split into N8A and N8B, so the names do not line up with the group
-        /// numbers.
-        /// </summary>
-        private TrueFalseValue it()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N13PartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue iu()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N14PartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue iv()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N15PartyValStatusA") == new TextValue("2");
-        }
-        private TrueFalseValue iw()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N16PartyValStatusA") == new TextValue("2");
-        }
-        /// <summary>
-        /// This is the last check in this part. Together with the N18 OA checks at the top, it
-        /// covers all groups up to N25 that are used here.
-        /// </summary>
-        private TrueFalseValue ix()
-        {
-            return _rt.GetVarValue<MultipleChoiceValue>("N17PartyValStatusA") == new TextValue("2");
         }
     }
 }

@@ -10,7 +10,7 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx {
 		/// nothing is cached, so a result always reflects the answer held at the moment of
 		/// evaluation.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue a() {
+		private HotDocs.Server.Engine.TrueFalseValue N1PartyValStatusAIs1() {
 			// The option is compared as the text "1", not as a number, so the variable's option
 			// values must stay exactly "1", "2" and "3". If an option is renamed, this comparison
 			// no longer matches it. The lookup goes by name alone, so the name string must follow
@@ -19,44 +19,44 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx {
 		}
 
 		/// <summary>
-		/// b() and c() differ from a() only in the option text. If the variable name changes, all
+		/// N1PartyValStatusAIs2() and N1PartyValStatusAIs3() differ from N1PartyValStatusAIs1() only in the option text. If the variable name changes, all
 		/// three must change together or they will test different variables.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue b() {
+		private HotDocs.Server.Engine.TrueFalseValue N1PartyValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N1PartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue c() {
+		private HotDocs.Server.Engine.TrueFalseValue N1PartyValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N1PartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
 		/// <summary>
 		/// Section 1 child status, same three-way test as the party status above.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue d() {
+		private HotDocs.Server.Engine.TrueFalseValue N1ChildValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N1ChildValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue e() {
+		private HotDocs.Server.Engine.TrueFalseValue N1ChildValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N1ChildValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue f() {
+		private HotDocs.Server.Engine.TrueFalseValue N1ChildValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N1ChildValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
 		/// <summary>
 		/// Section 1 OA status, same three-way test again.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue g() {
+		private HotDocs.Server.Engine.TrueFalseValue N1OAValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N1OAValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue h() {
+		private HotDocs.Server.Engine.TrueFalseValue N1OAValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N1OAValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue i() {
+		private HotDocs.Server.Engine.TrueFalseValue N1OAValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N1OAValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
@@ -64,231 +64,231 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx {
 		/// Section 2 repeats the section 1 pattern with N2 variable names, in the same Party,
 		/// Child, OA order.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue j() {
+		private HotDocs.Server.Engine.TrueFalseValue N2PartyValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N2PartyValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue k() {
+		private HotDocs.Server.Engine.TrueFalseValue N2PartyValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N2PartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue l() {
+		private HotDocs.Server.Engine.TrueFalseValue N2PartyValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N2PartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue m() {
+		private HotDocs.Server.Engine.TrueFalseValue N2ChildValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N2ChildValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue n() {
+		private HotDocs.Server.Engine.TrueFalseValue N2ChildValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N2ChildValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue o() {
+		private HotDocs.Server.Engine.TrueFalseValue N2ChildValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N2ChildValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue p() {
+		private HotDocs.Server.Engine.TrueFalseValue N2OAValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N2OAValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue q() {
+		private HotDocs.Server.Engine.TrueFalseValue N2OAValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N2OAValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue r() {
+		private HotDocs.Server.Engine.TrueFalseValue N2OAValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N2OAValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
 		/// <summary>
 		/// Section 3 follows the same pattern with N3 variable names.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue s() {
+		private HotDocs.Server.Engine.TrueFalseValue N3PartyValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N3PartyValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue t() {
+		private HotDocs.Server.Engine.TrueFalseValue N3PartyValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N3PartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue u() {
+		private HotDocs.Server.Engine.TrueFalseValue N3PartyValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N3PartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue v() {
+		private HotDocs.Server.Engine.TrueFalseValue N3ChildValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N3ChildValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue w() {
+		private HotDocs.Server.Engine.TrueFalseValue N3ChildValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N3ChildValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue x() {
+		private HotDocs.Server.Engine.TrueFalseValue N3ChildValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N3ChildValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue y() {
+		private HotDocs.Server.Engine.TrueFalseValue N3OAValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N3OAValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue z() {
+		private HotDocs.Server.Engine.TrueFalseValue N3OAValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N3OAValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue aa() {
+		private HotDocs.Server.Engine.TrueFalseValue N3OAValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N3OAValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
 		/// <summary>
 		/// Section 4 follows the same pattern with N4 variable names.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue ab() {
+		private HotDocs.Server.Engine.TrueFalseValue N4PartyValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4PartyValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ac() {
+		private HotDocs.Server.Engine.TrueFalseValue N4PartyValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4PartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ad() {
+		private HotDocs.Server.Engine.TrueFalseValue N4PartyValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4PartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ae() {
+		private HotDocs.Server.Engine.TrueFalseValue N4ChildValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4ChildValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue af() {
+		private HotDocs.Server.Engine.TrueFalseValue N4ChildValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4ChildValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ag() {
+		private HotDocs.Server.Engine.TrueFalseValue N4ChildValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4ChildValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ah() {
+		private HotDocs.Server.Engine.TrueFalseValue N4OAValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4OAValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ai() {
+		private HotDocs.Server.Engine.TrueFalseValue N4OAValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4OAValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue aj() {
+		private HotDocs.Server.Engine.TrueFalseValue N4OAValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N4OAValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
 		/// <summary>
 		/// Section 5 follows the same pattern with N5 variable names.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue ak() {
+		private HotDocs.Server.Engine.TrueFalseValue N5PartyValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N5PartyValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue al() {
+		private HotDocs.Server.Engine.TrueFalseValue N5PartyValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N5PartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue am() {
+		private HotDocs.Server.Engine.TrueFalseValue N5PartyValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N5PartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue an() {
+		private HotDocs.Server.Engine.TrueFalseValue N5ChildValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N5ChildValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ao() {
+		private HotDocs.Server.Engine.TrueFalseValue N5ChildValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N5ChildValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ap() {
+		private HotDocs.Server.Engine.TrueFalseValue N5ChildValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N5ChildValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue aq() {
+		private HotDocs.Server.Engine.TrueFalseValue N5OAValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N5OAValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ar() {
+		private HotDocs.Server.Engine.TrueFalseValue N5OAValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N5OAValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue at() {
+		private HotDocs.Server.Engine.TrueFalseValue N5OAValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N5OAValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
 		/// <summary>
 		/// Section 6 follows the same pattern with N6 variable names.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue au() {
+		private HotDocs.Server.Engine.TrueFalseValue N6PartyValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N6PartyValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue av() {
+		private HotDocs.Server.Engine.TrueFalseValue N6PartyValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N6PartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue aw() {
+		private HotDocs.Server.Engine.TrueFalseValue N6PartyValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N6PartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ax() {
+		private HotDocs.Server.Engine.TrueFalseValue N6ChildValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N6ChildValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ay() {
+		private HotDocs.Server.Engine.TrueFalseValue N6ChildValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N6ChildValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue az() {
+		private HotDocs.Server.Engine.TrueFalseValue N6ChildValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N6ChildValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ba() {
+		private HotDocs.Server.Engine.TrueFalseValue N6OAValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N6OAValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bb() {
+		private HotDocs.Server.Engine.TrueFalseValue N6OAValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N6OAValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bc() {
+		private HotDocs.Server.Engine.TrueFalseValue N6OAValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N6OAValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bd() {
+		private HotDocs.Server.Engine.TrueFalseValue N7PartyValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7PartyValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue be() {
+		private HotDocs.Server.Engine.TrueFalseValue N7PartyValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7PartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bf() {
+		private HotDocs.Server.Engine.TrueFalseValue N7PartyValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7PartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bg() {
+		private HotDocs.Server.Engine.TrueFalseValue N7ChildValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7ChildValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bh() {
+		private HotDocs.Server.Engine.TrueFalseValue N7ChildValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7ChildValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bi() {
+		private HotDocs.Server.Engine.TrueFalseValue N7ChildValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7ChildValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bj() {
+		private HotDocs.Server.Engine.TrueFalseValue N7OAValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7OAValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bk() {
+		private HotDocs.Server.Engine.TrueFalseValue N7OAValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7OAValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bl() {
+		private HotDocs.Server.Engine.TrueFalseValue N7OAValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N7OAValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
@@ -296,93 +296,93 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx {
 		/// Section 8 is split into N8A and N8B variable sets. Each set has its own Party, Child and
 		/// OA triple, so an answer in one set has no effect on the methods that test the other.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue bm() {
+		private HotDocs.Server.Engine.TrueFalseValue N8APartyValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8APartyValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bn() {
+		private HotDocs.Server.Engine.TrueFalseValue N8APartyValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8APartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bo() {
+		private HotDocs.Server.Engine.TrueFalseValue N8APartyValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8APartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bp() {
+		private HotDocs.Server.Engine.TrueFalseValue N8AChildValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8AChildValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bq() {
+		private HotDocs.Server.Engine.TrueFalseValue N8AChildValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8AChildValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue br() {
+		private HotDocs.Server.Engine.TrueFalseValue N8AChildValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8AChildValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bs() {
+		private HotDocs.Server.Engine.TrueFalseValue N8AOAValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8AOAValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bt() {
+		private HotDocs.Server.Engine.TrueFalseValue N8AOAValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8AOAValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bu() {
+		private HotDocs.Server.Engine.TrueFalseValue N8AOAValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8AOAValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
 		/// <summary>
 		/// The N8B set begins here, in the same Party, Child, OA order as N8A.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue bv() {
+		private HotDocs.Server.Engine.TrueFalseValue N8BPartyValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8BPartyValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bw() {
+		private HotDocs.Server.Engine.TrueFalseValue N8BPartyValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8BPartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bx() {
+		private HotDocs.Server.Engine.TrueFalseValue N8BPartyValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8BPartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue bz() {
+		private HotDocs.Server.Engine.TrueFalseValue N8BChildValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8BChildValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ca() {
+		private HotDocs.Server.Engine.TrueFalseValue N8BChildValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8BChildValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue cb() {
+		private HotDocs.Server.Engine.TrueFalseValue N8BChildValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8BChildValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue cc() {
+		private HotDocs.Server.Engine.TrueFalseValue N8BOAValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8BOAValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue cd() {
+		private HotDocs.Server.Engine.TrueFalseValue N8BOAValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8BOAValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ce() {
+		private HotDocs.Server.Engine.TrueFalseValue N8BOAValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N8BOAValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 
 		/// <summary>
 		/// Section 9 party status, tested against options "1" to "3" like the others.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue cf() {
+		private HotDocs.Server.Engine.TrueFalseValue N9PartyValStatusAIs1() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N9PartyValStatusA") == new HotDocs.Server.Engine.TextValue("1");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue cg() {
+		private HotDocs.Server.Engine.TrueFalseValue N9PartyValStatusAIs2() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N9PartyValStatusA") == new HotDocs.Server.Engine.TextValue("2");
 		}
 
-		private HotDocs.Server.Engine.TrueFalseValue ch() {
+		private HotDocs.Server.Engine.TrueFalseValue N9PartyValStatusAIs3() {
 			return _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>("N9PartyValStatusA") == new HotDocs.Server.Engine.TextValue("3");
 		}
 

@@ -16,12 +16,12 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx
 		{
 			Dictionary<string, Component> comps = new Dictionary<string, Component>();
 			List<IDialogItem> items = new List<IDialogItem>();
-			void Add(Component w)
+			void Add(Component component)
 			{
 				// A label already added by an earlier dialog is taken again by name.
-				if (!comps.ContainsKey(w.Name))
-					comps.Add(w.Name, w);
-				items.Add((IDialogItem)comps[w.Name]);
+				if (!comps.ContainsKey(component.Name))
+					comps.Add(component.Name, component);
+				items.Add((IDialogItem)comps[component.Name]);
 			}
 			void Text(string name) => Add(new TextVariable(name, null, null, null, null, FieldWidth.NormalText, 0, ColumnWidth.Auto, 0, true, true, true, AutoInterviewAction.None, "", "", ' ', 0, MergeAlignment.Left, 1, 0, "", false));
 			void Number(string name) => Add(new NumberVariable(name, null, null, null, null, FieldWidth.Int32, 0, ColumnWidth.Auto, 0, true, true, true, AutoInterviewAction.None, "9,999", "", ' ', 0, MergeAlignment.Left, 0, "$", 0.0, 0.0));
