@@ -10,7 +10,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 		/// </summary>
 		public TextValue ActingForDetailsCMP_Script(params IValue[] vals)
 		{
-			TrueFalseValue t;
+			TrueFalseValue condition;
 			TextValue rtnValue = TextValue.Unanswered;
 			
 			// When the runtime is already in unanswered mode, the script returns Unanswered
@@ -20,12 +20,12 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 			_rt.PushUnans(); rtnValue = new TextValue("");_rt.PopUnans();  
 			// Every step is bracketed by PushUnans and PopUnans. Keep each pair together when
 			// adding or moving steps.
-			_rt.PushUnans(); t = (_rt.GetVarValue<MultipleChoiceValue>("PartyActing") == new TextValue("A")); _rt.PopUnans();
+			_rt.PushUnans(); condition = (_rt.GetVarValue<MultipleChoiceValue>("PartyActing") == new TextValue("A")); _rt.PopUnans();
 // If PartyActing is unanswered, this test is unanswered too, so no branch runs and nothing is
 // defaulted.
-if (t.IsAnswered) 
+if (condition.IsAnswered) 
 {
-  if (t.Value)
+  if (condition.Value)
   {
     // Acting for the applicant makes the respondent the opposing party. The name is the given
     // names, a space, then the family name, so given "A B" and family "C" give "A B C". Only this
@@ -36,29 +36,29 @@ if (t.IsAnswered)
               	sb.Append(" ");
               	_rt.PushUnans();sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("ApplicantFName"), "ApplicantFName"));_rt.PopUnans();
               	return sb.ToString();
-              })));_rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForFName",_rt.GetVarValue<TextValue>("ApplicantFName")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForGNames",_rt.GetVarValue<TextValue>("ApplicantGName")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForOcc",_rt.GetVarValue<TextValue>("ApplicantOccupation")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForAdd1",_rt.GetVarValue<TextValue>("ApplicantAdd1")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForSub",_rt.GetVarValue<TextValue>("ApplicantSuburb")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForState",(TextValue)_rt.GetVarValue<MultipleChoiceValue>("ApplicantState")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForPC",_rt.GetVarValue<TextValue>("ApplicantPostcode")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForFax",_rt.GetVarValue<TextValue>("ApplicantFax")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForPh",_rt.GetVarValue<TextValue>("ApplicantHPh")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForEmail",_rt.GetVarValue<TextValue>("ApplicantEmail")); _rt.PopUnans(); _rt.PushUnans(); t = _rt.LogicalOR(_rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("ApplicantRole") == new TextValue("H")), new TrueFalseDelegate(delegate() {
+              })));_rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForFName",_rt.GetVarValue<TextValue>("ApplicantFName")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForGNames",_rt.GetVarValue<TextValue>("ApplicantGName")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForOcc",_rt.GetVarValue<TextValue>("ApplicantOccupation")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForAdd1",_rt.GetVarValue<TextValue>("ApplicantAdd1")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForSub",_rt.GetVarValue<TextValue>("ApplicantSuburb")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForState",(TextValue)_rt.GetVarValue<MultipleChoiceValue>("ApplicantState")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForPC",_rt.GetVarValue<TextValue>("ApplicantPostcode")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForFax",_rt.GetVarValue<TextValue>("ApplicantFax")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForPh",_rt.GetVarValue<TextValue>("ApplicantHPh")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForEmail",_rt.GetVarValue<TextValue>("ApplicantEmail")); _rt.PopUnans(); _rt.PushUnans(); condition = _rt.LogicalOR(_rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("ApplicantRole") == new TextValue("H")), new TrueFalseDelegate(delegate() {
               return (_rt.GetVarValue<MultipleChoiceValue>("ApplicantRole") == new TextValue("F"));
             })), new TrueFalseDelegate(delegate() {
               return (_rt.GetVarValue<MultipleChoiceValue>("ApplicantRole") == new TextValue("DF"));
             }));_rt.PopUnans();
 // Role H, F or DF gives "HFDF", W or M gives "WMDF", and any other answered role gives "O". An
 // unanswered ApplicantRole leaves tmpActingForRole without a default.
-if (t.IsAnswered) 
+if (condition.IsAnswered) 
 {
-  if (t.Value)
+  if (condition.Value)
   {
     _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForRole",new TextValue("HFDF")); _rt.PopUnans();
   }
   else
   {
-    _rt.PushUnans(); t = _rt.LogicalOR(_rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("ApplicantRole") == new TextValue("W")), new TrueFalseDelegate(delegate() {
+    _rt.PushUnans(); condition = _rt.LogicalOR(_rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("ApplicantRole") == new TextValue("W")), new TrueFalseDelegate(delegate() {
               return (_rt.GetVarValue<MultipleChoiceValue>("ApplicantRole") == new TextValue("M"));
             })), new TrueFalseDelegate(delegate() {
               return (_rt.GetVarValue<MultipleChoiceValue>("ApplicantRole") == new TextValue("DF"));
             }));_rt.PopUnans();
-if (t.IsAnswered) 
+if (condition.IsAnswered) 
 {
-  if (t.Value)
+  if (condition.Value)
   {
     _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForRole",new TextValue("WMDF")); _rt.PopUnans();
   }
@@ -73,10 +73,10 @@ if (t.IsAnswered)
   else
   {
     // The party codes are tested in turn: A, then R, then O.
-    _rt.PushUnans(); t = (_rt.GetVarValue<MultipleChoiceValue>("PartyActing") == new TextValue("R")); _rt.PopUnans();
-if (t.IsAnswered) 
+    _rt.PushUnans(); condition = (_rt.GetVarValue<MultipleChoiceValue>("PartyActing") == new TextValue("R")); _rt.PopUnans();
+if (condition.IsAnswered) 
 {
-  if (t.Value)
+  if (condition.Value)
   {
     // Acting for the respondent mirrors the applicant branch with the parties swapped, so the
     // applicant becomes the opposing party. No occupation is defaulted here.
@@ -86,29 +86,29 @@ if (t.IsAnswered)
               	sb.Append(" ");
               	_rt.PushUnans();sb.Append(_rt.FormatValue(_rt.GetVarValue<TextValue>("RespondentFName"), "RespondentFName"));_rt.PopUnans();
               	return sb.ToString();
-              })));_rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForFName",_rt.GetVarValue<TextValue>("RespondentFName")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForGNames",_rt.GetVarValue<TextValue>("RespondentGName")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForAdd1",_rt.GetVarValue<TextValue>("RespondentAdd1")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForSub",_rt.GetVarValue<TextValue>("RespondentSuburb")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForState",(TextValue)_rt.GetVarValue<MultipleChoiceValue>("RespondentState")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForPC",_rt.GetVarValue<TextValue>("RespondentPostcode")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForFax",_rt.GetVarValue<TextValue>("RespondentFax")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForPh",_rt.GetVarValue<TextValue>("RespondentHPh")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForEmail",_rt.GetVarValue<TextValue>("RespondentEmail")); _rt.PopUnans(); _rt.PushUnans(); t = _rt.LogicalOR(_rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("H")), new TrueFalseDelegate(delegate() {
+              })));_rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForFName",_rt.GetVarValue<TextValue>("RespondentFName")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForGNames",_rt.GetVarValue<TextValue>("RespondentGName")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForAdd1",_rt.GetVarValue<TextValue>("RespondentAdd1")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForSub",_rt.GetVarValue<TextValue>("RespondentSuburb")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForState",(TextValue)_rt.GetVarValue<MultipleChoiceValue>("RespondentState")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForPC",_rt.GetVarValue<TextValue>("RespondentPostcode")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForFax",_rt.GetVarValue<TextValue>("RespondentFax")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForPh",_rt.GetVarValue<TextValue>("RespondentHPh")); _rt.PopUnans(); _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForEmail",_rt.GetVarValue<TextValue>("RespondentEmail")); _rt.PopUnans(); _rt.PushUnans(); condition = _rt.LogicalOR(_rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("H")), new TrueFalseDelegate(delegate() {
               return (_rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("F"));
             })), new TrueFalseDelegate(delegate() {
               return (_rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("DF"));
             }));_rt.PopUnans();
 // The role mapping is the same as for the applicant but reads RespondentRole, and an unanswered
 // role again sets no role default.
-if (t.IsAnswered) 
+if (condition.IsAnswered) 
 {
-  if (t.Value)
+  if (condition.Value)
   {
     _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForRole",new TextValue("HFDF")); _rt.PopUnans();
   }
   else
   {
-    _rt.PushUnans(); t = _rt.LogicalOR(_rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("W")), new TrueFalseDelegate(delegate() {
+    _rt.PushUnans(); condition = _rt.LogicalOR(_rt.LogicalOR((_rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("W")), new TrueFalseDelegate(delegate() {
               return (_rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("M"));
             })), new TrueFalseDelegate(delegate() {
               return (_rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("DF"));
             }));_rt.PopUnans();
-if (t.IsAnswered) 
+if (condition.IsAnswered) 
 {
-  if (t.Value)
+  if (condition.Value)
   {
     _rt.PushUnans(); _rt.DefaultVarValue("tmpActingForRole",new TextValue("WMDF")); _rt.PopUnans();
   }
@@ -123,10 +123,10 @@ if (t.IsAnswered)
   else
   {
     // An unanswered PartyActing reaching this point also skips both remaining branches.
-    _rt.PushUnans(); t = (_rt.GetVarValue<MultipleChoiceValue>("PartyActing") == new TextValue("O")); _rt.PopUnans();
-if (t.IsAnswered) 
+    _rt.PushUnans(); condition = (_rt.GetVarValue<MultipleChoiceValue>("PartyActing") == new TextValue("O")); _rt.PopUnans();
+if (condition.IsAnswered) 
 {
-  if (t.Value)
+  if (condition.Value)
   {
     // Acting for another person defaults no opposing party. The role is always "O" and the role
     // description comes from AFOtherTitle.

@@ -6,7 +6,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 	public partial class Tmpl_FLC180_002Edocx {
 		
 		public void Application_0020Details_Script(params IValue[] vals) {
-			TrueFalseValue ta = TrueFalseValue.Unanswered;
+			TrueFalseValue condition = TrueFalseValue.Unanswered;
 			this._rt.PushScript("Application Details", ScriptType.Frag);
 			this._rt.RequireVar("InAppOrders");
 			this._rt.RequireVar("AppAddYN");
@@ -15,7 +15,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 		}
 		
 		public void Children_0020Details_Script(params IValue[] vals) {
-			TrueFalseValue ta = TrueFalseValue.Unanswered;
+			TrueFalseValue condition = TrueFalseValue.Unanswered;
 			this._rt.PushScript("Children Details", ScriptType.Frag);
 			this._rt.PushUnans();
 			// The Children Details repeat is capped at ten entries.
@@ -25,7 +25,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 		}
 		
 		public void Part_0020E_0020For_0020applications_0020for_0020parenting_0020orders_Script(params IValue[] vals) {
-			TrueFalseValue ta = TrueFalseValue.Unanswered;
+			TrueFalseValue condition = TrueFalseValue.Unanswered;
 			this._rt.PushScript("Part E For applications for parenting orders", ScriptType.Frag);
 			this._rt.RequireVar("EQ47");
 			// EQ48 starts hidden and is shown and required only when EQ47 is answered "N".
@@ -33,9 +33,9 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 			this._rt.PushUnans();
 			// An unanswered EQ47 gives an unanswered result, which fails the check and keeps EQ48
 			// hidden.
-			ta = (this._rt.GetVarValue<MultipleChoiceValue>("EQ47", new NumberValue[0]) == new TextValue("N"));
+			condition = (this._rt.GetVarValue<MultipleChoiceValue>("EQ47", new NumberValue[0]) == new TextValue("N"));
 			this._rt.PopUnans();
-			if (((ta.IsAnswered && ta.Value))) {
+			if (((condition.IsAnswered && condition.Value))) {
 				this._rt.HideVar("EQ48", false);
 				this._rt.RequireVar("EQ48");
 			}
@@ -43,7 +43,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 		}
 		
 		public void Part_0020F_0020Ongoing_0020Cases_Script(params IValue[] vals) {
-			TrueFalseValue ta = TrueFalseValue.Unanswered;
+			TrueFalseValue condition = TrueFalseValue.Unanswered;
 			this._rt.PushScript("Part F Ongoing Cases", ScriptType.Frag);
 			this._rt.HideVar("OC_YN", true);
 			this._rt.HideVar("OCCourtNamePlace", true);
@@ -51,19 +51,19 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 			this._rt.HideVar("OCNamesParties", true);
 			this._rt.HideVar("OCNatureOrders", true);
 			this._rt.PushUnans();
-			ta = (this._rt.DlgAt("Part F Ongoing Cases") == new NumberValue(((Nullable<System.Int32>)(1))));
+			condition = (this._rt.DlgAt("Part F Ongoing Cases") == new NumberValue(((Nullable<System.Int32>)(1))));
 			this._rt.PopUnans();
 			// If the dialog position is unanswered, every field stays hidden. Position 1 asks
 			// OC_YN first, and the four case details appear only on a "Y" answer; any other
 			// position shows and requires them directly.
-			if (ta.IsAnswered) {
-				if (ta.Value) {
+			if (condition.IsAnswered) {
+				if (condition.Value) {
 					this._rt.HideVar("OC_YN", false);
 					this._rt.RequireVar("OC_YN");
 					this._rt.PushUnans();
-					ta = (this._rt.GetVarValue<MultipleChoiceValue>("OC_YN", new NumberValue[0]) == new TextValue("Y"));
+					condition = (this._rt.GetVarValue<MultipleChoiceValue>("OC_YN", new NumberValue[0]) == new TextValue("Y"));
 					this._rt.PopUnans();
-					if (((ta.IsAnswered && ta.Value))) {
+					if (((condition.IsAnswered && condition.Value))) {
 						this._rt.HideVar("OCCourtNamePlace", false);
 						this._rt.HideVar("OCNextCourtDate", false);
 						this._rt.HideVar("OCNamesParties", false);
@@ -89,13 +89,13 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 		}
 		
 		public void Part_0020F_0020Existing_0020Orders_0020Agreements_0020or_0020Undertakings_Script(params IValue[] vals) {
-			TrueFalseValue ta = TrueFalseValue.Unanswered;
+			TrueFalseValue condition = TrueFalseValue.Unanswered;
 			this._rt.PushScript("Part F Existing Orders Agreements or Undertakings", ScriptType.Frag);
 			this._rt.PushUnans();
-			ta = (this._rt.DlgAt("Part F Existing Orders Agreements or Undertakings") == new NumberValue(((Nullable<System.Int32>)(1))));
+			condition = (this._rt.DlgAt("Part F Existing Orders Agreements or Undertakings") == new NumberValue(((Nullable<System.Int32>)(1))));
 			this._rt.PopUnans();
-			if (ta.IsAnswered) {
-				if (ta.Value) {
+			if (condition.IsAnswered) {
+				if (condition.Value) {
 					this._rt.RequireVar("F50A");
 				}
 				else {
@@ -108,9 +108,9 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 			this._rt.HideVar("D50C", true);
 			this._rt.HideVar("T50D", true);
 			this._rt.PushUnans();
-			ta = (this._rt.GetVarValue<MultipleChoiceValue>("F50A", new NumberValue[0]) == new TextValue("Y"));
+			condition = (this._rt.GetVarValue<MultipleChoiceValue>("F50A", new NumberValue[0]) == new TextValue("Y"));
 			this._rt.PopUnans();
-			if (((ta.IsAnswered && ta.Value))) {
+			if (((condition.IsAnswered && condition.Value))) {
 				this._rt.HideVar("T50B", false);
 				this._rt.HideVar("D50C", false);
 				this._rt.HideVar("T50D", false);
@@ -119,7 +119,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 		}
 		
 		public void Part_0020H_0020De_0020facto_0020relationship_0020jurisdiction_Script(params IValue[] vals) {
-			TrueFalseValue ta = TrueFalseValue.Unanswered;
+			TrueFalseValue condition = TrueFalseValue.Unanswered;
 			this._rt.PushScript("Part H De facto relationship jurisdiction", ScriptType.Frag);
 			this._rt.RequireVar("Part H De facto relationship jurisdiction");
 			this._rt.PopScript();
@@ -130,7 +130,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
 		}
 		
 		public NumberValue CountChildrenCMP_Script(params IValue[] vals) {
-			TrueFalseValue ta = TrueFalseValue.Unanswered;
+			TrueFalseValue condition = TrueFalseValue.Unanswered;
 			NumberValue count = NumberValue.Unanswered;
 			// When the runtime is in unanswered-evaluation mode, the script returns Unanswered at
 			// once, without pushing a script frame or touching the running total.

@@ -9,12 +9,12 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
             /* Variable declarations */
             TrueFalseValue cond = TrueFalseValue.Unanswered;
         
-            TextValue sc = TextValue.Unanswered;
+            TextValue result = TextValue.Unanswered;
         
             // If we're assembling only to determine if the template itself is unanswered, return that now.
             if (_rt.Unans) {
                 // This returns before PushScript, so there is no script frame to pop on this path.
-                return sc;
+                return result;
             }
         
             // Every later Push/Pop pair sits inside this frame, which the method closes just
@@ -25,7 +25,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
             _rt.PushUnans();
             // The result is an answered empty text, so calling the script inserts nothing but does
             // not count as unanswered.
-            sc = new TextValue("");
+            result = new TextValue("");
             _rt.PopUnans();
         
             // Ask Repeating: Primary Party Details
@@ -164,7 +164,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
         
             // This pairs with the PushScript above and must be reached on every path that pushed.
             _rt.PopScript();
-            return sc;
+            return result;
         }
 
         // Script:  PartyDetailsSetRespondent
@@ -173,12 +173,12 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
             /* Variable declarations */
             TrueFalseValue cond = TrueFalseValue.Unanswered;
         
-            TextValue sc = TextValue.Unanswered;
+            TextValue result = TextValue.Unanswered;
         
             // If we're assembling only to determine if the template itself is unanswered, return that now.
             if (_rt.Unans) {
                 // This returns before PushScript, so there is no script frame to pop.
-                return sc;
+                return result;
             }
         
             _rt.PushScript("PartyDetailsSetRespondent", ScriptType.Script);
@@ -186,7 +186,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
             // Set function result
             _rt.PushUnans();
             // The result is an answered empty text, so the call inserts nothing.
-            sc = new TextValue("");
+            result = new TextValue("");
             _rt.PopUnans();
         
             // Ask Repeating: Primary Party Details
@@ -321,7 +321,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
         
             // This pairs with the PushScript above.
             _rt.PopScript();
-            return sc;
+            return result;
         }
 
         // Script:  Has_PartyActing_changed
@@ -333,13 +333,13 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
             // The result is never set to false. A change is reported as true, and no change, or a
             // state that cannot be judged, leaves it unanswered, so callers must treat unanswered
             // as "not changed".
-            TrueFalseValue sc = TrueFalseValue.Unanswered;
+            TrueFalseValue result = TrueFalseValue.Unanswered;
         
             // If we're assembling only to determine if the template itself is unanswered, return that now.
             if (_rt.Unans) {
                 // This returns before PushScript, and PartyActing_Saved is not updated on this
                 // path.
-                return sc;
+                return result;
             }
         
             _rt.PushScript("Has_PartyActing_changed", ScriptType.Script);
@@ -373,7 +373,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
         
                                 // Set function result to True
                                 _rt.PushUnans();
-                                sc = new TrueFalseValue(true);
+                                result = new TrueFalseValue(true);
                                 _rt.PopUnans();
                             }
         
@@ -382,7 +382,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
                             _rt.PushUnans();
                             // PartyActing_Saved holds a value but PartyActing is now unanswered,
                             // so clearing the acting party counts as a change.
-                            sc = new TrueFalseValue(true);
+                            result = new TrueFalseValue(true);
                             _rt.PopUnans();
                         }
                     }
@@ -398,7 +398,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
                     
                         // Set function result to True
                         _rt.PushUnans();
-                        sc = new TrueFalseValue(true);
+                        result = new TrueFalseValue(true);
                         _rt.PopUnans();
                     }
         
@@ -416,7 +416,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx {
         
             // This pairs with the PushScript above.
             _rt.PopScript();
-            return sc;
+            return result;
         }
     }
 }

@@ -10,7 +10,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 		///////////////////////////////////////////////////////////////////////
 		public void Respondent_0020Details_Script(params IValue[] vals)
 		{
-				TrueFalseValue _;
+				TrueFalseValue condition;
 
 				_rt.PushScript("Respondent Details", ScriptType.PermanentSupport);
 				_rt.RequireVar("RespondentRole");
@@ -36,42 +36,42 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 				_rt.PushUnans();
 				// If RespondentRole is unanswered, the comparison is unanswered and the IsAnswered
 				// test treats it as no match.
-				_ = _rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("O");
+				condition = _rt.GetVarValue<MultipleChoiceValue>("RespondentRole") == new TextValue("O");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("RespondentRoleOther", false);
 						_rt.RequireVar("RespondentRoleOther");
 				}
 
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<MultipleChoiceValue>("RespondentInterpreterYN") == new TextValue("Y");
+				condition = _rt.GetVarValue<MultipleChoiceValue>("RespondentInterpreterYN") == new TextValue("Y");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("RespondentLang", false);
 						_rt.RequireVar("RespondentLang");
 				}
 
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<TrueFalseValue>("RespondentRep");
+				condition = _rt.GetVarValue<TrueFalseValue>("RespondentRep");
 				_rt.PopUnans();
 
 				// The lawyer fields are nested. RespondentLegalRepYN appears only when
 				// RespondentRep is true, and the detail fields appear only when it is "N". The
 				// details are shown but not required.
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("RespondentLegalRepYN", false);
 						_rt.RequireVar("RespondentLegalRepYN");
 
 						_rt.PushUnans();
-						_ = _rt.GetVarValue<MultipleChoiceValue>("RespondentLegalRepYN") == new TextValue("N");
+						condition = _rt.GetVarValue<MultipleChoiceValue>("RespondentLegalRepYN") == new TextValue("N");
 						_rt.PopUnans();
 
-						if ( _.IsAnswered && ( _.Value ) )
+						if ( condition.IsAnswered && ( condition.Value ) )
 						{
 								_rt.HideVar("RespondentLegalRep", false);
 								_rt.HideVar("RespondentLegalRepAdd1", false);
@@ -97,7 +97,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 		///////////////////////////////////////////////////////////////////////
 		public void Additional_0020Applicant_0020Details_Script(params IValue[] vals)
 		{
-				TrueFalseValue _;
+				TrueFalseValue condition;
 
 				_rt.PushScript("Additional Applicant Details", ScriptType.PermanentSupport);
 				_rt.PushUnans();
@@ -107,10 +107,10 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 				_rt.PushUnans();
 				// Rep and interpreter questions become required only once a given name is entered,
 				// so an empty repeat does not force answers.
-				_ = _rt.Answered("AddAppGName");
+				condition = _rt.Answered("AddAppGName");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.RequireVar("AddAppRep");
 						_rt.RequireVar("AddAppInterpreterYN");
@@ -131,39 +131,39 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 				_rt.HideVar("AddAppLegalRepDX", true);
 				_rt.HideVar("AddAppLegalRepYN", true);
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<MultipleChoiceValue>("AddAppRole") == new TextValue("O");
+				condition = _rt.GetVarValue<MultipleChoiceValue>("AddAppRole") == new TextValue("O");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("AddAppRoleOther", false);
 						_rt.RequireVar("AddAppRoleOther");
 				}
 
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<MultipleChoiceValue>("AddAppInterpreterYN") == new TextValue("Y");
+				condition = _rt.GetVarValue<MultipleChoiceValue>("AddAppInterpreterYN") == new TextValue("Y");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("AddAppLang", false);
 						_rt.RequireVar("AddAppLang");
 				}
 
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<TrueFalseValue>("AddAppRep");
+				condition = _rt.GetVarValue<TrueFalseValue>("AddAppRep");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("AddAppLegalRepYN", false);
 						_rt.RequireVar("AddAppLegalRepYN");
 
 						_rt.PushUnans();
-						_ = _rt.GetVarValue<MultipleChoiceValue>("AddAppLegalRepYN") == new TextValue("N");
+						condition = _rt.GetVarValue<MultipleChoiceValue>("AddAppLegalRepYN") == new TextValue("N");
 						_rt.PopUnans();
 
-						if ( _.IsAnswered && ( _.Value ) )
+						if ( condition.IsAnswered && ( condition.Value ) )
 						{
 								_rt.HideVar("AddAppLegalRep", false);
 								_rt.HideVar("AddAppLegalRepAdd1", false);
@@ -189,7 +189,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 		///////////////////////////////////////////////////////////////////////
 		public void Additional_0020Respondent_0020Details_Script(params IValue[] vals)
 		{
-				TrueFalseValue _;
+				TrueFalseValue condition;
 
 				_rt.PushScript("Additional Respondent Details", ScriptType.PermanentSupport);
 				_rt.PushUnans();
@@ -213,49 +213,49 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 				_rt.PushUnans();
 				// As for applicants, rep and interpreter answers are required only once
 				// AddRespGName is entered.
-				_ = _rt.Answered("AddRespGName");
+				condition = _rt.Answered("AddRespGName");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.RequireVar("AddRespRep");
 						_rt.RequireVar("AddRespInterpreterYN");
 				}
 
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<MultipleChoiceValue>("AddRespRole") == new TextValue("O");
+				condition = _rt.GetVarValue<MultipleChoiceValue>("AddRespRole") == new TextValue("O");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("AddRespRoleOther", false);
 						_rt.RequireVar("AddRespRoleOther");
 				}
 
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<MultipleChoiceValue>("AddRespInterpreterYN") == new TextValue("Y");
+				condition = _rt.GetVarValue<MultipleChoiceValue>("AddRespInterpreterYN") == new TextValue("Y");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("AddRespLang", false);
 						_rt.RequireVar("AddRespLang");
 				}
 
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<TrueFalseValue>("AddRespRep");
+				condition = _rt.GetVarValue<TrueFalseValue>("AddRespRep");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("AddRespLegalRepYN", false);
 						_rt.RequireVar("AddRespLegalRepYN");
 
 						_rt.PushUnans();
-						_ = _rt.GetVarValue<MultipleChoiceValue>("AddRespLegalRepYN") == new TextValue("N");
+						condition = _rt.GetVarValue<MultipleChoiceValue>("AddRespLegalRepYN") == new TextValue("N");
 						_rt.PopUnans();
 
-						if ( _.IsAnswered && ( _.Value ) )
+						if ( condition.IsAnswered && ( condition.Value ) )
 						{
 								_rt.HideVar("AddRespLegalRep", false);
 								_rt.HideVar("AddRespLegalRepAdd1", false);
@@ -281,17 +281,17 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 		///////////////////////////////////////////////////////////////////////
 		public void Acting_0020For_Script(params IValue[] vals)
 		{
-				TrueFalseValue _;
+				TrueFalseValue condition;
 
 				_rt.PushScript("Acting For", ScriptType.PermanentSupport);
 				_rt.RequireVar("PartyActing");
 				_rt.PushUnans();
 				// Checked before the show/hide logic below, so stale service and tmpActingFor
 				// answers are cleared on the same pass in which the party changes.
-				_ = Has_005FPartyActing_005Fchanged_Script();
+				condition = Has_005FPartyActing_005Fchanged_Script();
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.PushUnans();
 						// Each clear is bracketed by PushUnans/PopUnans. The cast type follows the
@@ -364,15 +364,15 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 				_rt.HideVar("Acting for Other Party Details", true);
 				_rt.HideVar("ICL_YN", true);
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<MultipleChoiceValue>("PartyActing") == new TextValue("C");
+				condition = _rt.GetVarValue<MultipleChoiceValue>("PartyActing") == new TextValue("C");
 				_rt.PopUnans();
 
 				// An unanswered PartyActing leaves both the ICL dialog and ICL_YN hidden. "C"
 				// shows the ICL dialog without asking ICL_YN. Any other answer asks ICL_YN and
 				// shows the dialog only on "Y".
-				if ( _.IsAnswered )
+				if ( condition.IsAnswered )
 				{
-						if ( _.Value )
+						if ( condition.Value )
 						{
 								_rt.HideVar("Independent Children's Lawyer", false);
 						}
@@ -381,10 +381,10 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 								_rt.HideVar("ICL_YN", false);
 								_rt.RequireVar("ICL_YN");
 								_rt.PushUnans();
-								_ = _rt.GetVarValue<MultipleChoiceValue>("ICL_YN") == new TextValue("Y");
+								condition = _rt.GetVarValue<MultipleChoiceValue>("ICL_YN") == new TextValue("Y");
 								_rt.PopUnans();
 
-								if ( _.IsAnswered && ( _.Value ) )
+								if ( condition.IsAnswered && ( condition.Value ) )
 								{
 										_rt.HideVar("Independent Children's Lawyer", false);
 								}
@@ -394,10 +394,10 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 				}
 
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<MultipleChoiceValue>("PartyActing") == new TextValue("O");
+				condition = _rt.GetVarValue<MultipleChoiceValue>("PartyActing") == new TextValue("O");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("Acting for Other Party Details", false);
 				}
@@ -409,19 +409,19 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 				_rt.HideVar("Additional Applicant Details", true);
 				_rt.HideVar("Additional Respondent Details", true);
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<MultipleChoiceValue>("ApplicantAdditionalYN") == new TextValue("Y");
+				condition = _rt.GetVarValue<MultipleChoiceValue>("ApplicantAdditionalYN") == new TextValue("Y");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("Additional Applicant Details", false);
 				}
 
 				_rt.PushUnans();
-				_ = _rt.GetVarValue<MultipleChoiceValue>("RespondentsAdditionalYN") == new TextValue("Y");
+				condition = _rt.GetVarValue<MultipleChoiceValue>("RespondentsAdditionalYN") == new TextValue("Y");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered && ( _.Value ) )
+				if ( condition.IsAnswered && ( condition.Value ) )
 				{
 						_rt.HideVar("Additional Respondent Details", false);
 				}
@@ -435,7 +435,7 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 		///////////////////////////////////////////////////////////////////////
 		public TrueFalseValue Has_005FApplicantSelect_005Fchanged_Script(params IValue[] vals)
 		{
-				TrueFalseValue _;
+				TrueFalseValue condition;
 
 				// Never set to false. "No change", including both values unanswered, comes back
 				// unanswered, which callers testing IsAnswered && Value treat as false.
@@ -446,29 +446,29 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 				if ( _rt.Unans ) return result;
 				_rt.PushScript("Has_ApplicantSelect_changed", ScriptType.Text);
 				_rt.PushUnans();
-				_ = _rt.Answered("ApplicantSelect_Saved");
+				condition = _rt.Answered("ApplicantSelect_Saved");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered )
+				if ( condition.IsAnswered )
 				{
-						if ( _.Value )
+						if ( condition.Value )
 						{
 								_rt.PushUnans();
-								_ = _rt.Answered("ApplicantSelect");
+								condition = _rt.Answered("ApplicantSelect");
 								_rt.PopUnans();
 
-								if ( _.IsAnswered )
+								if ( condition.IsAnswered )
 								{
-										if ( _.Value )
+										if ( condition.Value )
 										{
 												_rt.PushUnans();
 												// Both sides are known to be answered here, so the
 												// comparison is answered. A saved option that
 												// differs from the current one gives true.
-												_ = _rt.GetVarValue<MultipleChoiceValue>("ApplicantSelect") != _rt.GetVarValue<MultipleChoiceValue>("ApplicantSelect_Saved");
+												condition = _rt.GetVarValue<MultipleChoiceValue>("ApplicantSelect") != _rt.GetVarValue<MultipleChoiceValue>("ApplicantSelect_Saved");
 												_rt.PopUnans();
 
-												if ( _.IsAnswered && ( _.Value ) )
+												if ( condition.IsAnswered && ( condition.Value ) )
 												{
 														_rt.PushUnans();
 														result = new TrueFalseValue(true);
@@ -491,11 +491,11 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 						else
 						{
 								_rt.PushUnans();
-								_ = _rt.Answered("ApplicantSelect");
+								condition = _rt.Answered("ApplicantSelect");
 								_rt.PopUnans();
 
 								// A first answer with no saved copy counts as a change.
-								if ( _.IsAnswered && ( _.Value ) )
+								if ( condition.IsAnswered && ( condition.Value ) )
 								{
 										_rt.PushUnans();
 										result = new TrueFalseValue(true);
@@ -522,33 +522,33 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 		///////////////////////////////////////////////////////////////////////
 		public TrueFalseValue Has_005FRespondentSelect_005Fchanged_Script(params IValue[] vals)
 		{
-				TrueFalseValue _;
+				TrueFalseValue condition;
 
 				TrueFalseValue result = TrueFalseValue.Unanswered;
 
 				if ( _rt.Unans ) return result;
 				_rt.PushScript("Has_RespondentSelect_changed", ScriptType.Text);
 				_rt.PushUnans();
-				_ = _rt.Answered("RespondentSelect_Saved");
+				condition = _rt.Answered("RespondentSelect_Saved");
 				_rt.PopUnans();
 
-				if ( _.IsAnswered )
+				if ( condition.IsAnswered )
 				{
-						if ( _.Value )
+						if ( condition.Value )
 						{
 								_rt.PushUnans();
-								_ = _rt.Answered("RespondentSelect");
+								condition = _rt.Answered("RespondentSelect");
 								_rt.PopUnans();
 
-								if ( _.IsAnswered )
+								if ( condition.IsAnswered )
 								{
-										if ( _.Value )
+										if ( condition.Value )
 										{
 												_rt.PushUnans();
-												_ = _rt.GetVarValue<MultipleChoiceValue>("RespondentSelect") != _rt.GetVarValue<MultipleChoiceValue>("RespondentSelect_Saved");
+												condition = _rt.GetVarValue<MultipleChoiceValue>("RespondentSelect") != _rt.GetVarValue<MultipleChoiceValue>("RespondentSelect_Saved");
 												_rt.PopUnans();
 
-												if ( _.IsAnswered && ( _.Value ) )
+												if ( condition.IsAnswered && ( condition.Value ) )
 												{
 														_rt.PushUnans();
 														result = new TrueFalseValue(true);
@@ -569,10 +569,10 @@ namespace HotDocs.Server.Tmpl_FLC180_002Edocx
 						else
 						{
 								_rt.PushUnans();
-								_ = _rt.Answered("RespondentSelect");
+								condition = _rt.Answered("RespondentSelect");
 								_rt.PopUnans();
 
-								if ( _.IsAnswered && ( _.Value ) )
+								if ( condition.IsAnswered && ( condition.Value ) )
 								{
 										_rt.PushUnans();
 										result = new TrueFalseValue(true);
