@@ -13,7 +13,6 @@ using MultipleChoiceValue = HotDocs.Server.Engine.MultipleChoiceValue;
 using PhoneNumberValue = HotDocs.Server.Engine.PhoneNumberValue;
 using DistanceValue = HotDocs.Server.Engine.DistanceValue;
 using WeightValue = HotDocs.Server.Engine.WeightValue;
-using TextBuilder = System.Text.StringBuilder;
 using System;
 using System.Text;
 using HotDocs.Server.Engine;
@@ -162,7 +161,7 @@ namespace HotDocs.Server.Tmpl_FC130_005FMULTI_005FPARTY_002Edocx { //$NON-NLS-1$
 		public string Text_0020_005FYou_0020should_0020only_0020complete_0020fax_0020or_0020email_0020d_DlgItemText() //$NON-NLS-1$
 		{
 			TrueFalseValue  answered = TrueFalseValue.Unanswered;
-			TextBuilder  _out = new TextBuilder();
+			System.Text.StringBuilder  _out = new System.Text.StringBuilder();
 
 			_rt.PushScript("Text _You should only complete fax or email d", ScriptType.Text); //$NON-NLS-1$
 			_out.Append("«.b»\r\nYou should only complete fax or email details if the party OR their representative is prepared to accept service via these methods.«.be»\r\n"); //$NON-NLS-1$

@@ -1,7 +1,6 @@
 namespace HotDocs.Server.Tmpl_FC260_002Edocx
 {
     using System;
-    using Gizmo = HotDocs.Server.Engine;
 
     public partial class Tmpl_FC260_002Edocx
     {
@@ -76,7 +75,7 @@ namespace HotDocs.Server.Tmpl_FC260_002Edocx
             // The whole name is built lazily inside a DynamicTextEvaluator, so the answer is
             // checked through IsAnswered on the wrapping TextValue rather than by testing the
             // text, and an unanswered name yields null instead of an empty string.
-            Gizmo.TextValue givenName = new Gizmo.TextValue(new Gizmo.DynamicTextEvaluator(delegate()
+            HotDocs.Server.Engine.TextValue givenName = new HotDocs.Server.Engine.TextValue(new HotDocs.Server.Engine.DynamicTextEvaluator(delegate()
                                                     {
                                                         System.Text.StringBuilder sb2 = new System.Text.StringBuilder();
                                                         // Every PushUnans is matched by a PopUnans in the
