@@ -12,7 +12,7 @@ namespace HotDocs.Server.Tmpl_INS_005FTP_002Edocx
         /// Builds the plaintiff line as name, optional " ACN " and number, ", " and title, ending
         /// in CRLF; for example "Smith Pty Ltd ACN 123, Plaintiff\r\n".
         /// </summary>
-        private string f30_0()
+        private string PlaintiffLine()
         {
             StringBuilder sbRet = new StringBuilder();
             // Every read sits inside its own PushUnans/PopUnans pair, so keep each pair balanced
@@ -43,9 +43,9 @@ namespace HotDocs.Server.Tmpl_INS_005FTP_002Edocx
         }
         
         /// <summary>
-        /// Builds the defendant line the same way as f30_0, using the Defendant variables.
+        /// Builds the defendant line the same way as PlaintiffLine, using the Defendant variables.
         /// </summary>
-        private string f31_0()
+        private string DefendantLine()
         {
             StringBuilder sbRet = new StringBuilder();
             _rt.PushUnans();

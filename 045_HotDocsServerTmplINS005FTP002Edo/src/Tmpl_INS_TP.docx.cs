@@ -458,7 +458,7 @@ namespace HotDocs.Server.Tmpl_INS_005FTP_002Edocx
                 // Each row produces one line shaped as "Name[ ACN number], Title\r\n", for example
                 // "Acme Pty Ltd ACN 123 456 789, First Plaintiff\r\n". The " ACN " part appears
                 // only when PlaintiffACN is answered for that row.
-                TextEvaluatorDelegate d = f30_0;
+                TextEvaluatorDelegate d = PlaintiffLine;
                 // The new row's text is appended after the earlier rows, so the list keeps repeat
                 // order. No sort is given to PushRpt.
                 result = o + new TextValue(new DynamicTextEvaluator(d));
@@ -501,7 +501,7 @@ namespace HotDocs.Server.Tmpl_INS_005FTP_002Edocx
                 // This builds the same per-row line as the plaintiff version, "Name[ ACN number],
                 // Title\r\n", from the defendant variables. Keep the two builders in step if the
                 // layout changes.
-                TextEvaluatorDelegate d = f31_0;
+                TextEvaluatorDelegate d = DefendantLine;
                 result = o + new TextValue(new DynamicTextEvaluator(d));
                 this._rt.PopUnans();
                 this._rt.IncRpt();
