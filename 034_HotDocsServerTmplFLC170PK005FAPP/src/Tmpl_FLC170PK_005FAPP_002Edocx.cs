@@ -1517,119 +1517,95 @@ namespace HotDocs.Server.Tmpl_FLC170PK_005FAPP_002Edocx {
 		/// These helpers repeat the status comparisons used inline above, each for one variable and
 		/// option code.
 		/// </summary>
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc0() { 
+		private HotDocs.Server.Engine.TrueFalseValue PRLiabValStatusAIs1() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "PRLiabValStatusA" ) == new HotDocs.Server.Engine.TextValue( "1" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc1() { 
+		private HotDocs.Server.Engine.TrueFalseValue PRLiabValStatusAIs2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "PRLiabValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc2() { 
+		private HotDocs.Server.Engine.TrueFalseValue PRLiabValStatusAIs3() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "PRLiabValStatusA" ) == new HotDocs.Server.Engine.TextValue( "3" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc3() { 
+		private HotDocs.Server.Engine.TrueFalseValue H50ValStatusAIs1() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H50ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "1" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc4() { 
+		private HotDocs.Server.Engine.TrueFalseValue H50ValStatusAIs2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H50ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc5() { 
+		private HotDocs.Server.Engine.TrueFalseValue H50ValStatusAIs3() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H50ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "3" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc6() { 
+		private HotDocs.Server.Engine.TrueFalseValue H55ValStatusLastFinAIs1() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H55ValStatusLastFinA" ) == new HotDocs.Server.Engine.TextValue( "1" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc7() { 
+		private HotDocs.Server.Engine.TrueFalseValue H55ValStatusLastFinAIs2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H55ValStatusLastFinA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc8() { 
+		private HotDocs.Server.Engine.TrueFalseValue H55ValStatusLastFinAIs3() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H55ValStatusLastFinA" ) == new HotDocs.Server.Engine.TextValue( "3" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc9() { 
+		private HotDocs.Server.Engine.TrueFalseValue H55ValStatusPrevFinAIs1() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H55ValStatusPrevFinA" ) == new HotDocs.Server.Engine.TextValue( "1" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc10() { 
+		private HotDocs.Server.Engine.TrueFalseValue H55ValStatusPrevFinAIs2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H55ValStatusPrevFinA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc11() { 
+		private HotDocs.Server.Engine.TrueFalseValue H55ValStatusPrevFinAIs3() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H55ValStatusPrevFinA" ) == new HotDocs.Server.Engine.TextValue( "3" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc12() { 
+		private HotDocs.Server.Engine.TrueFalseValue H53ValStatusAIs1() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H53ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "1" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc13() { 
+		private HotDocs.Server.Engine.TrueFalseValue H53ValStatusAIs2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H53ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc14() { 
+		private HotDocs.Server.Engine.TrueFalseValue H53ValStatusAIs3() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H53ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "3" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc15() { 
+		private HotDocs.Server.Engine.TrueFalseValue H53TypeAIsNot2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H53TypeA" ) != new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc16() { 
-			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H53TypeA" ) != new HotDocs.Server.Engine.TextValue( "2" ) );
-		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc17() { 
+		private HotDocs.Server.Engine.TrueFalseValue H52ValStatusAIs1() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H52ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "1" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc18() { 
+		private HotDocs.Server.Engine.TrueFalseValue H52ValStatusAIs2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H52ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc19() { 
+		private HotDocs.Server.Engine.TrueFalseValue H52ValStatusAIs3() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H52ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "3" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc20() { 
+		private HotDocs.Server.Engine.TrueFalseValue H54ValStatusAIs1() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H54ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "1" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc21() { 
+		private HotDocs.Server.Engine.TrueFalseValue H54ValStatusAIs2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H54ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc22() { 
+		private HotDocs.Server.Engine.TrueFalseValue H54ValStatusAIs3() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H54ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "3" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc23() { 
+		private HotDocs.Server.Engine.TrueFalseValue K53ValStatusAIs1() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "K53ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "1" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc24() { 
+		private HotDocs.Server.Engine.TrueFalseValue K53ValStatusAIs2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "K53ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc25() { 
+		private HotDocs.Server.Engine.TrueFalseValue K53ValStatusAIs3() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "K53ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "3" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc26() { 
+		private HotDocs.Server.Engine.TrueFalseValue K54ValStatusAIs1() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "K54ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "1" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc27() { 
+		private HotDocs.Server.Engine.TrueFalseValue K54ValStatusAIs2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "K54ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc28() { 
+		private HotDocs.Server.Engine.TrueFalseValue K54ValStatusAIs3() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "K54ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "3" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc29() { 
+		private HotDocs.Server.Engine.TrueFalseValue PRValStatusAIs2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "PRValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc30() { 
+		private HotDocs.Server.Engine.TrueFalseValue G41ValStatusAIs2() { 
 			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "G41ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
-		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc31() { 
-			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H55ValStatusLastFinA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
-		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc32() { 
-			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H55ValStatusPrevFinA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
-		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc33() { 
-			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H53ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
-		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc34() { 
-			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H52ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
-		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc35() { 
-			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "H54ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
-		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc36() { 
-			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "K53ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
-		}
-		private HotDocs.Server.Engine.TrueFalseValue tmpFunc37() { 
-			return ( _rt.GetVarValue<HotDocs.Server.Engine.MultipleChoiceValue>( "K54ValStatusA" ) == new HotDocs.Server.Engine.TextValue( "2" ) );
 		}
 	}
 }
