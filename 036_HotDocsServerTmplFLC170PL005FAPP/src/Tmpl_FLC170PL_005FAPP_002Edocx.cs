@@ -496,32 +496,16 @@ return _tmpComponents;
   }
 
 
-    private TrueFalseValue HasChoices_2() {
+    private TrueFalseValue H66ValStatusAIs1() {
       return (_rt.GetVarValue<MultipleChoiceValue>("H66ValStatusA") == new TextValue("1"));
     }
 
-    private TrueFalseValue HasChoices_3() {
+    private TrueFalseValue H66ValStatusAIs2() {
       return (_rt.GetVarValue<MultipleChoiceValue>("H66ValStatusA") == new TextValue("2"));
     }
 
-    private TrueFalseValue HasChoices_4() {
+    private TrueFalseValue H66ValStatusAIs3() {
       return (_rt.GetVarValue<MultipleChoiceValue>("H66ValStatusA") == new TextValue("3"));
-    }
-
-    private TrueFalseValue DisplayIf_32() {
-      return (_rt.GetVarValue<MultipleChoiceValue>("H66ValStatusA") == new TextValue("1"));
-    }
-
-    private TrueFalseValue DisplayIf_33() {
-      return (_rt.GetVarValue<MultipleChoiceValue>("H66ValStatusA") == new TextValue("2"));
-    }
-
-    private TrueFalseValue DisplayIf_34() {
-      return (_rt.GetVarValue<MultipleChoiceValue>("H66ValStatusA") == new TextValue("3"));
-    }
-
-    private TrueFalseValue DisplayIf_36() {
-      return (_rt.GetVarValue<MultipleChoiceValue>("H66ValStatusA") == new TextValue("2"));
     }
   }
 }
