@@ -297,8 +297,8 @@ namespace HotDocs.Server.Tmpl_FLC170PN_002Edocx
             return _rt.GetVarValue<MultipleChoiceValue>("N25ChildValStatusA") == new TextValue("3");
         }
         /// <summary>
-        /// This is the last three-way check. If a new group is added, copy this nine-method pattern
-        /// with new names that are not C# keywords.
+        /// This is the last three-way check. A new group gets the same nine methods, named after its
+        /// variables.
         /// </summary>
         private TrueFalseValue N25OAValStatusAIs1()
         {
