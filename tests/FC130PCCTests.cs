@@ -17,6 +17,7 @@ namespace Tests
             Assert.Contains("  C11_CrtNamePlace \"Court Name and Place\" = Family Court, Sydney [required]\n", output);
             Assert.Contains("  C13_S61No \"Briefly explain why it is in the best interests of the child for the court to make the order/s you are seeking rather than order/s which provide for the child’s parents to have equal shared parental responsibility for the child.\" = (unanswered) [hidden]\n", output);
             Assert.Contains("  C13A_Yes \"Having regards to s65DAA(5), briefly explain why the child spending equal time or substantial and significant time with each of the parents is reasonably practicable.\" = Week about is practicable [required]\n", output);
+            Assert.Contains("  C19_OthParty \"Q19. Is there any person who is not a party to these proceedings whose interests would be affected by the orders sought?\" = Y\n", output);
             Assert.Contains("  C19_2_OthParty \"Has written notice been given to that person?\" = (unanswered)\n", output);
         }
 
